@@ -732,11 +732,11 @@ internal partial class Module1
 			// Characters that the ANSI code page cannot represent are replaced during this
 			// conversion.
 			var buffer = System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi(str);
-			*(int*)ptr = (int)buffer.ToPointer();
+			*(nint*)ptr = (nint)buffer;
 		}
 		else
 		{
-			*(int*)ptr = 0;
+			*(nint*)ptr = 0;
 		}
 		return ptr;
 	}
@@ -747,8 +747,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void FreeAnsiString(Native.CAutoStrPtr* ptr)
 	{
-		var address = (uint)(*(int*)ptr);
-		if ((int)address != 0)
+		var address = *(nint*)ptr;
+		if (address != 0)
 		{
 			var buffer = new System.IntPtr(address);
 			System.Runtime.InteropServices.Marshal.FreeHGlobal(buffer);
@@ -767,7 +767,7 @@ internal partial class Module1
 		}
 		var info = new FenneLin.Ctp.CtpNet.CtpNetRspInfoField();
 		info.ErrorID = *(int*)pRspInfo;
-		if (info.ErrorMsg == null)
+		if ((sbyte*)((nint)pRspInfo + 4) == null)
 		{
 			info.ErrorMsg = string.Empty;
 		}

@@ -19,7 +19,7 @@ internal partial class Module1
     [SecurityCritical]
     public static extern unsafe void* EncodePointer(void* _Ptr);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("thostmduserapi.dll", EntryPoint = "?CreateFtdcMdApi@CThostFtdcMdApi@@SAPAV1@PBD_N1@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CThostFtdcMdApi* CreateFtdcMdApi(sbyte* p0, [MarshalAs(UnmanagedType.U1)] bool p1, [MarshalAs(UnmanagedType.U1)] bool p2);
@@ -28,7 +28,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* NativeAllocate(uint p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ucrtbase.dll", EntryPoint = "strcpy_s", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int strcpy_s(sbyte* p0, uint p1, sbyte* p2);
@@ -45,7 +45,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void NativeFree(void* p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("thosttraderapi.dll", EntryPoint = "?CreateFtdcTraderApi@CThostFtdcTraderApi@@SAPAV1@PBD@Z", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe CThostFtdcTraderApi* CreateFtdcTraderApi(sbyte* p0);
@@ -54,17 +54,17 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe void* _getFiberPtrId();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ucrtbase.dll", EntryPoint = "_cexit", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void _cexit();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
+    [DllImport("KERNEL32.dll", EntryPoint = "Sleep", SetLastError = true, CallingConvention = CallingConvention.StdCall)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void Sleep(uint p0);
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("ucrtbase.dll", EntryPoint = "abort", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern void abort();
@@ -73,7 +73,7 @@ internal partial class Module1
     [SuppressUnmanagedCodeSecurity]
     internal static extern void __security_init_cookie();
 
-    [DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+    [DllImport("VCRUNTIME140.dll", EntryPoint = "__FrameUnwindFilter", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
     [MethodImpl(MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
     internal static extern unsafe int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -151,9 +151,9 @@ internal partial class Module1
                 login.FFEXTime = new string(raw + 136);
                 login.INETime = new string(raw + 145);
             }
-            // hh converts the native response info and is always called, even when pRspInfo is
+            // ToRspInfoField converts the native response info and is always called, even when pRspInfo is
             // null.
-            GetMdAdapter(root).raise_OnRspUserLogin(login, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspUserLogin(login, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -171,7 +171,7 @@ internal partial class Module1
                 logout.BrokerID = new string(raw);
                 logout.UserID = new string(raw + 11);
             }
-            GetMdAdapter(root).raise_OnRspUserLogout(logout, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspUserLogout(logout, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -180,7 +180,7 @@ internal partial class Module1
         c* root = (c*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspError_delegate != null)
         {
-            GetMdAdapter(root).raise_OnRspError(hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspError(ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -197,7 +197,7 @@ internal partial class Module1
                 // is read as the string start.
                 instrument.InstrumentID = new string((sbyte*)pSpecificInstrument);
             }
-            GetMdAdapter(root).raise_OnRspSubMarketData(instrument, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspSubMarketData(instrument, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -212,7 +212,7 @@ internal partial class Module1
                 instrument = new FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField();
                 instrument.InstrumentID = new string((sbyte*)pSpecificInstrument);
             }
-            GetMdAdapter(root).raise_OnRspUnSubMarketData(instrument, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspUnSubMarketData(instrument, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -227,7 +227,7 @@ internal partial class Module1
                 instrument = new FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField();
                 instrument.InstrumentID = new string((sbyte*)pSpecificInstrument);
             }
-            GetMdAdapter(root).raise_OnRspSubForQuoteRsp(instrument, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspSubForQuoteRsp(instrument, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -242,7 +242,7 @@ internal partial class Module1
                 instrument = new FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField();
                 instrument.InstrumentID = new string((sbyte*)pSpecificInstrument);
             }
-            GetMdAdapter(root).raise_OnRspUnSubForQuoteRsp(instrument, hh(pRspInfo), nRequestID, bIsLast);
+            GetMdAdapter(root).raise_OnRspUnSubForQuoteRsp(instrument, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -380,36 +380,36 @@ internal partial class Module1
     internal static unsafe void OnTraderFrontConnected(Native.CTraderSpi* t)
     {
         // Trader callbacks use the same 4-byte offset from the native spi to the handle slot, and
-        // hc resolves the adapter from it.
+        // GetTraderAdapter resolves the adapter from it.
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnFrontConnected_delegate != null)
+        if (GetTraderAdapter(root).OnFrontConnected_delegate != null)
         {
-            hc(root).raise_OnFrontConnected();
+            GetTraderAdapter(root).raise_OnFrontConnected();
         }
     }
 
     internal static unsafe void OnTraderFrontDisconnected(Native.CTraderSpi* t, int nReason)
     {
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnFrontDisconnected_delegate != null)
+        if (GetTraderAdapter(root).OnFrontDisconnected_delegate != null)
         {
-            hc(root).raise_OnFrontDisconnected(nReason);
+            GetTraderAdapter(root).raise_OnFrontDisconnected(nReason);
         }
     }
 
     internal static unsafe void OnTraderHeartBeatWarning(Native.CTraderSpi* t, int nTimeLapse)
     {
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnHeartBeatWarning_delegate != null)
+        if (GetTraderAdapter(root).OnHeartBeatWarning_delegate != null)
         {
-            hc(root).raise_OnHeartBeatWarning(nTimeLapse);
+            GetTraderAdapter(root).raise_OnHeartBeatWarning(nTimeLapse);
         }
     }
 
     internal static unsafe void OnTraderRspAuthenticate(Native.CTraderSpi* t, CThostFtdcRspAuthenticateField* pRspAuthenticateField, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnRspAuthenticate_delegate != null)
+        if (GetTraderAdapter(root).OnRspAuthenticate_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspAuthenticateField authenticate = null;
             if (pRspAuthenticateField != null)
@@ -422,14 +422,14 @@ internal partial class Module1
                 authenticate.UserID = new string(raw + 11);
                 authenticate.UserProductInfo = new string(raw + 27);
             }
-            hc(root).raise_OnRspAuthenticate(authenticate, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter(root).raise_OnRspAuthenticate(authenticate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
     internal static unsafe void OnTraderRspUserLogin(Native.CTraderSpi* t, CThostFtdcRspUserLoginField* pRspUserLogin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnRspUserLogin_delegate != null)
+        if (GetTraderAdapter(root).OnRspUserLogin_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspUserLoginField login = null;
             if (pRspUserLogin != null)
@@ -452,14 +452,14 @@ internal partial class Module1
                 login.FFEXTime = new string(raw + 136);
                 login.INETime = new string(raw + 145);
             }
-            hc(root).raise_OnRspUserLogin(login, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter(root).raise_OnRspUserLogin(login, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
     internal static unsafe void OnTraderRspUserLogout(Native.CTraderSpi* t, CThostFtdcUserLogoutField* pUserLogout, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         j* root = (j*)((byte*)t + 4);
-        if (hc(root).OnRspUserLogout_delegate != null)
+        if (GetTraderAdapter(root).OnRspUserLogout_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetUserLogoutField logout = null;
             if (pUserLogout != null)
@@ -469,7 +469,7 @@ internal partial class Module1
                 logout.BrokerID = new string(raw);
                 logout.UserID = new string(raw + 11);
             }
-            hc(root).raise_OnRspUserLogout(logout, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter(root).raise_OnRspUserLogout(logout, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

@@ -61,6 +61,38 @@ namespace FenneLin.Ctp.CtpProxy {
         }
         
         /// <summary>
+        /// Creates the spi and its adapter handle, the native API with the flow path (an ANSI copy
+        /// lives for the call), and registers the spi with the API. OnAssemblyResolve serves the
+        /// current domain until Release.
+        /// </summary>
+        public unsafe MdAdapter(string pszFlowPath, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsUsingUdp, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsMulticast) {
+            System.AppDomain.CurrentDomain.AssemblyResolve += OnAssemblyResolve;
+            m_pSpi = Native.CMdSpi.New(this);
+            Native.CAutoStrPtr flowPath;
+            Module1.AllocAnsiString(&flowPath, pszFlowPath);
+            m_pApi = CThostFtdcMdApi.CreateFtdcMdApi(flowPath.m_pChar, bIsUsingUdp, bIsMulticast);
+            Module1.FreeAnsiString(&flowPath);
+            m_pApi->RegisterSpi(m_pSpi);
+        }
+
+        /// <summary>
+        /// Unregisters the spi and releases the native API, then frees the adapter handle and the
+        /// spi. A second call finds nothing left to release.
+        /// </summary>
+        public unsafe void Release() {
+            System.AppDomain.CurrentDomain.AssemblyResolve -= OnAssemblyResolve;
+            if (m_pApi != null) {
+                m_pApi->RegisterSpi(null);
+                m_pApi->Release();
+                m_pApi = null;
+            }
+            if (m_pSpi != null) {
+                Native.CMdSpi.Delete(m_pSpi);
+                m_pSpi = null;
+            }
+        }
+
+        /// <summary>
         /// Chains to the three-argument constructor with the last flag set to false. The bool is
         /// marshalled as a single byte, as the native API expects.
         /// </summary>

@@ -1,0 +1,7 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    public class CtpNetSpecificInstrumentField
+    {
+        public string InstrumentID { get; set; }
+    }
+}

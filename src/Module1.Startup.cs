@@ -1,0 +1,118 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Security;
+
+// Declarations that Module1.17.cs's start-up code (the C++ module's load and unload path) reads.
+// Nothing in this library runs that code, so they are declarations only.
+internal partial class Module1
+{
+    internal static uint __scrt_native_dllmain_reason;
+
+    internal static __scrt_native_startup_state __scrt_current_native_startup_state;
+
+    internal static bool aq;
+
+    internal static bool at;
+
+    internal static bool ax;
+
+    internal static bool ay;
+
+    internal static bool ba;
+
+    internal static int ao;
+
+    internal static int au;
+
+    internal static int av;
+
+    internal static b.Progress am;
+
+    internal static b.Progress ap;
+
+    internal static b.Progress aw;
+
+    internal static b.Progress az;
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern bool hp();
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern bool hq();
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void ht();
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void il();
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern unsafe void iu(n* p0, string p1);
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void _app_exit_callback();
+
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    internal static extern void _exit_callback();
+}
+
+internal enum __scrt_native_startup_state
+{
+}
+
+internal struct n
+{
+}
+
+internal struct _GUID
+{
+}
+
+internal struct _EXCEPTION_POINTERS
+{
+}
+
+namespace b
+{
+    internal enum Progress
+    {
+    }
+
+    internal struct LanguageSupport
+    {
+    }
+
+    internal class ModuleLoadException : Exception
+    {
+        internal ModuleLoadException(string message) : base(message)
+        {
+        }
+
+        internal ModuleLoadException(string message, Exception innerException) : base(message, innerException)
+        {
+        }
+    }
+
+    internal class ModuleLoadExceptionHandlerException : ModuleLoadException
+    {
+        internal ModuleLoadExceptionHandlerException(string message, Exception innerException, Exception nestedException) : base(message, innerException)
+        {
+        }
+    }
+
+    internal class ModuleUninitializer
+    {
+        internal static ModuleUninitializer _ModuleUninitializer;
+
+        [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+        [SuppressUnmanagedCodeSecurity]
+        internal extern void AddHandler(EventHandler handler);
+    }
+}

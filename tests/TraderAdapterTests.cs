@@ -1,0 +1,54 @@
+using System.Collections.Generic;
+using FenneLin.Ctp.CtpNet;
+using Xunit;
+
+namespace FenneLin.Ctp.CtpProxy.Tests
+{
+    public unsafe class TraderAdapterTests
+    {
+        [Fact]
+        public void ConnectAuthenticateAndLogin()
+        {
+            string flow = Front.NewFlow();
+            using (var adapter = new TraderAdapter(flow))
+            {
+                var seen = new List<string>();
+                adapter.OnFrontConnected += () => seen.Add("connected");
+                adapter.OnRspAuthenticate += (f, info, id, last) => seen.Add("authenticated " + f.UserProductInfo + " " + info.ErrorID);
+                adapter.OnRspUserLogin += (f, info, id, last) => seen.Add("login " + f.UserID + " front " + f.FrontID + " session " + f.SessionID + " " + last);
+                CThostFtdcRspAuthenticateField auth = default;
+                Front.Put(auth.UserProductInfo, "client1");
+                CThostFtdcRspUserLoginField login = default;
+                Front.Put(login.UserID, "u1");
+                login.FrontID = 2;
+                login.SessionID = 99;
+                CThostFtdcRspInfoField ok = Front.RspInfo(0, "");
+                Native.CTraderSpi* spi = Front.TraderSpi(flow);
+                spi->OnFrontConnected();
+                spi->OnRspAuthenticate(&auth, &ok, 1, true);
+                spi->OnRspUserLogin(&login, &ok, 2, true);
+                Assert.Equal(new[] { "connected", "authenticated client1 0", "login u1 front 2 session 99 True" }, seen);
+            }
+        }
+
+        [Fact]
+        public void BankAccountNoticeCarriesItsRecord()
+        {
+            string flow = Front.NewFlow();
+            using (var adapter = new TraderAdapter(flow))
+            {
+                CtpNetOpenAccountField got = null;
+                adapter.OnRtnOpenAccountByBank += f => got = f;
+                CThostFtdcOpenAccountField open = default;
+                Front.Put(open.BankID, "1");
+                Front.Put(open.CustomerName, "Lin");
+                open.Gender = (sbyte)'1';
+                Front.Put(open.AccountID, "8001");
+                open.ErrorID = 0;
+                Front.Put(open.LongCustomerName, "Lin Fenne");
+                Front.TraderSpi(flow)->OnRtnOpenAccountByBank(&open);
+                Assert.Equal(("1", "Lin", (byte)'1', "8001", "Lin Fenne"), (got.BankID, got.CustomerName, (byte)got.Gender, got.AccountID, got.LongCustomerName));
+            }
+        }
+    }
+}
