@@ -23,7 +23,7 @@ partial class Module1
         CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
         // With no subscriber, nothing is marshaled and no managed object is allocated, so
         // callbacks that nobody listens to stay cheap.
-        if (!(hc((j*)owner).OnRtnTradingNotice_delegate == null))
+        if (!(GetTraderAdapter((j*)owner).OnRtnTradingNotice_delegate == null))
         {
             // The event is still raised when the native record pointer is null, with a null
             // argument. Subscribers must therefore handle a null notice.
@@ -65,7 +65,7 @@ partial class Module1
                     notice.InvestUnitID = Marshal.PtrToStringAnsi((IntPtr)investUnitId);
                 }
             }
-            hc((j*)owner).raise_OnRtnTradingNotice(notice);
+            GetTraderAdapter((j*)owner).raise_OnRtnTradingNotice(notice);
         }
     }
 
@@ -113,7 +113,7 @@ partial class Module1
         CThostFtdcErrorConditionalOrderField* investorId;
         CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
         // Marshaling is skipped entirely when no handler is attached.
-        if (!(hc((j*)owner).OnRtnErrorConditionalOrder_delegate == null))
+        if (!(GetTraderAdapter((j*)owner).OnRtnErrorConditionalOrder_delegate == null))
         {
             // A null native record is passed to subscribers as a null order, not as an empty
             // object.
@@ -353,7 +353,7 @@ partial class Module1
                     order.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            hc((j*)owner).raise_OnRtnErrorConditionalOrder(order);
+            GetTraderAdapter((j*)owner).raise_OnRtnErrorConditionalOrder(order);
         }
     }
 
@@ -393,7 +393,7 @@ partial class Module1
         CThostFtdcExecOrderField* instrumentId;
         CThostFtdcExecOrderField* investorId;
         CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
-        if (!(hc((j*)owner).OnRtnExecOrder_delegate == null))
+        if (!(GetTraderAdapter((j*)owner).OnRtnExecOrder_delegate == null))
         {
             // When the native record is null, subscribers receive a null object.
             execOrder = null;
@@ -556,21 +556,21 @@ partial class Module1
                     execOrder.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            hc((j*)owner).raise_OnRtnExecOrder(execOrder);
+            GetTraderAdapter((j*)owner).raise_OnRtnExecOrder(execOrder);
         }
     }
 
 
     /// <summary>
     /// Handles a rejected exercise order insert. It copies the input record and converts the
-    /// response info through hh, and both are raised together on OnErrRtnExecOrderInsert. Unlike
+    /// response info through ToRspInfoField, and both are raised together on OnErrRtnExecOrderInsert. Unlike
     /// the other handlers, this one recomputes the holder pointer from t plus 4 at each use.
     /// </summary>
     unsafe internal static void fl(CTraderSpi* t, CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo)
     {
         CtpNetInputExecOrderField inputExecOrder;
         CThostFtdcInputExecOrderField* macAddress;
-        if (!(hc((j*)((byte*)t + 4)).OnErrRtnExecOrderInsert_delegate == null))
+        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnExecOrderInsert_delegate == null))
         {
             // A null input record still raises the event, with a null first argument. The response
             // info is converted whether or not the record is null.
@@ -641,8 +641,8 @@ partial class Module1
                     inputExecOrder.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            // hh(pRspInfo) is evaluated on every call, even when pInputExecOrder is null.
-            hc((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderInsert(inputExecOrder, hh(pRspInfo));
+            // ToRspInfoField(pRspInfo) is evaluated on every call, even when pInputExecOrder is null.
+            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderInsert(inputExecOrder, ToRspInfoField(pRspInfo));
         }
     }
 
@@ -655,7 +655,7 @@ partial class Module1
     {
         CtpNetExecOrderActionField action;
         CThostFtdcExecOrderActionField* macAddress;
-        if (!(hc((j*)((byte*)t + 4)).OnErrRtnExecOrderAction_delegate == null))
+        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnExecOrderAction_delegate == null))
         {
             // A null action record is delivered to subscribers as a null argument.
             action = null;
@@ -760,7 +760,7 @@ partial class Module1
                     action.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            hc((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderAction(action, hh(pRspInfo));
+            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderAction(action, ToRspInfoField(pRspInfo));
         }
     }
 }

@@ -9,10 +9,10 @@ unsafe partial class Module1
 	/// always see pRspInfo, nRequestID and bIsLast.
 	/// </summary>
 	internal static void cq(Native.CTraderSpi* t, CThostFtdcUserPasswordUpdateField* pUserPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	// The managed wrapper sits 4 bytes into the native callback object. hc turns that location
+    	// The managed wrapper sits 4 bytes into the native callback object. GetTraderAdapter turns that location
     	// back into the managed owner, and this offset must match the layout of Native.CTraderSpi
     	// on a 32-bit process.
-    	if (hc((j*)((byte*)t + 4)).OnRspUserPasswordUpdate_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspUserPasswordUpdate_delegate != null)
     	{
     		CtpNetUserPasswordUpdateField netpUserPasswordUpdate = null;
     		if  ( pUserPasswordUpdate != null) {
@@ -40,7 +40,7 @@ unsafe partial class Module1
 			// The event is raised whether or not the record was present, and after all copying is
 			// done. Listeners therefore never see a half-filled object, and none of them keeps a
 			// pointer into native memory that is freed once this callback returns.
-			hc((j*)((byte*)t + 4)).raise_OnRspUserPasswordUpdate(netpUserPasswordUpdate, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspUserPasswordUpdate(netpUserPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -50,7 +50,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void cr(Native.CTraderSpi* t, CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	// Same +4 offset back to the managed owner as in every handler in this class.
-    	if (hc((j*)((byte*)t + 4)).OnRspTradingAccountPasswordUpdate_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspTradingAccountPasswordUpdate_delegate != null)
     	{
     		CtpNetTradingAccountPasswordUpdateField netpTradingAccountPasswordUpdate = null;
     		if  ( pTradingAccountPasswordUpdate != null) {
@@ -74,9 +74,9 @@ unsafe partial class Module1
 			}
 			}
 					
-			// The rsp info is converted by hh separately from the payload, because the gateway can
+			// The rsp info is converted by ToRspInfoField separately from the payload, because the gateway can
 			// send an error with a null payload.
-			hc((j*)((byte*)t + 4)).raise_OnRspTradingAccountPasswordUpdate(netpTradingAccountPasswordUpdate, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspTradingAccountPasswordUpdate(netpTradingAccountPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -87,7 +87,7 @@ unsafe partial class Module1
 	/// enum keeps its numeric value and is not rejected.
 	/// </summary>
 	internal static void cs(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspOrderInsert_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderInsert_delegate != null)
     	{
     		CtpNetInputOrderField netpInputOrder = null;
     		if  ( pInputOrder != null) {
@@ -180,7 +180,7 @@ unsafe partial class Module1
 			}
 					
 			// Raised even when pInputOrder is null, so the handler must accept a null order.
-			hc((j*)((byte*)t + 4)).raise_OnRspOrderInsert(netpInputOrder, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspOrderInsert(netpInputOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -191,7 +191,7 @@ unsafe partial class Module1
 	/// name, the order of assignments does not matter.
 	/// </summary>
 	internal static void ct(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspParkedOrderInsert_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderInsert_delegate != null)
     	{
     		CtpNetParkedOrderField netpParkedOrder = null;
     		if  ( pParkedOrder != null) {
@@ -217,16 +217,16 @@ unsafe partial class Module1
 			netpParkedOrder.Direction = (CtpNetDirectionType)pParkedOrder->Direction;
 			// The legs are flattened the same way as in the input order: array index n maps to the
 			// property numbered n+1.
-			netpParkedOrder.CombOffsetFlag1 = (CtpNetOffsetFlagType)pParkedOrder->CombOffsetFlag[0];
-			netpParkedOrder.CombOffsetFlag2 = (CtpNetOffsetFlagType)pParkedOrder->CombOffsetFlag[1];
-			netpParkedOrder.CombOffsetFlag3 = (CtpNetOffsetFlagType)pParkedOrder->CombOffsetFlag[2];
-			netpParkedOrder.CombOffsetFlag4 = (CtpNetOffsetFlagType)pParkedOrder->CombOffsetFlag[3];
-			netpParkedOrder.CombOffsetFlag5 = (CtpNetOffsetFlagType)pParkedOrder->CombOffsetFlag[4];
-			netpParkedOrder.CombHedgeFlag1 = (CtpNetHedgeFlagType)pParkedOrder->CombHedgeFlag[0];
-			netpParkedOrder.CombHedgeFlag2 = (CtpNetHedgeFlagType)pParkedOrder->CombHedgeFlag[1];
-			netpParkedOrder.CombHedgeFlag3 = (CtpNetHedgeFlagType)pParkedOrder->CombHedgeFlag[2];
-			netpParkedOrder.CombHedgeFlag4 = (CtpNetHedgeFlagType)pParkedOrder->CombHedgeFlag[3];
-			netpParkedOrder.CombHedgeFlag5 = (CtpNetHedgeFlagType)pParkedOrder->CombHedgeFlag[4];
+			netpParkedOrder.CombOffsetFlag1 = (CtpNetOffsetFlagType)(&pParkedOrder->CombOffsetFlag1)[0];
+			netpParkedOrder.CombOffsetFlag2 = (CtpNetOffsetFlagType)(&pParkedOrder->CombOffsetFlag1)[1];
+			netpParkedOrder.CombOffsetFlag3 = (CtpNetOffsetFlagType)(&pParkedOrder->CombOffsetFlag1)[2];
+			netpParkedOrder.CombOffsetFlag4 = (CtpNetOffsetFlagType)(&pParkedOrder->CombOffsetFlag1)[3];
+			netpParkedOrder.CombOffsetFlag5 = (CtpNetOffsetFlagType)(&pParkedOrder->CombOffsetFlag1)[4];
+			netpParkedOrder.CombHedgeFlag1 = (CtpNetHedgeFlagType)(&pParkedOrder->CombHedgeFlag1)[0];
+			netpParkedOrder.CombHedgeFlag2 = (CtpNetHedgeFlagType)(&pParkedOrder->CombHedgeFlag1)[1];
+			netpParkedOrder.CombHedgeFlag3 = (CtpNetHedgeFlagType)(&pParkedOrder->CombHedgeFlag1)[2];
+			netpParkedOrder.CombHedgeFlag4 = (CtpNetHedgeFlagType)(&pParkedOrder->CombHedgeFlag1)[3];
+			netpParkedOrder.CombHedgeFlag5 = (CtpNetHedgeFlagType)(&pParkedOrder->CombHedgeFlag1)[4];
 			netpParkedOrder.LimitPrice = pParkedOrder->LimitPrice;
 			netpParkedOrder.VolumeTotalOriginal = pParkedOrder->VolumeTotalOriginal;
 			netpParkedOrder.TimeCondition = (CtpNetTimeConditionType)pParkedOrder->TimeCondition;
@@ -291,7 +291,7 @@ unsafe partial class Module1
 			}
 					
 			// The parked order is delivered as null when the native pointer was null.
-			hc((j*)((byte*)t + 4)).raise_OnRspParkedOrderInsert(netpParkedOrder, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspParkedOrderInsert(netpParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -301,7 +301,7 @@ unsafe partial class Module1
 	/// OrderRef, or with ExchangeID plus OrderSysID, they identify the target order.
 	/// </summary>
 	internal static void cu(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspParkedOrderAction_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderAction_delegate != null)
     	{
     		CtpNetParkedOrderActionField netpParkedOrderAction = null;
     		if  ( pParkedOrderAction != null) {
@@ -365,7 +365,7 @@ unsafe partial class Module1
 			}
 					
 			// Raised after copying, with a null action when the native record was absent.
-			hc((j*)((byte*)t + 4)).raise_OnRspParkedOrderAction(netpParkedOrderAction, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspParkedOrderAction(netpParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -374,7 +374,7 @@ unsafe partial class Module1
 	/// the same identifying fields as the parked action, but no parked ID, status or error fields.
 	/// </summary>
 	internal static void cv(Native.CTraderSpi* t, CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspOrderAction_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderAction_delegate != null)
     	{
     		CtpNetInputOrderActionField netpInputOrderAction = null;
     		if  ( pInputOrderAction != null) {
@@ -427,7 +427,7 @@ unsafe partial class Module1
 					
 			// A null pInputOrderAction gives a null argument. Only pRspInfo then explains the
 			// failure.
-			hc((j*)((byte*)t + 4)).raise_OnRspOrderAction(netpInputOrderAction, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspOrderAction(netpInputOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -437,7 +437,7 @@ unsafe partial class Module1
 	/// hedge combination.
 	/// </summary>
 	internal static void cw(Native.CTraderSpi* t, CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspQueryMaxOrderVolume_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQueryMaxOrderVolume_delegate != null)
     	{
     		CtpNetQueryMaxOrderVolumeField netpQueryMaxOrderVolume = null;
     		if  ( pQueryMaxOrderVolume != null) {
@@ -467,7 +467,7 @@ unsafe partial class Module1
 			}
 			}
 					
-			hc((j*)((byte*)t + 4)).raise_OnRspQueryMaxOrderVolume(netpQueryMaxOrderVolume, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQueryMaxOrderVolume(netpQueryMaxOrderVolume, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -476,7 +476,7 @@ unsafe partial class Module1
 	/// text and are not parsed into DateTime, so their format is whatever the gateway sends.
 	/// </summary>
 	internal static void cx(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspSettlementInfoConfirm_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspSettlementInfoConfirm_delegate != null)
     	{
     		CtpNetSettlementInfoConfirmField netpSettlementInfoConfirm = null;
     		if  ( pSettlementInfoConfirm != null) {
@@ -506,7 +506,7 @@ unsafe partial class Module1
 			}
 					
 			// A null confirmation record still raises the event, with a null object.
-			hc((j*)((byte*)t + 4)).raise_OnRspSettlementInfoConfirm(netpSettlementInfoConfirm, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspSettlementInfoConfirm(netpSettlementInfoConfirm, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -514,7 +514,7 @@ unsafe partial class Module1
 	/// Converts the reply to removing a parked order. Only the identifying strings are copied.
 	/// </summary>
 	internal static void cy(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspRemoveParkedOrder_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrder_delegate != null)
     	{
     		CtpNetRemoveParkedOrderField netpRemoveParkedOrder = null;
     		if  ( pRemoveParkedOrder != null) {
@@ -534,7 +534,7 @@ unsafe partial class Module1
 			}
 			}
 					
-			hc((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrder(netpRemoveParkedOrder, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrder(netpRemoveParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -543,7 +543,7 @@ unsafe partial class Module1
 	/// parked order, keyed by ParkedOrderActionID instead.
 	/// </summary>
 	internal static void cz(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (hc((j*)((byte*)t + 4)).OnRspRemoveParkedOrderAction_delegate != null)
+    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrderAction_delegate != null)
     	{
     		CtpNetRemoveParkedOrderActionField netpRemoveParkedOrderAction = null;
     		if  ( pRemoveParkedOrderAction != null) {
@@ -565,7 +565,7 @@ unsafe partial class Module1
 					
 			// As in every handler in this class, the event fires only when a delegate was
 			// subscribed at the time of the check at the top.
-			hc((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrderAction(netpRemoveParkedOrderAction, hh(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrderAction(netpRemoveParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 

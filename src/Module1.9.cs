@@ -8,10 +8,10 @@ internal partial class Module1
 	internal static unsafe void fc(Native.CTraderSpi* t, CThostFtdcOrderField* pOrder)
 	{
 		// The managed-side object sits 4 bytes past the native callback object, so every handler
-		// adds this same offset to t before calling hc. If the native object layout changes, all
+		// adds this same offset to t before calling GetTraderAdapter. If the native object layout changes, all
 		// six handlers must change together.
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (hc((j*)ptr).OnRtnOrder_delegate != null)
+		if (GetTraderAdapter((j*)ptr).OnRtnOrder_delegate != null)
 		{
 			// The event is raised even when the native record is null, and subscribers then
 			// receive null rather than an empty object. Handlers must allow for that.
@@ -211,7 +211,7 @@ internal partial class Module1
 			}
 			// The record is raised synchronously on the native callback thread, so a slow
 			// subscriber holds up the gateway's delivery of later callbacks.
-			hc((j*)ptr).raise_OnRtnOrder(ctpNetOrderField);
+			GetTraderAdapter((j*)ptr).raise_OnRtnOrder(ctpNetOrderField);
 		}
 	}
 
@@ -222,7 +222,7 @@ internal partial class Module1
 	internal static unsafe void fd(Native.CTraderSpi* t, CThostFtdcTradeField* pTrade)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (hc((j*)ptr).OnRtnTrade_delegate != null)
+		if (GetTraderAdapter((j*)ptr).OnRtnTrade_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetTradeField ctpNetTradeField = null;
 			if (pTrade != null)
@@ -322,17 +322,17 @@ internal partial class Module1
 					ctpNetTradeField.InvestUnitID = new string((sbyte*)(trade + 317));
 				}
 			}
-			hc((j*)ptr).raise_OnRtnTrade(ctpNetTradeField);
+			GetTraderAdapter((j*)ptr).raise_OnRtnTrade(ctpNetTradeField);
 		}
 	}
 
 	/// <summary>
 	/// Converts a rejected order-insert record and raises OnErrRtnOrderInsert. It passes both the
-	/// order and the response info converted by hh, either of which can be null.
+	/// order and the response info converted by ToRspInfoField, either of which can be null.
 	/// </summary>
 	internal static unsafe void fe(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
 	{
-		if (hc((j*)((byte*)t + 4)).OnErrRtnOrderInsert_delegate != null)
+		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderInsert_delegate != null)
 		{
 			// Offsets up to 168 match the order record. From 172 onward this input record has its
 			// own layout, for example UserForceClose at 172, where the order record keeps
@@ -422,17 +422,17 @@ internal partial class Module1
 			}
 			// The converted input order and the response info go to the subscriber together in one
 			// call, so the error details are never raised without their order.
-			hc((j*)((byte*)t + 4)).raise_OnErrRtnOrderInsert(ctpNetInputOrderField, hh(pRspInfo));
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnOrderInsert(ctpNetInputOrderField, ToRspInfoField(pRspInfo));
 		}
 	}
 
 	/// <summary>
 	/// Converts a rejected order-action record and raises OnErrRtnOrderAction, together with the
-	/// response info converted by hh.
+	/// response info converted by ToRspInfoField.
 	/// </summary>
 	internal static unsafe void ff(Native.CTraderSpi* t, CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
 	{
-		if (hc((j*)((byte*)t + 4)).OnErrRtnOrderAction_delegate != null)
+		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderAction_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetOrderActionField ctpNetOrderActionField = null;
 			if (pOrderAction != null)
@@ -530,7 +530,7 @@ internal partial class Module1
 					ctpNetOrderActionField.MacAddress = new string((sbyte*)(orderAction + 384));
 				}
 			}
-			hc((j*)((byte*)t + 4)).raise_OnErrRtnOrderAction(ctpNetOrderActionField, hh(pRspInfo));
+			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnOrderAction(ctpNetOrderActionField, ToRspInfoField(pRspInfo));
 		}
 	}
 
@@ -541,7 +541,7 @@ internal partial class Module1
 	internal static unsafe void fg(Native.CTraderSpi* t, CThostFtdcInstrumentStatusField* pInstrumentStatus)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (hc((j*)ptr).OnRtnInstrumentStatus_delegate != null)
+		if (GetTraderAdapter((j*)ptr).OnRtnInstrumentStatus_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetInstrumentStatusField ctpNetInstrumentStatusField = null;
 			if (pInstrumentStatus != null)
@@ -571,7 +571,7 @@ internal partial class Module1
 				}
 				ctpNetInstrumentStatusField.EnterReason = (FenneLin.Ctp.CtpNet.CtpNetInstStatusEnterReasonType)(*(sbyte*)(instrumentStatus + 97));
 			}
-			hc((j*)ptr).raise_OnRtnInstrumentStatus(ctpNetInstrumentStatusField);
+			GetTraderAdapter((j*)ptr).raise_OnRtnInstrumentStatus(ctpNetInstrumentStatusField);
 		}
 	}
 
@@ -582,7 +582,7 @@ internal partial class Module1
 	internal static unsafe void fh(Native.CTraderSpi* t, CThostFtdcBulletinField* pBulletin)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (hc((j*)ptr).OnRtnBulletin_delegate != null)
+		if (GetTraderAdapter((j*)ptr).OnRtnBulletin_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetBulletinField ctpNetBulletinField = null;
 			if (pBulletin != null)
@@ -630,7 +630,7 @@ internal partial class Module1
 					ctpNetBulletinField.MarketID = new string((sbyte*)(bulletin + 845));
 				}
 			}
-			hc((j*)ptr).raise_OnRtnBulletin(ctpNetBulletinField);
+			GetTraderAdapter((j*)ptr).raise_OnRtnBulletin(ctpNetBulletinField);
 		}
 	}
 }

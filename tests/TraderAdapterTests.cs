@@ -50,5 +50,36 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                 Assert.Equal(("1", "Lin", (byte)'1', "8001", "Lin Fenne"), (got.BankID, got.CustomerName, (byte)got.Gender, got.AccountID, got.LongCustomerName));
             }
         }
+
+        [Fact]
+        public void OrderLifeRejectedInsertThenReturnAndTrade()
+        {
+            string flow = Front.NewFlow();
+            using (var adapter = new TraderAdapter(flow))
+            {
+                var seen = new List<string>();
+                adapter.OnRspOrderInsert += (f, info, id, last) => seen.Add("rejected " + f.OrderRef + " " + info.ErrorID + " " + info.ErrorMsg + " " + id);
+                adapter.OnRtnOrder += f => seen.Add("order " + f.OrderRef + " " + f.OrderSysID + " " + (char)f.OrderStatus + " " + f.VolumeTraded);
+                adapter.OnRtnTrade += f => seen.Add("trade " + f.OrderSysID + " " + f.TradeID + " " + f.Price + " x " + f.Volume);
+                Native.CTraderSpi* spi = Front.TraderSpi(flow);
+                CThostFtdcInputOrderField bad = default;
+                Front.Put(bad.OrderRef, "1");
+                CThostFtdcRspInfoField error = Front.RspInfo(15, "bad price");
+                spi->OnRspOrderInsert(&bad, &error, 5, true);
+                CThostFtdcOrderField order = default;
+                Front.Put(order.OrderRef, "2");
+                Front.Put(order.OrderSysID, "S42");
+                order.OrderStatus = (sbyte)'0';
+                order.VolumeTraded = 2;
+                spi->OnRtnOrder(&order);
+                CThostFtdcTradeField trade = default;
+                Front.Put(trade.OrderSysID, "S42");
+                Front.Put(trade.TradeID, "T7");
+                trade.Price = 3912.4;
+                trade.Volume = 2;
+                spi->OnRtnTrade(&trade);
+                Assert.Equal(new[] { "rejected 1 15 bad price 5", "order 2 S42 0 2", "trade S42 T7 3912.4 x 2" }, seen);
+            }
+        }
     }
 }

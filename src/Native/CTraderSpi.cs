@@ -69,5 +69,110 @@ namespace Native
         {
             fixed (CTraderSpi* self = &this) Module1.RaiseChangeAccountByBank(self, pChangeAccount);
         }
+
+        public void OnRtnTradingNotice(CThostFtdcTradingNoticeInfoField* pTradingNoticeInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fi(self, pTradingNoticeInfo);
+        }
+
+        public void OnRtnErrorConditionalOrder(CThostFtdcErrorConditionalOrderField* pErrorConditionalOrder)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fj(self, pErrorConditionalOrder);
+        }
+
+        public void OnRtnExecOrder(CThostFtdcExecOrderField* pExecOrder)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fk(self, pExecOrder);
+        }
+
+        public void OnErrRtnExecOrderInsert(CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fl(self, pInputExecOrder, pRspInfo);
+        }
+
+        public void OnErrRtnExecOrderAction(CThostFtdcExecOrderActionField* pExecOrderAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fm(self, pExecOrderAction, pRspInfo);
+        }
+
+        public void OnRtnOrder(CThostFtdcOrderField* pOrder)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fc(self, pOrder);
+        }
+
+        public void OnRtnTrade(CThostFtdcTradeField* pTrade)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fd(self, pTrade);
+        }
+
+        public void OnErrRtnOrderInsert(CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fe(self, pInputOrder, pRspInfo);
+        }
+
+        public void OnErrRtnOrderAction(CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ff(self, pOrderAction, pRspInfo);
+        }
+
+        public void OnRtnInstrumentStatus(CThostFtdcInstrumentStatusField* pInstrumentStatus)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fg(self, pInstrumentStatus);
+        }
+
+        public void OnRtnBulletin(CThostFtdcBulletinField* pBulletin)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fh(self, pBulletin);
+        }
+
+        public void OnRspUserPasswordUpdate(CThostFtdcUserPasswordUpdateField* pUserPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cq(self, pUserPasswordUpdate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspTradingAccountPasswordUpdate(CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cr(self, pTradingAccountPasswordUpdate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspOrderInsert(CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cs(self, pInputOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspParkedOrderInsert(CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ct(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspParkedOrderAction(CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cu(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspOrderAction(CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cv(self, pInputOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQueryMaxOrderVolume(CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cw(self, pQueryMaxOrderVolume, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspSettlementInfoConfirm(CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cx(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspRemoveParkedOrder(CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cy(self, pRemoveParkedOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspRemoveParkedOrderAction(CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.cz(self, pRemoveParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
     }
 }

@@ -31,4 +31,46 @@ namespace FenneLin.Ctp.CtpNet
     public delegate void RtnCancelAccountByBank(CtpNetCancelAccountField pCancelAccount);
 
     public delegate void RtnChangeAccountByBank(CtpNetChangeAccountField pChangeAccount);
+
+    public delegate void RtnTradingNotice(CtpNetTradingNoticeInfoField pTradingNoticeInfo);
+
+    public delegate void RtnErrorConditionalOrder(CtpNetErrorConditionalOrderField pErrorConditionalOrder);
+
+    public delegate void RtnExecOrder(CtpNetExecOrderField pExecOrder);
+
+    public delegate void ErrRtnExecOrderInsert(CtpNetInputExecOrderField pInputExecOrder, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnExecOrderAction(CtpNetExecOrderActionField pExecOrderAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnOrder(CtpNetOrderField pOrder);
+
+    public delegate void RtnTrade(CtpNetTradeField pTrade);
+
+    public delegate void ErrRtnOrderInsert(CtpNetInputOrderField pInputOrder, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnOrderAction(CtpNetOrderActionField pOrderAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnInstrumentStatus(CtpNetInstrumentStatusField pInstrumentStatus);
+
+    public delegate void RtnBulletin(CtpNetBulletinField pBulletin);
+
+    public delegate void RspUserPasswordUpdate(CtpNetUserPasswordUpdateField pUserPasswordUpdate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspTradingAccountPasswordUpdate(CtpNetTradingAccountPasswordUpdateField pTradingAccountPasswordUpdate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspOrderInsert(CtpNetInputOrderField pInputOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspParkedOrderInsert(CtpNetParkedOrderField pParkedOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspParkedOrderAction(CtpNetParkedOrderActionField pParkedOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspOrderAction(CtpNetInputOrderActionField pInputOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQueryMaxOrderVolume(CtpNetQueryMaxOrderVolumeField pQueryMaxOrderVolume, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspSettlementInfoConfirm(CtpNetSettlementInfoConfirmField pSettlementInfoConfirm, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspRemoveParkedOrder(CtpNetRemoveParkedOrderField pRemoveParkedOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspRemoveParkedOrderAction(CtpNetRemoveParkedOrderActionField pRemoveParkedOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
 }

@@ -1,5 +1,13 @@
 namespace FenneLin.Ctp.CtpNet
 {
+    public enum CtpNetActionFlagType : byte
+    {
+    }
+
+    public enum CtpNetActionTypeType : byte
+    {
+    }
+
     public enum CtpNetBankAccTypeType : byte
     {
     }
@@ -8,7 +16,31 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetContingentConditionType : byte
+    {
+    }
+
     public enum CtpNetCustTypeType : byte
+    {
+    }
+
+    public enum CtpNetDirectionType : byte
+    {
+    }
+
+    public enum CtpNetExecOrderCloseFlagType : byte
+    {
+    }
+
+    public enum CtpNetExecOrderPositionFlagType : byte
+    {
+    }
+
+    public enum CtpNetExecResultType : byte
+    {
+    }
+
+    public enum CtpNetForceCloseReasonType : byte
     {
     }
 
@@ -16,7 +48,19 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetHedgeFlagType : byte
+    {
+    }
+
     public enum CtpNetIdCardTypeType : byte
+    {
+    }
+
+    public enum CtpNetInstStatusEnterReasonType : byte
+    {
+    }
+
+    public enum CtpNetInstrumentStatusType : byte
     {
     }
 
@@ -28,7 +72,71 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetOffsetFlagType : byte
+    {
+    }
+
+    public enum CtpNetOrderActionStatusType : byte
+    {
+    }
+
+    public enum CtpNetOrderPriceTypeType : byte
+    {
+    }
+
+    public enum CtpNetOrderSourceType : byte
+    {
+    }
+
+    public enum CtpNetOrderStatusType : byte
+    {
+    }
+
+    public enum CtpNetOrderSubmitStatusType : byte
+    {
+    }
+
+    public enum CtpNetOrderTypeType : byte
+    {
+    }
+
+    public enum CtpNetParkedOrderStatusType : byte
+    {
+    }
+
+    public enum CtpNetPosiDirectionType : byte
+    {
+    }
+
+    public enum CtpNetPriceSourceType : byte
+    {
+    }
+
     public enum CtpNetPwdFlagType : byte
+    {
+    }
+
+    public enum CtpNetTimeConditionType : byte
+    {
+    }
+
+    public enum CtpNetTradeSourceType : byte
+    {
+    }
+
+    public enum CtpNetTradeTypeType : byte
+    {
+    }
+
+    public enum CtpNetTradingRoleType : byte
+    {
+    }
+
+    public enum CtpNetUserTypeType : byte
+    {
+    }
+
+    public enum CtpNetVolumeConditionType : byte
     {
     }
 

@@ -1,0 +1,61 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    public class CtpNetExecOrderActionField
+    {
+        public string BrokerID { get; set; }
+
+        public string InvestorID { get; set; }
+
+        public int ExecOrderActionRef { get; set; }
+
+        public string ExecOrderRef { get; set; }
+
+        public int RequestID { get; set; }
+
+        public int FrontID { get; set; }
+
+        public int SessionID { get; set; }
+
+        public string ExchangeID { get; set; }
+
+        public string ExecOrderSysID { get; set; }
+
+        public CtpNetActionFlagType ActionFlag { get; set; }
+
+        public string ActionDate { get; set; }
+
+        public string ActionTime { get; set; }
+
+        public string TraderID { get; set; }
+
+        public int InstallID { get; set; }
+
+        public string ExecOrderLocalID { get; set; }
+
+        public string ActionLocalID { get; set; }
+
+        public string ParticipantID { get; set; }
+
+        public string ClientID { get; set; }
+
+        public string BusinessUnit { get; set; }
+
+        public CtpNetOrderActionStatusType OrderActionStatus { get; set; }
+
+        public string UserID { get; set; }
+
+        public CtpNetActionTypeType ActionType { get; set; }
+
+        public string StatusMsg { get; set; }
+
+        public string InstrumentID { get; set; }
+
+        public string BranchID { get; set; }
+
+        public string InvestUnitID { get; set; }
+
+        public string IPAddress { get; set; }
+
+        public string MacAddress { get; set; }
+    }
+}

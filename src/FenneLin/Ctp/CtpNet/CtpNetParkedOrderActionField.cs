@@ -1,0 +1,49 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    public class CtpNetParkedOrderActionField
+    {
+        public string BrokerID { get; set; }
+
+        public string InvestorID { get; set; }
+
+        public int OrderActionRef { get; set; }
+
+        public string OrderRef { get; set; }
+
+        public int RequestID { get; set; }
+
+        public int FrontID { get; set; }
+
+        public int SessionID { get; set; }
+
+        public string ExchangeID { get; set; }
+
+        public string OrderSysID { get; set; }
+
+        public CtpNetActionFlagType ActionFlag { get; set; }
+
+        public double LimitPrice { get; set; }
+
+        public int VolumeChange { get; set; }
+
+        public string UserID { get; set; }
+
+        public string InstrumentID { get; set; }
+
+        public string ParkedOrderActionID { get; set; }
+
+        public CtpNetUserTypeType UserType { get; set; }
+
+        public CtpNetParkedOrderStatusType Status { get; set; }
+
+        public int ErrorID { get; set; }
+
+        public string ErrorMsg { get; set; }
+
+        public string InvestUnitID { get; set; }
+
+        public string IPAddress { get; set; }
+
+        public string MacAddress { get; set; }
+    }
+}

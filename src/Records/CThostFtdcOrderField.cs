@@ -1,0 +1,68 @@
+// The native CTP record CThostFtdcOrderField, laid out byte for byte as the native API
+// declares it (656 bytes; offsets in shared/ctp-layout.txt).
+internal unsafe struct CThostFtdcOrderField
+{
+    public fixed sbyte BrokerID[11];
+    public fixed sbyte InvestorID[13];
+    public fixed sbyte InstrumentID[31];
+    public fixed sbyte OrderRef[13];
+    public fixed sbyte UserID[16];
+    public sbyte OrderPriceType;
+    public sbyte Direction;
+    public fixed sbyte CombOffsetFlag[5];
+    public fixed sbyte CombHedgeFlag[5];
+    public double LimitPrice;
+    public int VolumeTotalOriginal;
+    public sbyte TimeCondition;
+    public fixed sbyte GTDDate[9];
+    public sbyte VolumeCondition;
+    public int MinVolume;
+    public sbyte ContingentCondition;
+    public double StopPrice;
+    public sbyte ForceCloseReason;
+    public int IsAutoSuspend;
+    public fixed sbyte BusinessUnit[21];
+    public int RequestID;
+    public fixed sbyte OrderLocalID[13];
+    public fixed sbyte ExchangeID[9];
+    public fixed sbyte ParticipantID[11];
+    public fixed sbyte ClientID[11];
+    public fixed sbyte ExchangeInstID[31];
+    public fixed sbyte TraderID[21];
+    public int InstallID;
+    public sbyte OrderSubmitStatus;
+    public int NotifySequence;
+    public fixed sbyte TradingDay[9];
+    public int SettlementID;
+    public fixed sbyte OrderSysID[21];
+    public sbyte OrderSource;
+    public sbyte OrderStatus;
+    public sbyte OrderType;
+    public int VolumeTraded;
+    public int VolumeTotal;
+    public fixed sbyte InsertDate[9];
+    public fixed sbyte InsertTime[9];
+    public fixed sbyte ActiveTime[9];
+    public fixed sbyte SuspendTime[9];
+    public fixed sbyte UpdateTime[9];
+    public fixed sbyte CancelTime[9];
+    public fixed sbyte ActiveTraderID[21];
+    public fixed sbyte ClearingPartID[11];
+    public int SequenceNo;
+    public int FrontID;
+    public int SessionID;
+    public fixed sbyte UserProductInfo[11];
+    public fixed sbyte StatusMsg[81];
+    public int UserForceClose;
+    public fixed sbyte ActiveUserID[16];
+    public int BrokerOrderSeq;
+    public fixed sbyte RelativeOrderSysID[21];
+    public int ZCETotalTradedVolume;
+    public int IsSwapOrder;
+    public fixed sbyte BranchID[9];
+    public fixed sbyte InvestUnitID[17];
+    public fixed sbyte AccountID[13];
+    public fixed sbyte CurrencyID[4];
+    public fixed sbyte IPAddress[16];
+    public fixed sbyte MacAddress[21];
+}

@@ -1,0 +1,27 @@
+// The native CTP record CThostFtdcParkedOrderActionField, laid out byte for byte as the native API
+// declares it (304 bytes; offsets in shared/ctp-layout.txt).
+internal unsafe struct CThostFtdcParkedOrderActionField
+{
+    public fixed sbyte BrokerID[11];
+    public fixed sbyte InvestorID[13];
+    public int OrderActionRef;
+    public fixed sbyte OrderRef[13];
+    public int RequestID;
+    public int FrontID;
+    public int SessionID;
+    public fixed sbyte ExchangeID[9];
+    public fixed sbyte OrderSysID[21];
+    public sbyte ActionFlag;
+    public double LimitPrice;
+    public int VolumeChange;
+    public fixed sbyte UserID[16];
+    public fixed sbyte InstrumentID[31];
+    public fixed sbyte ParkedOrderActionID[13];
+    public sbyte UserType;
+    public sbyte Status;
+    public int ErrorID;
+    public fixed sbyte ErrorMsg[81];
+    public fixed sbyte InvestUnitID[17];
+    public fixed sbyte IPAddress[16];
+    public fixed sbyte MacAddress[21];
+}
