@@ -8,10 +8,10 @@ internal partial class Module1
     internal unsafe static void fn(Native.CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo)
     {
         // Callbacks receive a pointer to the native SPI; the managed wrapper reference sits 4
-        // bytes into it, which assumes a 32-bit layout. hc resolves that slot to the managed
+        // bytes into it, which assumes a 32-bit layout. GetTraderAdapter resolves that slot to the managed
         // object whose events are raised. Every method in this file uses the same +4 step, so all
         // of them must change together if the native layout changes.
-        if (hc((j*)((sbyte*)t + 4)).OnErrRtnForQuoteInsert_delegate != null)
+        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnForQuoteInsert_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField field = null;
             if (pInputForQuote != null)
@@ -45,9 +45,9 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            // hh converts pRspInfo into the managed error record. It is passed even when field is
+            // ToRspInfoField converts pRspInfo into the managed error record. It is passed even when field is
             // null, so handlers must allow a missing quote record.
-            hc((j*)((sbyte*)t + 4)).raise_OnErrRtnForQuoteInsert(field, hh(pRspInfo));
+            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnForQuoteInsert(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -57,7 +57,7 @@ internal partial class Module1
     internal unsafe static void fo(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (hc((j*)spi).OnRtnQuote_delegate != null)
+        if (GetTraderAdapter((j*)spi).OnRtnQuote_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetQuoteField field = null;
             if (pQuote != null)
@@ -191,7 +191,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            hc((j*)spi).raise_OnRtnQuote(field);
+            GetTraderAdapter((j*)spi).raise_OnRtnQuote(field);
         }
     }
     /// <summary>
@@ -200,7 +200,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void fp(Native.CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (hc((j*)((sbyte*)t + 4)).OnErrRtnQuoteInsert_delegate != null)
+        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteInsert_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetInputQuoteField field = null;
             if (pInputQuote != null)
@@ -249,7 +249,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            hc((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteInsert(field, hh(pRspInfo));
+            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteInsert(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -258,7 +258,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void fq(Native.CTraderSpi* t, CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (hc((j*)((sbyte*)t + 4)).OnErrRtnQuoteAction_delegate != null)
+        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteAction_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetQuoteActionField field = null;
             if (pQuoteAction != null)
@@ -320,7 +320,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            hc((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteAction(field, hh(pRspInfo));
+            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteAction(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -330,7 +330,7 @@ internal partial class Module1
     internal unsafe static void fr(Native.CTraderSpi* t, CThostFtdcForQuoteRspField* pForQuoteRsp)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (hc((j*)spi).OnRtnForQuoteRsp_delegate != null)
+        if (GetTraderAdapter((j*)spi).OnRtnForQuoteRsp_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField field = null;
             if (pForQuoteRsp != null)
@@ -353,7 +353,7 @@ internal partial class Module1
                 if (exchangeId != null)
                     field.ExchangeID = new string((sbyte*)exchangeId);
             }
-            hc((j*)spi).raise_OnRtnForQuoteRsp(field);
+            GetTraderAdapter((j*)spi).raise_OnRtnForQuoteRsp(field);
         }
     }
     /// <summary>
@@ -363,7 +363,7 @@ internal partial class Module1
     internal unsafe static void fs(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (hc((j*)spi).OnRtnCFMMCTradingAccountToken_delegate != null)
+        if (GetTraderAdapter((j*)spi).OnRtnCFMMCTradingAccountToken_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountTokenField field = null;
             if (pCFMMCTradingAccountToken != null)
@@ -381,7 +381,7 @@ internal partial class Module1
                 if (token != null)
                     field.Token = new string((sbyte*)token);
             }
-            hc((j*)spi).raise_OnRtnCFMMCTradingAccountToken(field);
+            GetTraderAdapter((j*)spi).raise_OnRtnCFMMCTradingAccountToken(field);
         }
     }
     /// <summary>
@@ -390,7 +390,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void ft(Native.CTraderSpi* t, CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (hc((j*)((sbyte*)t + 4)).OnErrRtnBatchOrderAction_delegate != null)
+        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnBatchOrderAction_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetBatchOrderActionField field = null;
             if (pBatchOrderAction != null)
@@ -437,7 +437,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            hc((j*)((sbyte*)t + 4)).raise_OnErrRtnBatchOrderAction(field, hh(pRspInfo));
+            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnBatchOrderAction(field, ToRspInfoField(pRspInfo));
         }
     }
 }

@@ -81,5 +81,33 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                 Assert.Equal(new[] { "rejected 1 15 bad price 5", "order 2 S42 0 2", "trade S42 T7 3912.4 x 2" }, seen);
             }
         }
+
+        [Fact]
+        public void QuoteLifeInsertResponseReturnAndErrorReturn()
+        {
+            string flow = Front.NewFlow();
+            using (var adapter = new TraderAdapter(flow))
+            {
+                var seen = new List<string>();
+                adapter.OnRspQuoteInsert += (f, info, id, last) => seen.Add("insert " + f.QuoteRef + " " + f.BidPrice + "/" + f.AskPrice + " " + info.ErrorID + " " + id);
+                adapter.OnRtnQuote += f => seen.Add("quote " + f.QuoteRef + " " + f.QuoteSysID + " " + (char)f.QuoteStatus);
+                adapter.OnErrRtnQuoteInsert += (f, info) => seen.Add("error " + f.QuoteRef + " " + info.ErrorID + " " + info.ErrorMsg);
+                Native.CTraderSpi* spi = Front.TraderSpi(flow);
+                CThostFtdcInputQuoteField input = default;
+                Front.Put(input.QuoteRef, "3");
+                input.BidPrice = 10.5;
+                input.AskPrice = 11.5;
+                CThostFtdcRspInfoField ok = Front.RspInfo(0, "");
+                spi->OnRspQuoteInsert(&input, &ok, 8, true);
+                CThostFtdcQuoteField quote = default;
+                Front.Put(quote.QuoteRef, "3");
+                Front.Put(quote.QuoteSysID, "Q9");
+                quote.QuoteStatus = (sbyte)'3';
+                spi->OnRtnQuote(&quote);
+                CThostFtdcRspInfoField error = Front.RspInfo(31, "no quote right");
+                spi->OnErrRtnQuoteInsert(&input, &error);
+                Assert.Equal(new[] { "insert 3 10.5/11.5 0 8", "quote 3 Q9 3", "error 3 31 no quote right" }, seen);
+            }
+        }
     }
 }

@@ -70,6 +70,116 @@ namespace Native
             fixed (CTraderSpi* self = &this) Module1.RaiseChangeAccountByBank(self, pChangeAccount);
         }
 
+        public void OnRtnOptionSelfClose(CThostFtdcOptionSelfCloseField* pOptionSelfClose)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fu(self, pOptionSelfClose);
+        }
+
+        public void OnErrRtnOptionSelfCloseInsert(CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fv(self, pInputOptionSelfClose, pRspInfo);
+        }
+
+        public void OnErrRtnOptionSelfCloseAction(CThostFtdcOptionSelfCloseActionField* pOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fw(self, pOptionSelfCloseAction, pRspInfo);
+        }
+
+        public void OnRtnCombAction(CThostFtdcCombActionField* pCombAction)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fx(self, pCombAction);
+        }
+
+        public void OnErrRtnCombActionInsert(CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fy(self, pInputCombAction, pRspInfo);
+        }
+
+        public void OnRspQryContractBank(CThostFtdcContractBankField* pContractBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fz(self, pContractBank, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnErrRtnForQuoteInsert(CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fn(self, pInputForQuote, pRspInfo);
+        }
+
+        public void OnRtnQuote(CThostFtdcQuoteField* pQuote)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fo(self, pQuote);
+        }
+
+        public void OnErrRtnQuoteInsert(CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fp(self, pInputQuote, pRspInfo);
+        }
+
+        public void OnErrRtnQuoteAction(CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fq(self, pQuoteAction, pRspInfo);
+        }
+
+        public void OnRtnForQuoteRsp(CThostFtdcForQuoteRspField* pForQuoteRsp)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fr(self, pForQuoteRsp);
+        }
+
+        public void OnRtnCFMMCTradingAccountToken(CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
+        {
+            fixed (CTraderSpi* self = &this) Module1.fs(self, pCFMMCTradingAccountToken);
+        }
+
+        public void OnErrRtnBatchOrderAction(CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ft(self, pBatchOrderAction, pRspInfo);
+        }
+
+        public void OnRspExecOrderInsert(CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.da(self, pInputExecOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspExecOrderAction(CThostFtdcInputExecOrderActionField* pInputExecOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.db(self, pInputExecOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspForQuoteInsert(CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dc(self, pInputForQuote, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQuoteInsert(CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dd(self, pInputQuote, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQuoteAction(CThostFtdcInputQuoteActionField* pInputQuoteAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.de(self, pInputQuoteAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspBatchOrderAction(CThostFtdcInputBatchOrderActionField* pInputBatchOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.df(self, pInputBatchOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspOptionSelfCloseInsert(CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dg(self, pInputOptionSelfClose, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspOptionSelfCloseAction(CThostFtdcInputOptionSelfCloseActionField* pInputOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dh(self, pInputOptionSelfCloseAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspCombActionInsert(CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.di(self, pInputCombAction, pRspInfo, nRequestID, bIsLast);
+        }
+
         public void OnRtnTradingNotice(CThostFtdcTradingNoticeInfoField* pTradingNoticeInfo)
         {
             fixed (CTraderSpi* self = &this) Module1.fi(self, pTradingNoticeInfo);

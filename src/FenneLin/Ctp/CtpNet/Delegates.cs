@@ -32,6 +32,48 @@ namespace FenneLin.Ctp.CtpNet
 
     public delegate void RtnChangeAccountByBank(CtpNetChangeAccountField pChangeAccount);
 
+    public delegate void RtnOptionSelfClose(CtpNetOptionSelfCloseField pOptionSelfClose);
+
+    public delegate void ErrRtnOptionSelfCloseInsert(CtpNetInputOptionSelfCloseField pInputOptionSelfClose, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnOptionSelfCloseAction(CtpNetOptionSelfCloseActionField pOptionSelfCloseAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnCombAction(CtpNetCombActionField pCombAction);
+
+    public delegate void ErrRtnCombActionInsert(CtpNetInputCombActionField pInputCombAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RspQryContractBank(CtpNetContractBankField pContractBank, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void ErrRtnForQuoteInsert(CtpNetInputForQuoteField pInputForQuote, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnQuote(CtpNetQuoteField pQuote);
+
+    public delegate void ErrRtnQuoteInsert(CtpNetInputQuoteField pInputQuote, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnQuoteAction(CtpNetQuoteActionField pQuoteAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnCFMMCTradingAccountToken(CtpNetCFMMCTradingAccountTokenField pCFMMCTradingAccountToken);
+
+    public delegate void ErrRtnBatchOrderAction(CtpNetBatchOrderActionField pBatchOrderAction, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RspExecOrderInsert(CtpNetInputExecOrderField pInputExecOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspExecOrderAction(CtpNetInputExecOrderActionField pInputExecOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspForQuoteInsert(CtpNetInputForQuoteField pInputForQuote, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQuoteInsert(CtpNetInputQuoteField pInputQuote, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQuoteAction(CtpNetInputQuoteActionField pInputQuoteAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspBatchOrderAction(CtpNetInputBatchOrderActionField pInputBatchOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspOptionSelfCloseInsert(CtpNetInputOptionSelfCloseField pInputOptionSelfClose, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspOptionSelfCloseAction(CtpNetInputOptionSelfCloseActionField pInputOptionSelfCloseAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspCombActionInsert(CtpNetInputCombActionField pInputCombAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
     public delegate void RtnTradingNotice(CtpNetTradingNoticeInfoField pTradingNoticeInfo);
 
     public delegate void RtnErrorConditionalOrder(CtpNetErrorConditionalOrderField pErrorConditionalOrder);

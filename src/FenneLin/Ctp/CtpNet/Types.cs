@@ -16,6 +16,10 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetCombDirectionType : byte
+    {
+    }
+
     public enum CtpNetContingentConditionType : byte
     {
     }
@@ -73,6 +77,10 @@ namespace FenneLin.Ctp.CtpNet
     }
 
     public enum CtpNetOffsetFlagType : byte
+    {
+    }
+
+    public enum CtpNetOptSelfCloseFlagType : byte
     {
     }
 

@@ -18,6 +18,50 @@ namespace FenneLin.Ctp.CtpProxy {
 
         internal FenneLin.Ctp.CtpNet.RtnChangeAccountByBank OnRtnChangeAccountByBank_delegate;
 
+        internal FenneLin.Ctp.CtpNet.RtnOptionSelfClose OnRtnOptionSelfClose_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert OnErrRtnOptionSelfCloseInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction OnErrRtnOptionSelfCloseAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnCombAction OnRtnCombAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert OnErrRtnCombActionInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryContractBank OnRspQryContractBank_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert OnErrRtnForQuoteInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnQuote OnRtnQuote_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert OnErrRtnQuoteInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnQuoteAction OnErrRtnQuoteAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnForQuoteRsp OnRtnForQuoteRsp_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken OnRtnCFMMCTradingAccountToken_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction OnErrRtnBatchOrderAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspExecOrderInsert OnRspExecOrderInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspExecOrderAction OnRspExecOrderAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspForQuoteInsert OnRspForQuoteInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQuoteInsert OnRspQuoteInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQuoteAction OnRspQuoteAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspBatchOrderAction OnRspBatchOrderAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert OnRspOptionSelfCloseInsert_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction OnRspOptionSelfCloseAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspCombActionInsert OnRspCombActionInsert_delegate;
+
         internal FenneLin.Ctp.CtpNet.RtnTradingNotice OnRtnTradingNotice_delegate;
 
         internal FenneLin.Ctp.CtpNet.RtnErrorConditionalOrder OnRtnErrorConditionalOrder_delegate;
@@ -210,6 +254,380 @@ namespace FenneLin.Ctp.CtpProxy {
             FenneLin.Ctp.CtpNet.RtnChangeAccountByBank invoker = OnRtnChangeAccountByBank_delegate;
             if ((object)(invoker) != null) {
                 invoker(pChangeAccount);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnOptionSelfClose OnRtnOptionSelfClose {
+            add {
+                OnRtnOptionSelfClose_delegate = ((FenneLin.Ctp.CtpNet.RtnOptionSelfClose)(System.Delegate.Combine(OnRtnOptionSelfClose_delegate, value)));
+            }
+            remove {
+                OnRtnOptionSelfClose_delegate = ((FenneLin.Ctp.CtpNet.RtnOptionSelfClose)(System.Delegate.Remove(OnRtnOptionSelfClose_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnOptionSelfClose(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField pOptionSelfClose) {
+            FenneLin.Ctp.CtpNet.RtnOptionSelfClose invoker = OnRtnOptionSelfClose_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOptionSelfClose);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert OnErrRtnOptionSelfCloseInsert {
+            add {
+                OnErrRtnOptionSelfCloseInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert)(System.Delegate.Combine(OnErrRtnOptionSelfCloseInsert_delegate, value)));
+            }
+            remove {
+                OnErrRtnOptionSelfCloseInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert)(System.Delegate.Remove(OnErrRtnOptionSelfCloseInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnOptionSelfCloseInsert(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField pInputOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert invoker = OnErrRtnOptionSelfCloseInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputOptionSelfClose, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction OnErrRtnOptionSelfCloseAction {
+            add {
+                OnErrRtnOptionSelfCloseAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction)(System.Delegate.Combine(OnErrRtnOptionSelfCloseAction_delegate, value)));
+            }
+            remove {
+                OnErrRtnOptionSelfCloseAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction)(System.Delegate.Remove(OnErrRtnOptionSelfCloseAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnOptionSelfCloseAction(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseActionField pOptionSelfCloseAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction invoker = OnErrRtnOptionSelfCloseAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOptionSelfCloseAction, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnCombAction OnRtnCombAction {
+            add {
+                OnRtnCombAction_delegate = ((FenneLin.Ctp.CtpNet.RtnCombAction)(System.Delegate.Combine(OnRtnCombAction_delegate, value)));
+            }
+            remove {
+                OnRtnCombAction_delegate = ((FenneLin.Ctp.CtpNet.RtnCombAction)(System.Delegate.Remove(OnRtnCombAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnCombAction(FenneLin.Ctp.CtpNet.CtpNetCombActionField pCombAction) {
+            FenneLin.Ctp.CtpNet.RtnCombAction invoker = OnRtnCombAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pCombAction);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert OnErrRtnCombActionInsert {
+            add {
+                OnErrRtnCombActionInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert)(System.Delegate.Combine(OnErrRtnCombActionInsert_delegate, value)));
+            }
+            remove {
+                OnErrRtnCombActionInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert)(System.Delegate.Remove(OnErrRtnCombActionInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnCombActionInsert(FenneLin.Ctp.CtpNet.CtpNetInputCombActionField pInputCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert invoker = OnErrRtnCombActionInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputCombAction, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryContractBank OnRspQryContractBank {
+            add {
+                OnRspQryContractBank_delegate = ((FenneLin.Ctp.CtpNet.RspQryContractBank)(System.Delegate.Combine(OnRspQryContractBank_delegate, value)));
+            }
+            remove {
+                OnRspQryContractBank_delegate = ((FenneLin.Ctp.CtpNet.RspQryContractBank)(System.Delegate.Remove(OnRspQryContractBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryContractBank(FenneLin.Ctp.CtpNet.CtpNetContractBankField pContractBank, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryContractBank invoker = OnRspQryContractBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pContractBank, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert OnErrRtnForQuoteInsert {
+            add {
+                OnErrRtnForQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert)(System.Delegate.Combine(OnErrRtnForQuoteInsert_delegate, value)));
+            }
+            remove {
+                OnErrRtnForQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert)(System.Delegate.Remove(OnErrRtnForQuoteInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnForQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField pInputForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert invoker = OnErrRtnForQuoteInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputForQuote, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnQuote OnRtnQuote {
+            add {
+                OnRtnQuote_delegate = ((FenneLin.Ctp.CtpNet.RtnQuote)(System.Delegate.Combine(OnRtnQuote_delegate, value)));
+            }
+            remove {
+                OnRtnQuote_delegate = ((FenneLin.Ctp.CtpNet.RtnQuote)(System.Delegate.Remove(OnRtnQuote_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnQuote(FenneLin.Ctp.CtpNet.CtpNetQuoteField pQuote) {
+            FenneLin.Ctp.CtpNet.RtnQuote invoker = OnRtnQuote_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pQuote);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert OnErrRtnQuoteInsert {
+            add {
+                OnErrRtnQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert)(System.Delegate.Combine(OnErrRtnQuoteInsert_delegate, value)));
+            }
+            remove {
+                OnErrRtnQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert)(System.Delegate.Remove(OnErrRtnQuoteInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputQuoteField pInputQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert invoker = OnErrRtnQuoteInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputQuote, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnQuoteAction OnErrRtnQuoteAction {
+            add {
+                OnErrRtnQuoteAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQuoteAction)(System.Delegate.Combine(OnErrRtnQuoteAction_delegate, value)));
+            }
+            remove {
+                OnErrRtnQuoteAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQuoteAction)(System.Delegate.Remove(OnErrRtnQuoteAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnQuoteAction(FenneLin.Ctp.CtpNet.CtpNetQuoteActionField pQuoteAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnQuoteAction invoker = OnErrRtnQuoteAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pQuoteAction, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnForQuoteRsp OnRtnForQuoteRsp {
+            add {
+                OnRtnForQuoteRsp_delegate = ((FenneLin.Ctp.CtpNet.RtnForQuoteRsp)(System.Delegate.Combine(OnRtnForQuoteRsp_delegate, value)));
+            }
+            remove {
+                OnRtnForQuoteRsp_delegate = ((FenneLin.Ctp.CtpNet.RtnForQuoteRsp)(System.Delegate.Remove(OnRtnForQuoteRsp_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnForQuoteRsp(FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField pForQuoteRsp) {
+            FenneLin.Ctp.CtpNet.RtnForQuoteRsp invoker = OnRtnForQuoteRsp_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pForQuoteRsp);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken OnRtnCFMMCTradingAccountToken {
+            add {
+                OnRtnCFMMCTradingAccountToken_delegate = ((FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken)(System.Delegate.Combine(OnRtnCFMMCTradingAccountToken_delegate, value)));
+            }
+            remove {
+                OnRtnCFMMCTradingAccountToken_delegate = ((FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken)(System.Delegate.Remove(OnRtnCFMMCTradingAccountToken_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnCFMMCTradingAccountToken(FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountTokenField pCFMMCTradingAccountToken) {
+            FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken invoker = OnRtnCFMMCTradingAccountToken_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pCFMMCTradingAccountToken);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction OnErrRtnBatchOrderAction {
+            add {
+                OnErrRtnBatchOrderAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction)(System.Delegate.Combine(OnErrRtnBatchOrderAction_delegate, value)));
+            }
+            remove {
+                OnErrRtnBatchOrderAction_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction)(System.Delegate.Remove(OnErrRtnBatchOrderAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnBatchOrderAction(FenneLin.Ctp.CtpNet.CtpNetBatchOrderActionField pBatchOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction invoker = OnErrRtnBatchOrderAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pBatchOrderAction, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspExecOrderInsert OnRspExecOrderInsert {
+            add {
+                OnRspExecOrderInsert_delegate = ((FenneLin.Ctp.CtpNet.RspExecOrderInsert)(System.Delegate.Combine(OnRspExecOrderInsert_delegate, value)));
+            }
+            remove {
+                OnRspExecOrderInsert_delegate = ((FenneLin.Ctp.CtpNet.RspExecOrderInsert)(System.Delegate.Remove(OnRspExecOrderInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspExecOrderInsert(FenneLin.Ctp.CtpNet.CtpNetInputExecOrderField pInputExecOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspExecOrderInsert invoker = OnRspExecOrderInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputExecOrder, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspExecOrderAction OnRspExecOrderAction {
+            add {
+                OnRspExecOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspExecOrderAction)(System.Delegate.Combine(OnRspExecOrderAction_delegate, value)));
+            }
+            remove {
+                OnRspExecOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspExecOrderAction)(System.Delegate.Remove(OnRspExecOrderAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspExecOrderAction(FenneLin.Ctp.CtpNet.CtpNetInputExecOrderActionField pInputExecOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspExecOrderAction invoker = OnRspExecOrderAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputExecOrderAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspForQuoteInsert OnRspForQuoteInsert {
+            add {
+                OnRspForQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.RspForQuoteInsert)(System.Delegate.Combine(OnRspForQuoteInsert_delegate, value)));
+            }
+            remove {
+                OnRspForQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.RspForQuoteInsert)(System.Delegate.Remove(OnRspForQuoteInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspForQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField pInputForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspForQuoteInsert invoker = OnRspForQuoteInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputForQuote, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQuoteInsert OnRspQuoteInsert {
+            add {
+                OnRspQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.RspQuoteInsert)(System.Delegate.Combine(OnRspQuoteInsert_delegate, value)));
+            }
+            remove {
+                OnRspQuoteInsert_delegate = ((FenneLin.Ctp.CtpNet.RspQuoteInsert)(System.Delegate.Remove(OnRspQuoteInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputQuoteField pInputQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQuoteInsert invoker = OnRspQuoteInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputQuote, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQuoteAction OnRspQuoteAction {
+            add {
+                OnRspQuoteAction_delegate = ((FenneLin.Ctp.CtpNet.RspQuoteAction)(System.Delegate.Combine(OnRspQuoteAction_delegate, value)));
+            }
+            remove {
+                OnRspQuoteAction_delegate = ((FenneLin.Ctp.CtpNet.RspQuoteAction)(System.Delegate.Remove(OnRspQuoteAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQuoteAction(FenneLin.Ctp.CtpNet.CtpNetInputQuoteActionField pInputQuoteAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQuoteAction invoker = OnRspQuoteAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputQuoteAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspBatchOrderAction OnRspBatchOrderAction {
+            add {
+                OnRspBatchOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspBatchOrderAction)(System.Delegate.Combine(OnRspBatchOrderAction_delegate, value)));
+            }
+            remove {
+                OnRspBatchOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspBatchOrderAction)(System.Delegate.Remove(OnRspBatchOrderAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspBatchOrderAction(FenneLin.Ctp.CtpNet.CtpNetInputBatchOrderActionField pInputBatchOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspBatchOrderAction invoker = OnRspBatchOrderAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputBatchOrderAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert OnRspOptionSelfCloseInsert {
+            add {
+                OnRspOptionSelfCloseInsert_delegate = ((FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert)(System.Delegate.Combine(OnRspOptionSelfCloseInsert_delegate, value)));
+            }
+            remove {
+                OnRspOptionSelfCloseInsert_delegate = ((FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert)(System.Delegate.Remove(OnRspOptionSelfCloseInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspOptionSelfCloseInsert(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField pInputOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert invoker = OnRspOptionSelfCloseInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputOptionSelfClose, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction OnRspOptionSelfCloseAction {
+            add {
+                OnRspOptionSelfCloseAction_delegate = ((FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction)(System.Delegate.Combine(OnRspOptionSelfCloseAction_delegate, value)));
+            }
+            remove {
+                OnRspOptionSelfCloseAction_delegate = ((FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction)(System.Delegate.Remove(OnRspOptionSelfCloseAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspOptionSelfCloseAction(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseActionField pInputOptionSelfCloseAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction invoker = OnRspOptionSelfCloseAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputOptionSelfCloseAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspCombActionInsert OnRspCombActionInsert {
+            add {
+                OnRspCombActionInsert_delegate = ((FenneLin.Ctp.CtpNet.RspCombActionInsert)(System.Delegate.Combine(OnRspCombActionInsert_delegate, value)));
+            }
+            remove {
+                OnRspCombActionInsert_delegate = ((FenneLin.Ctp.CtpNet.RspCombActionInsert)(System.Delegate.Remove(OnRspCombActionInsert_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspCombActionInsert(FenneLin.Ctp.CtpNet.CtpNetInputCombActionField pInputCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspCombActionInsert invoker = OnRspCombActionInsert_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInputCombAction, pRspInfo, nRequestID, bIsLast);
             }
         }
 

@@ -1,0 +1,35 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    public class CtpNetInputOptionSelfCloseActionField
+    {
+        public string BrokerID { get; set; }
+
+        public string InvestorID { get; set; }
+
+        public int OptionSelfCloseActionRef { get; set; }
+
+        public string OptionSelfCloseRef { get; set; }
+
+        public int RequestID { get; set; }
+
+        public int FrontID { get; set; }
+
+        public int SessionID { get; set; }
+
+        public string ExchangeID { get; set; }
+
+        public string OptionSelfCloseSysID { get; set; }
+
+        public CtpNetActionFlagType ActionFlag { get; set; }
+
+        public string UserID { get; set; }
+
+        public string InstrumentID { get; set; }
+
+        public string InvestUnitID { get; set; }
+
+        public string IPAddress { get; set; }
+
+        public string MacAddress { get; set; }
+    }
+}
