@@ -50,10 +50,10 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                 FixedBufferAttribute buffer = f.GetCustomAttribute<FixedBufferAttribute>();
                 if (buffer != null)
                 {
-                    string text = (k.ToString("D3") + f.Name + "xyzxyzxyzxyz");
+                    string text = (char)('A' + k % 26) + "" + (char)('a' + k / 26 % 26) + f.Name + "xyzxyzxyzxyz";
                     Front.Put((sbyte*)p, text.Substring(0, Math.Min(text.Length, buffer.Length - 1)));
                 }
-                else if (f.FieldType == typeof(sbyte)) *(sbyte*)p = (sbyte)(33 + k % 90);
+                else if (f.FieldType == typeof(sbyte)) *(byte*)p = (byte)(30 + k % 200);
                 else if (f.FieldType == typeof(int)) *(int*)p = 100000 + k;
                 else if (f.FieldType == typeof(short)) *(short*)p = (short)(2000 + k);
                 else if (f.FieldType == typeof(double)) *(double*)p = k + 0.25;
@@ -97,7 +97,7 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                 ParameterInfo[] ps = cb.method.GetParameters();
                 var records = new IntPtr[ps.Length];
                 var args = new object[ps.Length];
-                int k = ps.Length * 1000;
+                int k = 0;
                 for (int i = 0; i < ps.Length; i++)
                 {
                     Type t = ps[i].ParameterType;

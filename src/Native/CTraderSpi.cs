@@ -70,6 +70,156 @@ namespace Native
             fixed (CTraderSpi* self = &this) Module1.RaiseChangeAccountByBank(self, pChangeAccount);
         }
 
+        public void OnRspQryInvestorPositionCombineDetail(CThostFtdcInvestorPositionCombineDetailField* pInvestorPositionCombineDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.eb(self, pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryCFMMCTradingAccountKey(CThostFtdcCFMMCTradingAccountKeyField* pCFMMCTradingAccountKey, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ec(self, pCFMMCTradingAccountKey, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryEWarrantOffset(CThostFtdcEWarrantOffsetField* pEWarrantOffset, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ed(self, pEWarrantOffset, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInvestorProductGroupMargin(CThostFtdcInvestorProductGroupMarginField* pInvestorProductGroupMargin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ee(self, pInvestorProductGroupMargin, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryExchangeMarginRate(CThostFtdcExchangeMarginRateField* pExchangeMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ef(self, pExchangeMarginRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryExchangeMarginRateAdjust(CThostFtdcExchangeMarginRateAdjustField* pExchangeMarginRateAdjust, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.eg(self, pExchangeMarginRateAdjust, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryExchangeRate(CThostFtdcExchangeRateField* pExchangeRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.eh(self, pExchangeRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQrySecAgentACIDMap(CThostFtdcSecAgentACIDMapField* pSecAgentACIDMap, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ei(self, pSecAgentACIDMap, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryProductExchRate(CThostFtdcProductExchRateField* pProductExchRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ej(self, pProductExchRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryProductGroup(CThostFtdcProductGroupField* pProductGroup, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ek(self, pProductGroup, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryMMInstrumentCommissionRate(CThostFtdcMMInstrumentCommissionRateField* pMMInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.el(self, pMMInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryMMOptionInstrCommRate(CThostFtdcMMOptionInstrCommRateField* pMMOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.em(self, pMMOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInstrumentOrderCommRate(CThostFtdcInstrumentOrderCommRateField* pInstrumentOrderCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.en(self, pInstrumentOrderCommRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInstrumentMarginRate(CThostFtdcInstrumentMarginRateField* pInstrumentMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dq(self, pInstrumentMarginRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInstrumentCommissionRate(CThostFtdcInstrumentCommissionRateField* pInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dr(self, pInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryExchange(CThostFtdcExchangeField* pExchange, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ds(self, pExchange, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryProduct(CThostFtdcProductField* pProduct, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dt(self, pProduct, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInstrument(CThostFtdcInstrumentField* pInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.du(self, pInstrument, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryDepthMarketData(CThostFtdcDepthMarketDataField* pDepthMarketData, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dv(self, pDepthMarketData, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQrySettlementInfo(CThostFtdcSettlementInfoField* pSettlementInfo, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dw(self, pSettlementInfo, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTransferBank(CThostFtdcTransferBankField* pTransferBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dx(self, pTransferBank, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInvestorPositionDetail(CThostFtdcInvestorPositionDetailField* pInvestorPositionDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dy(self, pInvestorPositionDetail, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryNotice(CThostFtdcNoticeField* pNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.dz(self, pNotice, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQrySettlementInfoConfirm(CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ea(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryOrder(CThostFtdcOrderField* pOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryOrder(self, pOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTrade(CThostFtdcTradeField* pTrade, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryTrade(self, pTrade, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInvestorPosition(CThostFtdcInvestorPositionField* pInvestorPosition, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryInvestorPosition(self, pInvestorPosition, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTradingAccount(CThostFtdcTradingAccountField* pTradingAccount, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryTradingAccount(self, pTradingAccount, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInvestor(CThostFtdcInvestorField* pInvestor, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryInvestor(self, pInvestor, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTradingCode(CThostFtdcTradingCodeField* pTradingCode, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.CTraderSpi_OnRspQryTradingCode(self, pTradingCode, pRspInfo, nRequestID, bIsLast);
+        }
+
         public void OnRtnOptionSelfClose(CThostFtdcOptionSelfCloseField* pOptionSelfClose)
         {
             fixed (CTraderSpi* self = &this) Module1.fu(self, pOptionSelfClose);

@@ -32,6 +32,66 @@ namespace FenneLin.Ctp.CtpNet
 
     public delegate void RtnChangeAccountByBank(CtpNetChangeAccountField pChangeAccount);
 
+    public delegate void RspQryInvestorPositionCombineDetail(CtpNetInvestorPositionCombineDetailField pInvestorPositionCombineDetail, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryCFMMCTradingAccountKey(CtpNetCFMMCTradingAccountKeyField pCFMMCTradingAccountKey, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryEWarrantOffset(CtpNetEWarrantOffsetField pEWarrantOffset, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInvestorProductGroupMargin(CtpNetInvestorProductGroupMarginField pInvestorProductGroupMargin, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryExchangeMarginRate(CtpNetExchangeMarginRateField pExchangeMarginRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryExchangeMarginRateAdjust(CtpNetExchangeMarginRateAdjustField pExchangeMarginRateAdjust, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryExchangeRate(CtpNetExchangeRateField pExchangeRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQrySecAgentACIDMap(CtpNetSecAgentACIDMapField pSecAgentACIDMap, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryProductExchRate(CtpNetProductExchRateField pProductExchRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryProductGroup(CtpNetProductGroupField pProductGroup, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryMMInstrumentCommissionRate(CtpNetMMInstrumentCommissionRateField pMMInstrumentCommissionRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryMMOptionInstrCommRate(CtpNetMMOptionInstrCommRateField pMMOptionInstrCommRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInstrumentOrderCommRate(CtpNetInstrumentOrderCommRateField pInstrumentOrderCommRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInstrumentMarginRate(CtpNetInstrumentMarginRateField pInstrumentMarginRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInstrumentCommissionRate(CtpNetInstrumentCommissionRateField pInstrumentCommissionRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryExchange(CtpNetExchangeField pExchange, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryProduct(CtpNetProductField pProduct, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInstrument(CtpNetInstrumentField pInstrument, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryDepthMarketData(CtpNetDepthMarketDataField pDepthMarketData, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQrySettlementInfo(CtpNetSettlementInfoField pSettlementInfo, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTransferBank(CtpNetTransferBankField pTransferBank, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInvestorPositionDetail(CtpNetInvestorPositionDetailField pInvestorPositionDetail, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryNotice(CtpNetNoticeField pNotice, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQrySettlementInfoConfirm(CtpNetSettlementInfoConfirmField pSettlementInfoConfirm, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryOrder(CtpNetOrderField pOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTrade(CtpNetTradeField pTrade, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInvestorPosition(CtpNetInvestorPositionField pInvestorPosition, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTradingAccount(CtpNetTradingAccountField pTradingAccount, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInvestor(CtpNetInvestorField pInvestor, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTradingCode(CtpNetTradingCodeField pTradingCode, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
     public delegate void RtnOptionSelfClose(CtpNetOptionSelfCloseField pOptionSelfClose);
 
     public delegate void ErrRtnOptionSelfCloseInsert(CtpNetInputOptionSelfCloseField pInputOptionSelfClose, CtpNetRspInfoField pRspInfo);

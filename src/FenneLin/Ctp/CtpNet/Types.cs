@@ -12,11 +12,27 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetBizTypeType : byte
+    {
+    }
+
     public enum CtpNetCashExchangeCodeType : byte
     {
     }
 
+    public enum CtpNetClientIDTypeType : byte
+    {
+    }
+
+    public enum CtpNetCloseDealTypeType : byte
+    {
+    }
+
     public enum CtpNetCombDirectionType : byte
+    {
+    }
+
+    public enum CtpNetCombinationTypeType : byte
     {
     }
 
@@ -29,6 +45,10 @@ namespace FenneLin.Ctp.CtpNet
     }
 
     public enum CtpNetDirectionType : byte
+    {
+    }
+
+    public enum CtpNetExchangePropertyType : byte
     {
     }
 
@@ -60,6 +80,10 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetInstLifePhaseType : byte
+    {
+    }
+
     public enum CtpNetInstStatusEnterReasonType : byte
     {
     }
@@ -68,11 +92,23 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetInvestorRangeType : byte
+    {
+    }
+
     public enum CtpNetLastFragmentType : byte
     {
     }
 
+    public enum CtpNetMaxMarginSideAlgorithmType : byte
+    {
+    }
+
     public enum CtpNetMoneyAccountStatusType : byte
+    {
+    }
+
+    public enum CtpNetMortgageFundUseRangeType : byte
     {
     }
 
@@ -81,6 +117,10 @@ namespace FenneLin.Ctp.CtpNet
     }
 
     public enum CtpNetOptSelfCloseFlagType : byte
+    {
+    }
+
+    public enum CtpNetOptionsTypeType : byte
     {
     }
 
@@ -116,7 +156,23 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetPositionDateType : byte
+    {
+    }
+
+    public enum CtpNetPositionDateTypeType : byte
+    {
+    }
+
+    public enum CtpNetPositionTypeType : byte
+    {
+    }
+
     public enum CtpNetPriceSourceType : byte
+    {
+    }
+
+    public enum CtpNetProductClassType : byte
     {
     }
 

@@ -18,6 +18,66 @@ namespace FenneLin.Ctp.CtpProxy {
 
         internal FenneLin.Ctp.CtpNet.RtnChangeAccountByBank OnRtnChangeAccountByBank_delegate;
 
+        internal FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail OnRspQryInvestorPositionCombineDetail_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey OnRspQryCFMMCTradingAccountKey_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryEWarrantOffset OnRspQryEWarrantOffset_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin OnRspQryInvestorProductGroupMargin_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate OnRspQryExchangeMarginRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust OnRspQryExchangeMarginRateAdjust_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryExchangeRate OnRspQryExchangeRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap OnRspQrySecAgentACIDMap_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryProductExchRate OnRspQryProductExchRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryProductGroup OnRspQryProductGroup_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate OnRspQryMMInstrumentCommissionRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate OnRspQryMMOptionInstrCommRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate OnRspQryInstrumentOrderCommRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate OnRspQryInstrumentMarginRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate OnRspQryInstrumentCommissionRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryExchange OnRspQryExchange_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryProduct OnRspQryProduct_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInstrument OnRspQryInstrument_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryDepthMarketData OnRspQryDepthMarketData_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQrySettlementInfo OnRspQrySettlementInfo_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTransferBank OnRspQryTransferBank_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail OnRspQryInvestorPositionDetail_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryNotice OnRspQryNotice_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm OnRspQrySettlementInfoConfirm_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryOrder OnRspQryOrder_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTrade OnRspQryTrade_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInvestorPosition OnRspQryInvestorPosition_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTradingAccount OnRspQryTradingAccount_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInvestor OnRspQryInvestor_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTradingCode OnRspQryTradingCode_delegate;
+
         internal FenneLin.Ctp.CtpNet.RtnOptionSelfClose OnRtnOptionSelfClose_delegate;
 
         internal FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert OnErrRtnOptionSelfCloseInsert_delegate;
@@ -254,6 +314,516 @@ namespace FenneLin.Ctp.CtpProxy {
             FenneLin.Ctp.CtpNet.RtnChangeAccountByBank invoker = OnRtnChangeAccountByBank_delegate;
             if ((object)(invoker) != null) {
                 invoker(pChangeAccount);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail OnRspQryInvestorPositionCombineDetail {
+            add {
+                OnRspQryInvestorPositionCombineDetail_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail)(System.Delegate.Combine(OnRspQryInvestorPositionCombineDetail_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestorPositionCombineDetail_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail)(System.Delegate.Remove(OnRspQryInvestorPositionCombineDetail_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestorPositionCombineDetail(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionCombineDetailField pInvestorPositionCombineDetail, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail invoker = OnRspQryInvestorPositionCombineDetail_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey OnRspQryCFMMCTradingAccountKey {
+            add {
+                OnRspQryCFMMCTradingAccountKey_delegate = ((FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey)(System.Delegate.Combine(OnRspQryCFMMCTradingAccountKey_delegate, value)));
+            }
+            remove {
+                OnRspQryCFMMCTradingAccountKey_delegate = ((FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey)(System.Delegate.Remove(OnRspQryCFMMCTradingAccountKey_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryCFMMCTradingAccountKey(FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountKeyField pCFMMCTradingAccountKey, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey invoker = OnRspQryCFMMCTradingAccountKey_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pCFMMCTradingAccountKey, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryEWarrantOffset OnRspQryEWarrantOffset {
+            add {
+                OnRspQryEWarrantOffset_delegate = ((FenneLin.Ctp.CtpNet.RspQryEWarrantOffset)(System.Delegate.Combine(OnRspQryEWarrantOffset_delegate, value)));
+            }
+            remove {
+                OnRspQryEWarrantOffset_delegate = ((FenneLin.Ctp.CtpNet.RspQryEWarrantOffset)(System.Delegate.Remove(OnRspQryEWarrantOffset_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryEWarrantOffset(FenneLin.Ctp.CtpNet.CtpNetEWarrantOffsetField pEWarrantOffset, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryEWarrantOffset invoker = OnRspQryEWarrantOffset_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pEWarrantOffset, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin OnRspQryInvestorProductGroupMargin {
+            add {
+                OnRspQryInvestorProductGroupMargin_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin)(System.Delegate.Combine(OnRspQryInvestorProductGroupMargin_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestorProductGroupMargin_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin)(System.Delegate.Remove(OnRspQryInvestorProductGroupMargin_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestorProductGroupMargin(FenneLin.Ctp.CtpNet.CtpNetInvestorProductGroupMarginField pInvestorProductGroupMargin, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin invoker = OnRspQryInvestorProductGroupMargin_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestorProductGroupMargin, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate OnRspQryExchangeMarginRate {
+            add {
+                OnRspQryExchangeMarginRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate)(System.Delegate.Combine(OnRspQryExchangeMarginRate_delegate, value)));
+            }
+            remove {
+                OnRspQryExchangeMarginRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate)(System.Delegate.Remove(OnRspQryExchangeMarginRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryExchangeMarginRate(FenneLin.Ctp.CtpNet.CtpNetExchangeMarginRateField pExchangeMarginRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate invoker = OnRspQryExchangeMarginRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pExchangeMarginRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust OnRspQryExchangeMarginRateAdjust {
+            add {
+                OnRspQryExchangeMarginRateAdjust_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust)(System.Delegate.Combine(OnRspQryExchangeMarginRateAdjust_delegate, value)));
+            }
+            remove {
+                OnRspQryExchangeMarginRateAdjust_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust)(System.Delegate.Remove(OnRspQryExchangeMarginRateAdjust_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryExchangeMarginRateAdjust(FenneLin.Ctp.CtpNet.CtpNetExchangeMarginRateAdjustField pExchangeMarginRateAdjust, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust invoker = OnRspQryExchangeMarginRateAdjust_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pExchangeMarginRateAdjust, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryExchangeRate OnRspQryExchangeRate {
+            add {
+                OnRspQryExchangeRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeRate)(System.Delegate.Combine(OnRspQryExchangeRate_delegate, value)));
+            }
+            remove {
+                OnRspQryExchangeRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchangeRate)(System.Delegate.Remove(OnRspQryExchangeRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryExchangeRate(FenneLin.Ctp.CtpNet.CtpNetExchangeRateField pExchangeRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryExchangeRate invoker = OnRspQryExchangeRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pExchangeRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap OnRspQrySecAgentACIDMap {
+            add {
+                OnRspQrySecAgentACIDMap_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap)(System.Delegate.Combine(OnRspQrySecAgentACIDMap_delegate, value)));
+            }
+            remove {
+                OnRspQrySecAgentACIDMap_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap)(System.Delegate.Remove(OnRspQrySecAgentACIDMap_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQrySecAgentACIDMap(FenneLin.Ctp.CtpNet.CtpNetSecAgentACIDMapField pSecAgentACIDMap, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap invoker = OnRspQrySecAgentACIDMap_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pSecAgentACIDMap, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryProductExchRate OnRspQryProductExchRate {
+            add {
+                OnRspQryProductExchRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryProductExchRate)(System.Delegate.Combine(OnRspQryProductExchRate_delegate, value)));
+            }
+            remove {
+                OnRspQryProductExchRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryProductExchRate)(System.Delegate.Remove(OnRspQryProductExchRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryProductExchRate(FenneLin.Ctp.CtpNet.CtpNetProductExchRateField pProductExchRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryProductExchRate invoker = OnRspQryProductExchRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pProductExchRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryProductGroup OnRspQryProductGroup {
+            add {
+                OnRspQryProductGroup_delegate = ((FenneLin.Ctp.CtpNet.RspQryProductGroup)(System.Delegate.Combine(OnRspQryProductGroup_delegate, value)));
+            }
+            remove {
+                OnRspQryProductGroup_delegate = ((FenneLin.Ctp.CtpNet.RspQryProductGroup)(System.Delegate.Remove(OnRspQryProductGroup_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryProductGroup(FenneLin.Ctp.CtpNet.CtpNetProductGroupField pProductGroup, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryProductGroup invoker = OnRspQryProductGroup_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pProductGroup, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate OnRspQryMMInstrumentCommissionRate {
+            add {
+                OnRspQryMMInstrumentCommissionRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate)(System.Delegate.Combine(OnRspQryMMInstrumentCommissionRate_delegate, value)));
+            }
+            remove {
+                OnRspQryMMInstrumentCommissionRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate)(System.Delegate.Remove(OnRspQryMMInstrumentCommissionRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryMMInstrumentCommissionRate(FenneLin.Ctp.CtpNet.CtpNetMMInstrumentCommissionRateField pMMInstrumentCommissionRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate invoker = OnRspQryMMInstrumentCommissionRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pMMInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate OnRspQryMMOptionInstrCommRate {
+            add {
+                OnRspQryMMOptionInstrCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate)(System.Delegate.Combine(OnRspQryMMOptionInstrCommRate_delegate, value)));
+            }
+            remove {
+                OnRspQryMMOptionInstrCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate)(System.Delegate.Remove(OnRspQryMMOptionInstrCommRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryMMOptionInstrCommRate(FenneLin.Ctp.CtpNet.CtpNetMMOptionInstrCommRateField pMMOptionInstrCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate invoker = OnRspQryMMOptionInstrCommRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pMMOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate OnRspQryInstrumentOrderCommRate {
+            add {
+                OnRspQryInstrumentOrderCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate)(System.Delegate.Combine(OnRspQryInstrumentOrderCommRate_delegate, value)));
+            }
+            remove {
+                OnRspQryInstrumentOrderCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate)(System.Delegate.Remove(OnRspQryInstrumentOrderCommRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInstrumentOrderCommRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentOrderCommRateField pInstrumentOrderCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate invoker = OnRspQryInstrumentOrderCommRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInstrumentOrderCommRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate OnRspQryInstrumentMarginRate {
+            add {
+                OnRspQryInstrumentMarginRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate)(System.Delegate.Combine(OnRspQryInstrumentMarginRate_delegate, value)));
+            }
+            remove {
+                OnRspQryInstrumentMarginRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate)(System.Delegate.Remove(OnRspQryInstrumentMarginRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInstrumentMarginRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentMarginRateField pInstrumentMarginRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate invoker = OnRspQryInstrumentMarginRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInstrumentMarginRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate OnRspQryInstrumentCommissionRate {
+            add {
+                OnRspQryInstrumentCommissionRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate)(System.Delegate.Combine(OnRspQryInstrumentCommissionRate_delegate, value)));
+            }
+            remove {
+                OnRspQryInstrumentCommissionRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate)(System.Delegate.Remove(OnRspQryInstrumentCommissionRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInstrumentCommissionRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentCommissionRateField pInstrumentCommissionRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate invoker = OnRspQryInstrumentCommissionRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryExchange OnRspQryExchange {
+            add {
+                OnRspQryExchange_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchange)(System.Delegate.Combine(OnRspQryExchange_delegate, value)));
+            }
+            remove {
+                OnRspQryExchange_delegate = ((FenneLin.Ctp.CtpNet.RspQryExchange)(System.Delegate.Remove(OnRspQryExchange_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryExchange(FenneLin.Ctp.CtpNet.CtpNetExchangeField pExchange, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryExchange invoker = OnRspQryExchange_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pExchange, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryProduct OnRspQryProduct {
+            add {
+                OnRspQryProduct_delegate = ((FenneLin.Ctp.CtpNet.RspQryProduct)(System.Delegate.Combine(OnRspQryProduct_delegate, value)));
+            }
+            remove {
+                OnRspQryProduct_delegate = ((FenneLin.Ctp.CtpNet.RspQryProduct)(System.Delegate.Remove(OnRspQryProduct_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryProduct(FenneLin.Ctp.CtpNet.CtpNetProductField pProduct, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryProduct invoker = OnRspQryProduct_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pProduct, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInstrument OnRspQryInstrument {
+            add {
+                OnRspQryInstrument_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrument)(System.Delegate.Combine(OnRspQryInstrument_delegate, value)));
+            }
+            remove {
+                OnRspQryInstrument_delegate = ((FenneLin.Ctp.CtpNet.RspQryInstrument)(System.Delegate.Remove(OnRspQryInstrument_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInstrument(FenneLin.Ctp.CtpNet.CtpNetInstrumentField pInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInstrument invoker = OnRspQryInstrument_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInstrument, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryDepthMarketData OnRspQryDepthMarketData {
+            add {
+                OnRspQryDepthMarketData_delegate = ((FenneLin.Ctp.CtpNet.RspQryDepthMarketData)(System.Delegate.Combine(OnRspQryDepthMarketData_delegate, value)));
+            }
+            remove {
+                OnRspQryDepthMarketData_delegate = ((FenneLin.Ctp.CtpNet.RspQryDepthMarketData)(System.Delegate.Remove(OnRspQryDepthMarketData_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryDepthMarketData(FenneLin.Ctp.CtpNet.CtpNetDepthMarketDataField pDepthMarketData, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryDepthMarketData invoker = OnRspQryDepthMarketData_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pDepthMarketData, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQrySettlementInfo OnRspQrySettlementInfo {
+            add {
+                OnRspQrySettlementInfo_delegate = ((FenneLin.Ctp.CtpNet.RspQrySettlementInfo)(System.Delegate.Combine(OnRspQrySettlementInfo_delegate, value)));
+            }
+            remove {
+                OnRspQrySettlementInfo_delegate = ((FenneLin.Ctp.CtpNet.RspQrySettlementInfo)(System.Delegate.Remove(OnRspQrySettlementInfo_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQrySettlementInfo(FenneLin.Ctp.CtpNet.CtpNetSettlementInfoField pSettlementInfo, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQrySettlementInfo invoker = OnRspQrySettlementInfo_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pSettlementInfo, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTransferBank OnRspQryTransferBank {
+            add {
+                OnRspQryTransferBank_delegate = ((FenneLin.Ctp.CtpNet.RspQryTransferBank)(System.Delegate.Combine(OnRspQryTransferBank_delegate, value)));
+            }
+            remove {
+                OnRspQryTransferBank_delegate = ((FenneLin.Ctp.CtpNet.RspQryTransferBank)(System.Delegate.Remove(OnRspQryTransferBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTransferBank(FenneLin.Ctp.CtpNet.CtpNetTransferBankField pTransferBank, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTransferBank invoker = OnRspQryTransferBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTransferBank, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail OnRspQryInvestorPositionDetail {
+            add {
+                OnRspQryInvestorPositionDetail_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail)(System.Delegate.Combine(OnRspQryInvestorPositionDetail_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestorPositionDetail_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail)(System.Delegate.Remove(OnRspQryInvestorPositionDetail_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestorPositionDetail(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionDetailField pInvestorPositionDetail, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail invoker = OnRspQryInvestorPositionDetail_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestorPositionDetail, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryNotice OnRspQryNotice {
+            add {
+                OnRspQryNotice_delegate = ((FenneLin.Ctp.CtpNet.RspQryNotice)(System.Delegate.Combine(OnRspQryNotice_delegate, value)));
+            }
+            remove {
+                OnRspQryNotice_delegate = ((FenneLin.Ctp.CtpNet.RspQryNotice)(System.Delegate.Remove(OnRspQryNotice_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryNotice(FenneLin.Ctp.CtpNet.CtpNetNoticeField pNotice, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryNotice invoker = OnRspQryNotice_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pNotice, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm OnRspQrySettlementInfoConfirm {
+            add {
+                OnRspQrySettlementInfoConfirm_delegate = ((FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm)(System.Delegate.Combine(OnRspQrySettlementInfoConfirm_delegate, value)));
+            }
+            remove {
+                OnRspQrySettlementInfoConfirm_delegate = ((FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm)(System.Delegate.Remove(OnRspQrySettlementInfoConfirm_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQrySettlementInfoConfirm(FenneLin.Ctp.CtpNet.CtpNetSettlementInfoConfirmField pSettlementInfoConfirm, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm invoker = OnRspQrySettlementInfoConfirm_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryOrder OnRspQryOrder {
+            add {
+                OnRspQryOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryOrder)(System.Delegate.Combine(OnRspQryOrder_delegate, value)));
+            }
+            remove {
+                OnRspQryOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryOrder)(System.Delegate.Remove(OnRspQryOrder_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryOrder(FenneLin.Ctp.CtpNet.CtpNetOrderField pOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryOrder invoker = OnRspQryOrder_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOrder, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTrade OnRspQryTrade {
+            add {
+                OnRspQryTrade_delegate = ((FenneLin.Ctp.CtpNet.RspQryTrade)(System.Delegate.Combine(OnRspQryTrade_delegate, value)));
+            }
+            remove {
+                OnRspQryTrade_delegate = ((FenneLin.Ctp.CtpNet.RspQryTrade)(System.Delegate.Remove(OnRspQryTrade_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTrade(FenneLin.Ctp.CtpNet.CtpNetTradeField pTrade, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTrade invoker = OnRspQryTrade_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTrade, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestorPosition OnRspQryInvestorPosition {
+            add {
+                OnRspQryInvestorPosition_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPosition)(System.Delegate.Combine(OnRspQryInvestorPosition_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestorPosition_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestorPosition)(System.Delegate.Remove(OnRspQryInvestorPosition_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestorPosition(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionField pInvestorPosition, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestorPosition invoker = OnRspQryInvestorPosition_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestorPosition, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTradingAccount OnRspQryTradingAccount {
+            add {
+                OnRspQryTradingAccount_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingAccount)(System.Delegate.Combine(OnRspQryTradingAccount_delegate, value)));
+            }
+            remove {
+                OnRspQryTradingAccount_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingAccount)(System.Delegate.Remove(OnRspQryTradingAccount_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTradingAccount(FenneLin.Ctp.CtpNet.CtpNetTradingAccountField pTradingAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTradingAccount invoker = OnRspQryTradingAccount_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTradingAccount, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestor OnRspQryInvestor {
+            add {
+                OnRspQryInvestor_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestor)(System.Delegate.Combine(OnRspQryInvestor_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestor_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestor)(System.Delegate.Remove(OnRspQryInvestor_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestor(FenneLin.Ctp.CtpNet.CtpNetInvestorField pInvestor, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestor invoker = OnRspQryInvestor_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestor, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTradingCode OnRspQryTradingCode {
+            add {
+                OnRspQryTradingCode_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingCode)(System.Delegate.Combine(OnRspQryTradingCode_delegate, value)));
+            }
+            remove {
+                OnRspQryTradingCode_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingCode)(System.Delegate.Remove(OnRspQryTradingCode_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTradingCode(FenneLin.Ctp.CtpNet.CtpNetTradingCodeField pTradingCode, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTradingCode invoker = OnRspQryTradingCode_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTradingCode, pRspInfo, nRequestID, bIsLast);
             }
         }
 

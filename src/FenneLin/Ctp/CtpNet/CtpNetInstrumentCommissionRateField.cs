@@ -1,0 +1,31 @@
+namespace FenneLin.Ctp.CtpNet
+{
+    public class CtpNetInstrumentCommissionRateField
+    {
+        public string InstrumentID { get; set; }
+
+        public CtpNetInvestorRangeType InvestorRange { get; set; }
+
+        public string BrokerID { get; set; }
+
+        public string InvestorID { get; set; }
+
+        public double OpenRatioByMoney { get; set; }
+
+        public double OpenRatioByVolume { get; set; }
+
+        public double CloseRatioByMoney { get; set; }
+
+        public double CloseRatioByVolume { get; set; }
+
+        public double CloseTodayRatioByMoney { get; set; }
+
+        public double CloseTodayRatioByVolume { get; set; }
+
+        public string ExchangeID { get; set; }
+
+        public CtpNetBizTypeType BizType { get; set; }
+
+        public string InvestUnitID { get; set; }
+    }
+}

@@ -1,0 +1,18 @@
+// The native CTP record CThostFtdcInstrumentCommissionRateField, laid out byte for byte as the native API
+// declares it (136 bytes; offsets in shared/ctp-layout.txt).
+internal unsafe struct CThostFtdcInstrumentCommissionRateField
+{
+    public fixed sbyte InstrumentID[31];
+    public sbyte InvestorRange;
+    public fixed sbyte BrokerID[11];
+    public fixed sbyte InvestorID[13];
+    public double OpenRatioByMoney;
+    public double OpenRatioByVolume;
+    public double CloseRatioByMoney;
+    public double CloseRatioByVolume;
+    public double CloseTodayRatioByMoney;
+    public double CloseTodayRatioByVolume;
+    public fixed sbyte ExchangeID[9];
+    public sbyte BizType;
+    public fixed sbyte InvestUnitID[17];
+}
