@@ -13,7 +13,7 @@ internal static unsafe void OnRspQrySecAgentTradingAccountThunk(Native.CTraderSp
 // The managed handle sits 4 bytes past the start of the native object, so this offset depends on
 // the native class layout and pointer size. It must match where the handle is stored when the
 // native object is built, or every callback would read the wrong memory.
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQrySecAgentTradingAccount_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySecAgentTradingAccount_delegate!=null)
 {
 // The record is only allocated and filled when a handler is subscribed, so unsubscribed replies
 // cost nothing beyond the delegate check.
@@ -79,7 +79,7 @@ field.SpecProductPositionProfitByAlg = *(double *)(raw+360);
 field.SpecProductExchangeMargin = *(double *)(raw+368);
 // Enumerations are stored natively as a single char. The byte value is cast straight to the
 // managed enum without range checking.
-field.BizType = (CtpNetBizTypeType)*(raw+376);
+field.BizType = (CtpNetBizTypeType)(*(raw+376));
 // Byte 376 holds BizType, then padding runs to 384 so FrozenSwap stays 8-byte aligned.
 field.FrozenSwap = *(double *)(raw+384);
 field.RemainSwap = *(double *)(raw+392);
@@ -87,7 +87,7 @@ field.RemainSwap = *(double *)(raw+392);
 // The handler is raised even when the native record pointer was null, in which case field stays
 // null. Handlers must accept a null record, for example on an empty query result where only
 // bIsLast and the response info carry meaning.
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAccount(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAccount(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -98,7 +98,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAc
 /// </summary>
 internal static unsafe void OnRspQrySecAgentCheckModeThunk(Native.CTraderSpi* t, CThostFtdcSecAgentCheckModeField* pSecAgentCheckMode, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQrySecAgentCheckMode_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySecAgentCheckMode_delegate!=null)
 {
 CtpNetSecAgentCheckModeField field = null;
 if (pSecAgentCheckMode!=null)
@@ -112,7 +112,7 @@ field.BrokerSecAgentID = (raw+28) == null ? null : new String(raw+28);
 // The int at 44 follows BrokerSecAgentID at 28, leaving 16 bytes for that string.
 field.CheckSelfAccount = *(int *)(raw+44);
 }
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -123,7 +123,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode
 /// </summary>
 internal static unsafe void OnRspQryOptionInstrTradeCostThunk(Native.CTraderSpi* t, CThostFtdcOptionInstrTradeCostField* pOptionInstrTradeCost, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQryOptionInstrTradeCost_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOptionInstrTradeCost_delegate!=null)
 {
 CtpNetOptionInstrTradeCostField field = null;
 if (pOptionInstrTradeCost!=null)
@@ -135,7 +135,7 @@ field.InvestorID = (raw+11) == null ? null : new String(raw+11);
 field.InstrumentID = (raw+24) == null ? null : new String(raw+24);
 // HedgeFlag is a one-byte char at 55, placed right before the first double at 56, so no padding is
 // needed there.
-field.HedgeFlag = (CtpNetHedgeFlagType)*(raw+55);
+field.HedgeFlag = (CtpNetHedgeFlagType)(*(raw+55));
 field.FixedMargin = *(double *)(raw+56);
 field.MiniMargin = *(double *)(raw+64);
 field.Royalty = *(double *)(raw+72);
@@ -144,7 +144,7 @@ field.ExchMiniMargin = *(double *)(raw+88);
 field.ExchangeID = (raw+96) == null ? null : new String(raw+96);
 field.InvestUnitID = (raw+105) == null ? null : new String(raw+105);
 }
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeCost(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeCost(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -155,7 +155,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeC
 /// </summary>
 internal static unsafe void OnRspQryOptionInstrCommRateThunk(Native.CTraderSpi* t, CThostFtdcOptionInstrCommRateField* pOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQryOptionInstrCommRate_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOptionInstrCommRate_delegate!=null)
 {
 CtpNetOptionInstrCommRateField field = null;
 if (pOptionInstrCommRate!=null)
@@ -163,7 +163,7 @@ if (pOptionInstrCommRate!=null)
 sbyte* raw = (sbyte*)pOptionInstrCommRate;
 field = new CtpNetOptionInstrCommRateField();
 field.InstrumentID = new String(raw);
-field.InvestorRange = (CtpNetInvestorRangeType)*(raw+31);
+field.InvestorRange = (CtpNetInvestorRangeType)(*(raw+31));
 field.BrokerID = (raw+32) == null ? null : new String(raw+32);
 field.InvestorID = (raw+43) == null ? null : new String(raw+43);
 // The ratios start at 56 because InvestorID spans 43 to 55.
@@ -178,7 +178,7 @@ field.StrikeRatioByVolume = *(double *)(raw+112);
 field.ExchangeID = (raw+120) == null ? null : new String(raw+120);
 field.InvestUnitID = (raw+129) == null ? null : new String(raw+129);
 }
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRate(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRate(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -189,7 +189,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRa
 /// </summary>
 internal static unsafe void OnRspQryExecOrderThunk(Native.CTraderSpi* t, CThostFtdcExecOrderField* pExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQryExecOrder_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryExecOrder_delegate!=null)
 {
 CtpNetExecOrderField field = null;
 if (pExecOrder!=null)
@@ -206,12 +206,12 @@ field.Volume = *(int *)(raw+84);
 field.RequestID = *(int *)(raw+88);
 field.BusinessUnit = (raw+92) == null ? null : new String(raw+92);
 // Bytes 113 to 118 are six consecutive one-byte flags, each cast to its own enum type.
-field.OffsetFlag = (CtpNetOffsetFlagType)*(raw+113);
-field.HedgeFlag = (CtpNetHedgeFlagType)*(raw+114);
-field.ActionType = (CtpNetActionTypeType)*(raw+115);
-field.PosiDirection = (CtpNetPosiDirectionType)*(raw+116);
-field.ReservePositionFlag = (CtpNetExecOrderPositionFlagType)*(raw+117);
-field.CloseFlag = (CtpNetExecOrderCloseFlagType)*(raw+118);
+field.OffsetFlag = (CtpNetOffsetFlagType)(*(raw+113));
+field.HedgeFlag = (CtpNetHedgeFlagType)(*(raw+114));
+field.ActionType = (CtpNetActionTypeType)(*(raw+115));
+field.PosiDirection = (CtpNetPosiDirectionType)(*(raw+116));
+field.ReservePositionFlag = (CtpNetExecOrderPositionFlagType)(*(raw+117));
+field.CloseFlag = (CtpNetExecOrderCloseFlagType)(*(raw+118));
 field.ExecOrderLocalID = (raw+119) == null ? null : new String(raw+119);
 field.ExchangeID = (raw+132) == null ? null : new String(raw+132);
 field.ParticipantID = (raw+141) == null ? null : new String(raw+141);
@@ -220,7 +220,7 @@ field.ExchangeInstID = (raw+163) == null ? null : new String(raw+163);
 field.TraderID = (raw+194) == null ? null : new String(raw+194);
 field.InstallID = *(int *)(raw+216);
 // OrderSubmitStatus is one byte at 220. NotifySequence is padded to 224.
-field.OrderSubmitStatus = (CtpNetOrderSubmitStatusType)*(raw+220);
+field.OrderSubmitStatus = (CtpNetOrderSubmitStatusType)(*(raw+220));
 field.NotifySequence = *(int *)(raw+224);
 field.TradingDay = (raw+228) == null ? null : new String(raw+228);
 field.SettlementID = *(int *)(raw+240);
@@ -228,7 +228,7 @@ field.ExecOrderSysID = (raw+244) == null ? null : new String(raw+244);
 field.InsertDate = (raw+265) == null ? null : new String(raw+265);
 field.InsertTime = (raw+274) == null ? null : new String(raw+274);
 field.CancelTime = (raw+283) == null ? null : new String(raw+283);
-field.ExecResult = (CtpNetExecResultType)*(raw+292);
+field.ExecResult = (CtpNetExecResultType)(*(raw+292));
 field.ClearingPartID = (raw+293) == null ? null : new String(raw+293);
 field.SequenceNo = *(int *)(raw+304);
 field.FrontID = *(int *)(raw+308);
@@ -245,7 +245,7 @@ field.CurrencyID = (raw+467) == null ? null : new String(raw+467);
 field.IPAddress = (raw+471) == null ? null : new String(raw+471);
 field.MacAddress = (raw+487) == null ? null : new String(raw+487);
 }
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -255,7 +255,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, 
 /// </summary>
 internal static unsafe void OnRspQryForQuoteThunk(Native.CTraderSpi* t, CThostFtdcForQuoteField* pForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQryForQuote_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryForQuote_delegate!=null)
 {
 CtpNetForQuoteField field = null;
 if (pForQuote!=null)
@@ -277,7 +277,7 @@ field.InstallID = *(int *)(raw+180);
 field.InsertDate = (raw+184) == null ? null : new String(raw+184);
 field.InsertTime = (raw+193) == null ? null : new String(raw+193);
 // The status byte at 202 is followed by padding to 204 for FrontID.
-field.ForQuoteStatus = (CtpNetForQuoteStatusType)*(raw+202);
+field.ForQuoteStatus = (CtpNetForQuoteStatusType)(*(raw+202));
 field.FrontID = *(int *)(raw+204);
 field.SessionID = *(int *)(raw+208);
 field.StatusMsg = (raw+212) == null ? null : new String(raw+212);
@@ -288,7 +288,7 @@ field.InvestUnitID = (raw+316) == null ? null : new String(raw+316);
 field.IPAddress = (raw+333) == null ? null : new String(raw+333);
 field.MacAddress = (raw+349) == null ? null : new String(raw+349);
 }
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryForQuote(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryForQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -299,7 +299,7 @@ GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryForQuote(field, C
 /// </summary>
 internal static unsafe void OnRspQryQuoteThunk(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).OnRspQryQuote_delegate!=null)
+if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryQuote_delegate!=null)
 {
 CtpNetQuoteField field = null;
 if (pQuote!=null)
@@ -319,10 +319,10 @@ field.BidVolume = *(int *)(raw+108);
 field.RequestID = *(int *)(raw+112);
 field.BusinessUnit = (raw+116) == null ? null : new String(raw+116);
 // Bytes 137 to 140 are four one-byte flags: ask and bid offset, then ask and bid hedge.
-field.AskOffsetFlag = (CtpNetOffsetFlagType)*(raw+137);
-field.BidOffsetFlag = (CtpNetOffsetFlagType)*(raw+138);
-field.AskHedgeFlag = (CtpNetHedgeFlagType)*(raw+139);
-field.BidHedgeFlag = (CtpNetHedgeFlagType)*(raw+140);
+field.AskOffsetFlag = (CtpNetOffsetFlagType)(*(raw+137));
+field.BidOffsetFlag = (CtpNetOffsetFlagType)(*(raw+138));
+field.AskHedgeFlag = (CtpNetHedgeFlagType)(*(raw+139));
+field.BidHedgeFlag = (CtpNetHedgeFlagType)(*(raw+140));
 field.QuoteLocalID = (raw+141) == null ? null : new String(raw+141);
 field.ExchangeID = (raw+154) == null ? null : new String(raw+154);
 field.ParticipantID = (raw+163) == null ? null : new String(raw+163);
@@ -331,7 +331,7 @@ field.ExchangeInstID = (raw+185) == null ? null : new String(raw+185);
 field.TraderID = (raw+216) == null ? null : new String(raw+216);
 field.InstallID = *(int *)(raw+240);
 field.NotifySequence = *(int *)(raw+244);
-field.OrderSubmitStatus = (CtpNetOrderSubmitStatusType)*(raw+248);
+field.OrderSubmitStatus = (CtpNetOrderSubmitStatusType)(*(raw+248));
 field.TradingDay = (raw+249) == null ? null : new String(raw+249);
 field.SettlementID = *(int *)(raw+260);
 field.QuoteSysID = (raw+264) == null ? null : new String(raw+264);
@@ -339,7 +339,7 @@ field.InsertDate = (raw+285) == null ? null : new String(raw+285);
 field.InsertTime = (raw+294) == null ? null : new String(raw+294);
 field.CancelTime = (raw+303) == null ? null : new String(raw+303);
 // QuoteStatus reuses the order status enumeration.
-field.QuoteStatus = (CtpNetOrderStatusType)*(raw+312);
+field.QuoteStatus = (CtpNetOrderStatusType)(*(raw+312));
 field.ClearingPartID = (raw+313) == null ? null : new String(raw+313);
 field.SequenceNo = *(int *)(raw+324);
 field.AskOrderSysID = (raw+328) == null ? null : new String(raw+328);
@@ -363,7 +363,7 @@ field.MacAddress = (raw+598) == null ? null : new String(raw+598);
 }
 // The request number and last-reply flag are passed through unchanged. A multi-reply query ends
 // when bIsLast is true.
-GetManagedSpi((ManagedSpiHandle*)((byte*)t + 4)).raise_OnRspQryQuote(field, ConvertRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 }

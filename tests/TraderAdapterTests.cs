@@ -109,5 +109,19 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                 Assert.Equal(new[] { "insert 3 10.5/11.5 0 8", "quote 3 Q9 3", "error 3 31 no quote right" }, seen);
             }
         }
+
+        [Fact]
+        public void RspErrorCarriesErrorIdMessageAndRequestId()
+        {
+            string flow = Front.NewFlow();
+            using (var adapter = new TraderAdapter(flow))
+            {
+                var seen = new List<string>();
+                adapter.OnRspError += (info, id, last) => seen.Add(info.ErrorID + " " + info.ErrorMsg + " " + id + " " + last);
+                CThostFtdcRspInfoField info = Front.RspInfo(90, "query too frequent");
+                Front.TraderSpi(flow)->OnRspError(&info, 23, true);
+                Assert.Equal(new[] { "90 query too frequent 23 True" }, seen);
+            }
+        }
     }
 }

@@ -70,6 +70,111 @@ namespace Native
             fixed (CTraderSpi* self = &this) Module1.RaiseChangeAccountByBank(self, pChangeAccount);
         }
 
+        public void OnRspQryParkedOrder(CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ga(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryParkedOrderAction(CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gb(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTradingNotice(CThostFtdcTradingNoticeField* pTradingNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gc(self, pTradingNotice, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryBrokerTradingParams(CThostFtdcBrokerTradingParamsField* pBrokerTradingParams, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gd(self, pBrokerTradingParams, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryBrokerTradingAlgos(CThostFtdcBrokerTradingAlgosField* pBrokerTradingAlgos, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.ge(self, pBrokerTradingAlgos, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQueryCFMMCTradingAccountToken(CThostFtdcQueryCFMMCTradingAccountTokenField* pQueryCFMMCTradingAccountToken, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gf(self, pQueryCFMMCTradingAccountToken, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRtnFromBankToFutureByBank(CThostFtdcRspTransferField* pRspTransfer)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gg(self, pRspTransfer);
+        }
+
+        public void OnRspQryOptionSelfClose(CThostFtdcOptionSelfCloseField* pOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryOptionSelfClose(self, pOptionSelfClose, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryInvestUnit(CThostFtdcInvestUnitField* pInvestUnit, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryInvestUnit(self, pInvestUnit, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryCombInstrumentGuard(CThostFtdcCombInstrumentGuardField* pCombInstrumentGuard, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryCombInstrumentGuard(self, pCombInstrumentGuard, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryCombAction(CThostFtdcCombActionField* pCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryCombAction(self, pCombAction, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryTransferSerial(CThostFtdcTransferSerialField* pTransferSerial, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryTransferSerial(self, pTransferSerial, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryAccountregister(CThostFtdcAccountregisterField* pAccountregister, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspQryAccountregister(self, pAccountregister, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspError(CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.HandleRspError(self, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQrySecAgentTradingAccount(CThostFtdcTradingAccountField* pTradingAccount, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQrySecAgentTradingAccountThunk(self, pTradingAccount, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQrySecAgentCheckMode(CThostFtdcSecAgentCheckModeField* pSecAgentCheckMode, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQrySecAgentCheckModeThunk(self, pSecAgentCheckMode, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryOptionInstrTradeCost(CThostFtdcOptionInstrTradeCostField* pOptionInstrTradeCost, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryOptionInstrTradeCostThunk(self, pOptionInstrTradeCost, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryOptionInstrCommRate(CThostFtdcOptionInstrCommRateField* pOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryOptionInstrCommRateThunk(self, pOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryExecOrder(CThostFtdcExecOrderField* pExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryExecOrderThunk(self, pExecOrder, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryForQuote(CThostFtdcForQuoteField* pForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryForQuoteThunk(self, pForQuote, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQryQuote(CThostFtdcQuoteField* pQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryQuoteThunk(self, pQuote, pRspInfo, nRequestID, bIsLast);
+        }
+
         public void OnRspQryInvestorPositionCombineDetail(CThostFtdcInvestorPositionCombineDetailField* pInvestorPositionCombineDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
             fixed (CTraderSpi* self = &this) Module1.eb(self, pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);

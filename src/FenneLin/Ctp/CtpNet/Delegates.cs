@@ -32,6 +32,46 @@ namespace FenneLin.Ctp.CtpNet
 
     public delegate void RtnChangeAccountByBank(CtpNetChangeAccountField pChangeAccount);
 
+    public delegate void RspQryParkedOrder(CtpNetParkedOrderField pParkedOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryParkedOrderAction(CtpNetParkedOrderActionField pParkedOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTradingNotice(CtpNetTradingNoticeField pTradingNotice, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryBrokerTradingParams(CtpNetBrokerTradingParamsField pBrokerTradingParams, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryBrokerTradingAlgos(CtpNetBrokerTradingAlgosField pBrokerTradingAlgos, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQueryCFMMCTradingAccountToken(CtpNetQueryCFMMCTradingAccountTokenField pQueryCFMMCTradingAccountToken, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RtnFromBankToFutureByBank(CtpNetRspTransferField pRspTransfer);
+
+    public delegate void RspQryOptionSelfClose(CtpNetOptionSelfCloseField pOptionSelfClose, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryInvestUnit(CtpNetInvestUnitField pInvestUnit, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryCombInstrumentGuard(CtpNetCombInstrumentGuardField pCombInstrumentGuard, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryCombAction(CtpNetCombActionField pCombAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryTransferSerial(CtpNetTransferSerialField pTransferSerial, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryAccountregister(CtpNetAccountregisterField pAccountregister, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQrySecAgentTradingAccount(CtpNetTradingAccountField pTradingAccount, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQrySecAgentCheckMode(CtpNetSecAgentCheckModeField pSecAgentCheckMode, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryOptionInstrTradeCost(CtpNetOptionInstrTradeCostField pOptionInstrTradeCost, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryOptionInstrCommRate(CtpNetOptionInstrCommRateField pOptionInstrCommRate, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryExecOrder(CtpNetExecOrderField pExecOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryForQuote(CtpNetForQuoteField pForQuote, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQryQuote(CtpNetQuoteField pQuote, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
     public delegate void RspQryInvestorPositionCombineDetail(CtpNetInvestorPositionCombineDetailField pInvestorPositionCombineDetail, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
 
     public delegate void RspQryCFMMCTradingAccountKey(CtpNetCFMMCTradingAccountKeyField pCFMMCTradingAccountKey, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);

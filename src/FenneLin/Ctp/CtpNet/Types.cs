@@ -8,6 +8,14 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetAlgorithmType : byte
+    {
+    }
+
+    public enum CtpNetAvailabilityFlagType : byte
+    {
+    }
+
     public enum CtpNetBankAccTypeType : byte
     {
     }
@@ -64,11 +72,35 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetFeePayFlagType : byte
+    {
+    }
+
+    public enum CtpNetFindMarginRateAlgoIDType : byte
+    {
+    }
+
+    public enum CtpNetForQuoteStatusType : byte
+    {
+    }
+
     public enum CtpNetForceCloseReasonType : byte
     {
     }
 
+    public enum CtpNetFutureAccTypeType : byte
+    {
+    }
+
     public enum CtpNetGenderType : byte
+    {
+    }
+
+    public enum CtpNetHandlePositionAlgoIDType : byte
+    {
+    }
+
+    public enum CtpNetHandleTradingAccountAlgoIDType : byte
     {
     }
 
@@ -77,6 +109,10 @@ namespace FenneLin.Ctp.CtpNet
     }
 
     public enum CtpNetIdCardTypeType : byte
+    {
+    }
+
+    public enum CtpNetIncludeCloseProfitType : byte
     {
     }
 
@@ -100,6 +136,10 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetMarginPriceTypeType : byte
+    {
+    }
+
     public enum CtpNetMaxMarginSideAlgorithmType : byte
     {
     }
@@ -116,7 +156,15 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetOpenOrDestroyType : byte
+    {
+    }
+
     public enum CtpNetOptSelfCloseFlagType : byte
+    {
+    }
+
+    public enum CtpNetOptionRoyaltyPriceTypeType : byte
     {
     }
 
@@ -193,6 +241,10 @@ namespace FenneLin.Ctp.CtpNet
     }
 
     public enum CtpNetTradingRoleType : byte
+    {
+    }
+
+    public enum CtpNetTransferStatusType : byte
     {
     }
 

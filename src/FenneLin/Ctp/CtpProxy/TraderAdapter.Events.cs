@@ -18,6 +18,48 @@ namespace FenneLin.Ctp.CtpProxy {
 
         internal FenneLin.Ctp.CtpNet.RtnChangeAccountByBank OnRtnChangeAccountByBank_delegate;
 
+        internal FenneLin.Ctp.CtpNet.RspQryParkedOrder OnRspQryParkedOrder_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryParkedOrderAction OnRspQryParkedOrderAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTradingNotice OnRspQryTradingNotice_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams OnRspQryBrokerTradingParams_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos OnRspQryBrokerTradingAlgos_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken OnRspQueryCFMMCTradingAccountToken_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank OnRtnFromBankToFutureByBank_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryOptionSelfClose OnRspQryOptionSelfClose_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryInvestUnit OnRspQryInvestUnit_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard OnRspQryCombInstrumentGuard_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryCombAction OnRspQryCombAction_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryTransferSerial OnRspQryTransferSerial_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryAccountregister OnRspQryAccountregister_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspError OnRspError_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount OnRspQrySecAgentTradingAccount_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode OnRspQrySecAgentCheckMode_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost OnRspQryOptionInstrTradeCost_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate OnRspQryOptionInstrCommRate_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryExecOrder OnRspQryExecOrder_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryForQuote OnRspQryForQuote_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQryQuote OnRspQryQuote_delegate;
+
         internal FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail OnRspQryInvestorPositionCombineDetail_delegate;
 
         internal FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey OnRspQryCFMMCTradingAccountKey_delegate;
@@ -314,6 +356,363 @@ namespace FenneLin.Ctp.CtpProxy {
             FenneLin.Ctp.CtpNet.RtnChangeAccountByBank invoker = OnRtnChangeAccountByBank_delegate;
             if ((object)(invoker) != null) {
                 invoker(pChangeAccount);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryParkedOrder OnRspQryParkedOrder {
+            add {
+                OnRspQryParkedOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryParkedOrder)(System.Delegate.Combine(OnRspQryParkedOrder_delegate, value)));
+            }
+            remove {
+                OnRspQryParkedOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryParkedOrder)(System.Delegate.Remove(OnRspQryParkedOrder_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryParkedOrder(FenneLin.Ctp.CtpNet.CtpNetParkedOrderField pParkedOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryParkedOrder invoker = OnRspQryParkedOrder_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pParkedOrder, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryParkedOrderAction OnRspQryParkedOrderAction {
+            add {
+                OnRspQryParkedOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspQryParkedOrderAction)(System.Delegate.Combine(OnRspQryParkedOrderAction_delegate, value)));
+            }
+            remove {
+                OnRspQryParkedOrderAction_delegate = ((FenneLin.Ctp.CtpNet.RspQryParkedOrderAction)(System.Delegate.Remove(OnRspQryParkedOrderAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryParkedOrderAction(FenneLin.Ctp.CtpNet.CtpNetParkedOrderActionField pParkedOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryParkedOrderAction invoker = OnRspQryParkedOrderAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTradingNotice OnRspQryTradingNotice {
+            add {
+                OnRspQryTradingNotice_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingNotice)(System.Delegate.Combine(OnRspQryTradingNotice_delegate, value)));
+            }
+            remove {
+                OnRspQryTradingNotice_delegate = ((FenneLin.Ctp.CtpNet.RspQryTradingNotice)(System.Delegate.Remove(OnRspQryTradingNotice_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTradingNotice(FenneLin.Ctp.CtpNet.CtpNetTradingNoticeField pTradingNotice, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTradingNotice invoker = OnRspQryTradingNotice_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTradingNotice, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams OnRspQryBrokerTradingParams {
+            add {
+                OnRspQryBrokerTradingParams_delegate = ((FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams)(System.Delegate.Combine(OnRspQryBrokerTradingParams_delegate, value)));
+            }
+            remove {
+                OnRspQryBrokerTradingParams_delegate = ((FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams)(System.Delegate.Remove(OnRspQryBrokerTradingParams_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryBrokerTradingParams(FenneLin.Ctp.CtpNet.CtpNetBrokerTradingParamsField pBrokerTradingParams, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams invoker = OnRspQryBrokerTradingParams_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pBrokerTradingParams, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos OnRspQryBrokerTradingAlgos {
+            add {
+                OnRspQryBrokerTradingAlgos_delegate = ((FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos)(System.Delegate.Combine(OnRspQryBrokerTradingAlgos_delegate, value)));
+            }
+            remove {
+                OnRspQryBrokerTradingAlgos_delegate = ((FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos)(System.Delegate.Remove(OnRspQryBrokerTradingAlgos_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryBrokerTradingAlgos(FenneLin.Ctp.CtpNet.CtpNetBrokerTradingAlgosField pBrokerTradingAlgos, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos invoker = OnRspQryBrokerTradingAlgos_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pBrokerTradingAlgos, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken OnRspQueryCFMMCTradingAccountToken {
+            add {
+                OnRspQueryCFMMCTradingAccountToken_delegate = ((FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken)(System.Delegate.Combine(OnRspQueryCFMMCTradingAccountToken_delegate, value)));
+            }
+            remove {
+                OnRspQueryCFMMCTradingAccountToken_delegate = ((FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken)(System.Delegate.Remove(OnRspQueryCFMMCTradingAccountToken_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQueryCFMMCTradingAccountToken(FenneLin.Ctp.CtpNet.CtpNetQueryCFMMCTradingAccountTokenField pQueryCFMMCTradingAccountToken, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken invoker = OnRspQueryCFMMCTradingAccountToken_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pQueryCFMMCTradingAccountToken, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank OnRtnFromBankToFutureByBank {
+            add {
+                OnRtnFromBankToFutureByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank)(System.Delegate.Combine(OnRtnFromBankToFutureByBank_delegate, value)));
+            }
+            remove {
+                OnRtnFromBankToFutureByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank)(System.Delegate.Remove(OnRtnFromBankToFutureByBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnFromBankToFutureByBank(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
+            FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank invoker = OnRtnFromBankToFutureByBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspTransfer);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryOptionSelfClose OnRspQryOptionSelfClose {
+            add {
+                OnRspQryOptionSelfClose_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionSelfClose)(System.Delegate.Combine(OnRspQryOptionSelfClose_delegate, value)));
+            }
+            remove {
+                OnRspQryOptionSelfClose_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionSelfClose)(System.Delegate.Remove(OnRspQryOptionSelfClose_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryOptionSelfClose(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField pOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryOptionSelfClose invoker = OnRspQryOptionSelfClose_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOptionSelfClose, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryInvestUnit OnRspQryInvestUnit {
+            add {
+                OnRspQryInvestUnit_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestUnit)(System.Delegate.Combine(OnRspQryInvestUnit_delegate, value)));
+            }
+            remove {
+                OnRspQryInvestUnit_delegate = ((FenneLin.Ctp.CtpNet.RspQryInvestUnit)(System.Delegate.Remove(OnRspQryInvestUnit_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryInvestUnit(FenneLin.Ctp.CtpNet.CtpNetInvestUnitField pInvestUnit, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryInvestUnit invoker = OnRspQryInvestUnit_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pInvestUnit, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard OnRspQryCombInstrumentGuard {
+            add {
+                OnRspQryCombInstrumentGuard_delegate = ((FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard)(System.Delegate.Combine(OnRspQryCombInstrumentGuard_delegate, value)));
+            }
+            remove {
+                OnRspQryCombInstrumentGuard_delegate = ((FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard)(System.Delegate.Remove(OnRspQryCombInstrumentGuard_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryCombInstrumentGuard(FenneLin.Ctp.CtpNet.CtpNetCombInstrumentGuardField pCombInstrumentGuard, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard invoker = OnRspQryCombInstrumentGuard_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pCombInstrumentGuard, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryCombAction OnRspQryCombAction {
+            add {
+                OnRspQryCombAction_delegate = ((FenneLin.Ctp.CtpNet.RspQryCombAction)(System.Delegate.Combine(OnRspQryCombAction_delegate, value)));
+            }
+            remove {
+                OnRspQryCombAction_delegate = ((FenneLin.Ctp.CtpNet.RspQryCombAction)(System.Delegate.Remove(OnRspQryCombAction_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryCombAction(FenneLin.Ctp.CtpNet.CtpNetCombActionField pCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryCombAction invoker = OnRspQryCombAction_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pCombAction, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryTransferSerial OnRspQryTransferSerial {
+            add {
+                OnRspQryTransferSerial_delegate = ((FenneLin.Ctp.CtpNet.RspQryTransferSerial)(System.Delegate.Combine(OnRspQryTransferSerial_delegate, value)));
+            }
+            remove {
+                OnRspQryTransferSerial_delegate = ((FenneLin.Ctp.CtpNet.RspQryTransferSerial)(System.Delegate.Remove(OnRspQryTransferSerial_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryTransferSerial(FenneLin.Ctp.CtpNet.CtpNetTransferSerialField pTransferSerial, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryTransferSerial invoker = OnRspQryTransferSerial_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTransferSerial, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryAccountregister OnRspQryAccountregister {
+            add {
+                OnRspQryAccountregister_delegate = ((FenneLin.Ctp.CtpNet.RspQryAccountregister)(System.Delegate.Combine(OnRspQryAccountregister_delegate, value)));
+            }
+            remove {
+                OnRspQryAccountregister_delegate = ((FenneLin.Ctp.CtpNet.RspQryAccountregister)(System.Delegate.Remove(OnRspQryAccountregister_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryAccountregister(FenneLin.Ctp.CtpNet.CtpNetAccountregisterField pAccountregister, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryAccountregister invoker = OnRspQryAccountregister_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pAccountregister, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspError OnRspError {
+            add {
+                OnRspError_delegate = ((FenneLin.Ctp.CtpNet.RspError)(System.Delegate.Combine(OnRspError_delegate, value)));
+            }
+            remove {
+                OnRspError_delegate = ((FenneLin.Ctp.CtpNet.RspError)(System.Delegate.Remove(OnRspError_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspError(FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspError invoker = OnRspError_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount OnRspQrySecAgentTradingAccount {
+            add {
+                OnRspQrySecAgentTradingAccount_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount)(System.Delegate.Combine(OnRspQrySecAgentTradingAccount_delegate, value)));
+            }
+            remove {
+                OnRspQrySecAgentTradingAccount_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount)(System.Delegate.Remove(OnRspQrySecAgentTradingAccount_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQrySecAgentTradingAccount(FenneLin.Ctp.CtpNet.CtpNetTradingAccountField pTradingAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount invoker = OnRspQrySecAgentTradingAccount_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pTradingAccount, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode OnRspQrySecAgentCheckMode {
+            add {
+                OnRspQrySecAgentCheckMode_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode)(System.Delegate.Combine(OnRspQrySecAgentCheckMode_delegate, value)));
+            }
+            remove {
+                OnRspQrySecAgentCheckMode_delegate = ((FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode)(System.Delegate.Remove(OnRspQrySecAgentCheckMode_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQrySecAgentCheckMode(FenneLin.Ctp.CtpNet.CtpNetSecAgentCheckModeField pSecAgentCheckMode, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode invoker = OnRspQrySecAgentCheckMode_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pSecAgentCheckMode, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost OnRspQryOptionInstrTradeCost {
+            add {
+                OnRspQryOptionInstrTradeCost_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost)(System.Delegate.Combine(OnRspQryOptionInstrTradeCost_delegate, value)));
+            }
+            remove {
+                OnRspQryOptionInstrTradeCost_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost)(System.Delegate.Remove(OnRspQryOptionInstrTradeCost_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryOptionInstrTradeCost(FenneLin.Ctp.CtpNet.CtpNetOptionInstrTradeCostField pOptionInstrTradeCost, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost invoker = OnRspQryOptionInstrTradeCost_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOptionInstrTradeCost, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate OnRspQryOptionInstrCommRate {
+            add {
+                OnRspQryOptionInstrCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate)(System.Delegate.Combine(OnRspQryOptionInstrCommRate_delegate, value)));
+            }
+            remove {
+                OnRspQryOptionInstrCommRate_delegate = ((FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate)(System.Delegate.Remove(OnRspQryOptionInstrCommRate_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryOptionInstrCommRate(FenneLin.Ctp.CtpNet.CtpNetOptionInstrCommRateField pOptionInstrCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate invoker = OnRspQryOptionInstrCommRate_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryExecOrder OnRspQryExecOrder {
+            add {
+                OnRspQryExecOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryExecOrder)(System.Delegate.Combine(OnRspQryExecOrder_delegate, value)));
+            }
+            remove {
+                OnRspQryExecOrder_delegate = ((FenneLin.Ctp.CtpNet.RspQryExecOrder)(System.Delegate.Remove(OnRspQryExecOrder_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryExecOrder(FenneLin.Ctp.CtpNet.CtpNetExecOrderField pExecOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryExecOrder invoker = OnRspQryExecOrder_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pExecOrder, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryForQuote OnRspQryForQuote {
+            add {
+                OnRspQryForQuote_delegate = ((FenneLin.Ctp.CtpNet.RspQryForQuote)(System.Delegate.Combine(OnRspQryForQuote_delegate, value)));
+            }
+            remove {
+                OnRspQryForQuote_delegate = ((FenneLin.Ctp.CtpNet.RspQryForQuote)(System.Delegate.Remove(OnRspQryForQuote_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryForQuote(FenneLin.Ctp.CtpNet.CtpNetForQuoteField pForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryForQuote invoker = OnRspQryForQuote_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pForQuote, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQryQuote OnRspQryQuote {
+            add {
+                OnRspQryQuote_delegate = ((FenneLin.Ctp.CtpNet.RspQryQuote)(System.Delegate.Combine(OnRspQryQuote_delegate, value)));
+            }
+            remove {
+                OnRspQryQuote_delegate = ((FenneLin.Ctp.CtpNet.RspQryQuote)(System.Delegate.Remove(OnRspQryQuote_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQryQuote(FenneLin.Ctp.CtpNet.CtpNetQuoteField pQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQryQuote invoker = OnRspQryQuote_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pQuote, pRspInfo, nRequestID, bIsLast);
             }
         }
 
