@@ -11,7 +11,7 @@ internal partial class Module1
     {
         // The managed wrapper is found at a fixed offset of 4 bytes past the native callback
         // object; the native and managed layouts must agree on that offset.
-        var o = hc((j*)((nint)t + 4));
+        var o = GetTraderAdapter((j*)((nint)t + 4));
         // Checked before any native memory is read, so a notice with no subscriber costs only this
         // lookup and no strings are allocated.
         var delegate_ = o.OnRtnFromBankToFutureByFuture_delegate;
@@ -226,7 +226,7 @@ internal partial class Module1
     internal static unsafe void gl(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
         // The same 4-byte offset to the managed wrapper applies here as in the other handlers.
-        var o = hc((j*)((nint)t + 4));
+        var o = GetTraderAdapter((j*)((nint)t + 4));
         // Only this event's own delegate is checked; a subscriber on the other transfer event does
         // not cause this record to be decoded.
         var delegate_ = o.OnRtnFromFutureToBankByFuture_delegate;
@@ -424,7 +424,7 @@ internal partial class Module1
     internal static unsafe void gm(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
     {
         // The wrapper lookup matches the transfer handlers.
-        var o = hc((j*)((nint)t + 4));
+        var o = GetTraderAdapter((j*)((nint)t + 4));
         // Decoding is skipped entirely unless this reversal event has a handler.
         var delegate_ = o.OnRtnRepealFromBankToFutureByFutureManual_delegate;
         if (delegate_ == null)

@@ -1,6 +1,5 @@
 using FenneLin.Ctp.CtpNet;
-using static Native;
-using static CtpNetUtils;
+using Native;
 
 
 unsafe partial class Module1 {
@@ -9,10 +8,10 @@ unsafe partial class Module1 {
     /// event. Nothing is copied or raised when no handler is attached.
     /// </summary>
     internal static void OnRtnRepealFromFutureToBankByFutureManual(CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal) {
-        CTraderSpi* csharpTightly = &t->CSharpTightly;
+        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
         // This check comes first so the per-field copying, and its string allocations, are skipped
         // entirely when no managed handler is registered.
-        if (!(csharpTightly->OnRtnRepealFromFutureToBankByFutureManual_delegate is null)) {
+        if (!(csharpTightly.OnRtnRepealFromFutureToBankByFutureManual_delegate is null)) {
             // When the native record pointer is null, the event is still raised, and subscribers
             // then receive a null field object rather than an empty one.
             CtpNetRspRepealField f = null;
@@ -140,7 +139,7 @@ unsafe partial class Module1 {
             }
             // The event is raised on the native callback's thread, so handlers run before control
             // returns to the native library.
-            csharpTightly->raise_OnRtnRepealFromFutureToBankByFutureManual(f);
+            csharpTightly.raise_OnRtnRepealFromFutureToBankByFutureManual(f);
         }
     }
     /// <summary>
@@ -149,9 +148,9 @@ unsafe partial class Module1 {
     /// a null record is passed on as null.
     /// </summary>
     internal static void OnRtnQueryBankBalanceByFuture(CTraderSpi* t, CThostFtdcNotifyQueryAccountField* pNotifyQueryAccount) {
-        CTraderSpi* csharpTightly = &t->CSharpTightly;
+        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
         // When no delegate is attached the whole conversion is skipped and no event is raised.
-        if (!(csharpTightly->OnRtnQueryBankBalanceByFuture_delegate is null)) {
+        if (!(csharpTightly.OnRtnQueryBankBalanceByFuture_delegate is null)) {
             CtpNetNotifyQueryAccountField f = null;
             // The managed object is built only when the native record exists, and the raise below
             // runs either way.
@@ -252,17 +251,17 @@ unsafe partial class Module1 {
                     f.LongCustomerName = new string(pchar);
             }
             // Raised whether or not the native record was null.
-            csharpTightly->raise_OnRtnQueryBankBalanceByFuture(f);
+            csharpTightly.raise_OnRtnQueryBankBalanceByFuture(f);
         }
     }
     /// <summary>
     /// Converts a failed bank-to-futures transfer record and passes it on together with the error
-    /// info converted by CtpNetUtils.toCtpNetRspInfoField.
+    /// info converted by ToRspInfoField.
     /// </summary>
     internal static void OnErrRtnBankToFutureByFuture(CTraderSpi* t, CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo) {
-        CTraderSpi* csharpTightly = &t->CSharpTightly;
+        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
         // The conversion is skipped when no handler is attached.
-        if (!(csharpTightly->OnErrRtnBankToFutureByFuture_delegate is null)) {
+        if (!(csharpTightly.OnErrRtnBankToFutureByFuture_delegate is null)) {
             CtpNetReqTransferField f = null;
             // A null transfer record yields a null field object, while the error info is still
             // converted and passed.
@@ -365,9 +364,9 @@ unsafe partial class Module1 {
                 if (pchar != null)
                     f.LongCustomerName = new string(pchar);
             }
-            // pRspInfo is handed to CtpNetUtils.toCtpNetRspInfoField without a local null test, so
+            // pRspInfo is handed to ToRspInfoField without a local null test, so
             // that helper decides what a null pointer becomes.
-            csharpTightly->raise_OnErrRtnBankToFutureByFuture(f, CtpNetUtils.toCtpNetRspInfoField(pRspInfo));
+            csharpTightly.raise_OnErrRtnBankToFutureByFuture(f, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -375,9 +374,9 @@ unsafe partial class Module1 {
     /// change to the copy list should be kept in step across both handlers.
     /// </summary>
     internal static void OnErrRtnFutureToBankByFuture(CTraderSpi* t, CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo) {
-        CTraderSpi* csharpTightly = &t->CSharpTightly;
+        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
         // When no delegate is attached the whole conversion is skipped and no event is raised.
-        if (!(csharpTightly->OnErrRtnFutureToBankByFuture_delegate is null)) {
+        if (!(csharpTightly.OnErrRtnFutureToBankByFuture_delegate is null)) {
             CtpNetReqTransferField f = null;
             // A null transfer record is passed to subscribers as null, while the error info is
             // still converted.
@@ -479,7 +478,7 @@ unsafe partial class Module1 {
             // The error info is converted at raise time, after the record copy. Both objects are
             // fully managed before any handler runs, so handlers do not depend on the native
             // buffers staying alive.
-            csharpTightly->raise_OnErrRtnFutureToBankByFuture(f, CtpNetUtils.toCtpNetRspInfoField(pRspInfo));
+            csharpTightly.raise_OnErrRtnFutureToBankByFuture(f, ToRspInfoField(pRspInfo));
         }
     }
 }

@@ -40,7 +40,7 @@ internal partial class Module1
         Native.CTraderSpi* owner = (Native.CTraderSpi*)((nint)t + 4);
         // When nobody has subscribed, the method returns before reading the native record, so
         // unsubscribed callbacks cost no allocation or string copies.
-        if (!(hc((j*)owner).OnRtnRepealFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((j*)owner).OnRtnRepealFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
         {
             // This stays null when the native pointer is null, and the event is still raised with
             // a null payload. Subscribers must therefore handle a null field.
@@ -253,7 +253,7 @@ internal partial class Module1
 
             // The event is raised on the native callback's thread, after the copy is finished.
             // Once this method returns, the copied field does not depend on native memory.
-            hc((j*)owner).raise_OnRtnRepealFromFutureToBankByFuture(field);
+            GetTraderAdapter((j*)owner).raise_OnRtnRepealFromFutureToBankByFuture(field);
         }
     }
 
@@ -269,7 +269,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(hc((j*)((nint)t + 4)).OnRspFromBankToFutureByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspFromBankToFutureByFuture_delegate == (System.MulticastDelegate)null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqTransferField field = null;
             if (pReqTransfer != null)
@@ -425,7 +425,7 @@ internal partial class Module1
 
             // The response info pointer and the request id are forwarded even when field is null.
             // Subscribers can still match an error to its request without the record.
-            hc((j*)((nint)t + 4)).raise_OnRspFromBankToFutureByFuture(field, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspFromBankToFutureByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -440,7 +440,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(hc((j*)((nint)t + 4)).OnRspFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqTransferField field = null;
             if (pReqTransfer != null)
@@ -583,7 +583,7 @@ internal partial class Module1
                 }
             }
 
-            hc((j*)((nint)t + 4)).raise_OnRspFromFutureToBankByFuture(field, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspFromFutureToBankByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -599,7 +599,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(hc((j*)((nint)t + 4)).OnRspQueryBankAccountMoneyByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspQueryBankAccountMoneyByFuture_delegate == (System.MulticastDelegate)null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField field = null;
             if (pReqQueryAccount != null)
@@ -743,7 +743,7 @@ internal partial class Module1
 
             // As in the transfer callbacks, the event fires with a null field when the native
             // record pointer is null, so handlers must not assume a payload.
-            hc((j*)((nint)t + 4)).raise_OnRspQueryBankAccountMoneyByFuture(field, hh(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspQueryBankAccountMoneyByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

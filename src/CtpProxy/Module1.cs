@@ -1,15 +1,13 @@
 using FenneLin.Ctp.CtpNet;
 
-namespace CtpProxy
-{
     unsafe partial class Module1
     {
         // 在管理方式下发生错误（银行 → 期货）
-        static internal void gr(Native.CTraderSpi* t, Native.CThostFtdcReqRepealField* pReqRepeal, Native.CThostFtdcRspInfoField* pRspInfo)
+        static internal void gr(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
             // The copy runs only when a handler is attached. With no subscriber nothing is
             // allocated and the native record is never read.
-            if (t->SpiObj.OnErrRtnRepealBankToFutureByFutureManual_delegate != null)
+            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnRepealBankToFutureByFutureManual_delegate != null)
             {
             
                 // This stays null when the native side passes no record. The event is still raised
@@ -93,18 +91,18 @@ namespace CtpProxy
                 }
                 // The error info is converted here, at raise time, and passed next to the request
                 // copy even when the request itself is null.
-                t->SpiObj.raise_OnErrRtnRepealBankToFutureByFutureManual(_Field_pReqRepeal, ReadInfoField(pRspInfo));
+                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnRepealBankToFutureByFutureManual(_Field_pReqRepeal, ToRspInfoField(pRspInfo));
             }
         }
 
 
 
         // 在管理方式下发生错误（期货 → 银行）
-        static internal void gs(Native.CTraderSpi* t, Native.CThostFtdcReqRepealField* pReqRepeal, Native.CThostFtdcRspInfoField* pRspInfo)
+        static internal void gs(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
             // This is the same guard as the bank-to-futures handler but for the futures-to-bank
             // event. It checks only the delegate for this direction.
-            if (t->SpiObj.OnErrRtnRepealFutureToBankByFutureManual_delegate != null)
+            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnRepealFutureToBankByFutureManual_delegate != null)
             {
             
                 // This stays null when no native record is supplied. The event still fires with a
@@ -172,17 +170,17 @@ namespace CtpProxy
                 }
                 // Only the event name differs from the bank-to-futures handler. The payload type
                 // and the error handling are the same.
-                t->SpiObj.raise_OnErrRtnRepealFutureToBankByFutureManual(_Field_pReqRepeal,ReadInfoField(pRspInfo));
+                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnRepealFutureToBankByFutureManual(_Field_pReqRepeal,ToRspInfoField(pRspInfo));
             }
         }
 
 
 
         // 查询银行余额
-        static internal void gt(Native.CTraderSpi* t, Native.CThostFtdcReqQueryAccountField* pReqQueryAccount, Native.CThostFtdcRspInfoField* pRspInfo)
+        static internal void gt(Native.CTraderSpi* t, CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
         {
             // Balance query errors are relayed only when a handler for this event is attached.
-            if (t->SpiObj.OnErrRtnQueryBankBalanceByFuture_delegate != null)
+            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnQueryBankBalanceByFuture_delegate != null)
             {
             
                 // This stays null when the native side passes no query record, and the event is
@@ -240,16 +238,16 @@ namespace CtpProxy
                     }
                 }
                 // The query copy and the converted error info are passed together to subscribers.
-                t->SpiObj.raise_OnErrRtnQueryBankBalanceByFuture(_Field_pReqQueryAccount,ReadInfoField(pRspInfo));
+                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnQueryBankBalanceByFuture(_Field_pReqQueryAccount,ToRspInfoField(pRspInfo));
             }
         }
 
         // 期货发起冲正银行转期货的通知
-        static internal void gu(Native.CTraderSpi* t, Native.CThostFtdcRspRepealField* pRspRepeal)
+        static internal void gu(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
         {
             // This notice is forwarded only when the matching delegate is attached. Otherwise the
             // native record is ignored.
-            if (t->SpiObj.OnRtnRepealFromBankToFutureByFuture_delegate != null)
+            if (GetTraderAdapter((j*)((byte*)t + 4)).OnRtnRepealFromBankToFutureByFuture_delegate != null)
             {
             
                 // This stays null when no native record is supplied, and the event is still raised
@@ -405,8 +403,7 @@ namespace CtpProxy
                     }
                 }
                 // Only the repeal record is passed. This event has no second argument.
-                t->SpiObj.raise_OnRtnRepealFromBankToFutureByFuture(_Field_pRspRepeal);
+                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRtnRepealFromBankToFutureByFuture(_Field_pRspRepeal);
             }
         }
     }
-}

@@ -70,6 +70,96 @@ namespace Native
             fixed (CTraderSpi* self = &this) Module1.RaiseChangeAccountByBank(self, pChangeAccount);
         }
 
+        public void OnErrRtnRepealBankToFutureByFutureManual(CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gr(self, pReqRepeal, pRspInfo);
+        }
+
+        public void OnErrRtnRepealFutureToBankByFutureManual(CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gs(self, pReqRepeal, pRspInfo);
+        }
+
+        public void OnErrRtnQueryBankBalanceByFuture(CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gt(self, pReqQueryAccount, pRspInfo);
+        }
+
+        public void OnRtnRepealFromBankToFutureByFuture(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gu(self, pRspRepeal);
+        }
+
+        public void OnRtnRepealFromFutureToBankByFuture(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gv(self, pRspRepeal);
+        }
+
+        public void OnRspFromBankToFutureByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gw(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspFromFutureToBankByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gx(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRspQueryBankAccountMoneyByFuture(CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gy(self, pReqQueryAccount, pRspInfo, nRequestID, bIsLast);
+        }
+
+        public void OnRtnRepealFromFutureToBankByFutureManual(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromFutureToBankByFutureManual(self, pRspRepeal);
+        }
+
+        public void OnRtnQueryBankBalanceByFuture(CThostFtdcNotifyQueryAccountField* pNotifyQueryAccount)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnRtnQueryBankBalanceByFuture(self, pNotifyQueryAccount);
+        }
+
+        public void OnErrRtnBankToFutureByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnBankToFutureByFuture(self, pReqTransfer, pRspInfo);
+        }
+
+        public void OnErrRtnFutureToBankByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo)
+        {
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnFutureToBankByFuture(self, pReqTransfer, pRspInfo);
+        }
+
+        public void OnRtnFromBankToFutureByFuture(CThostFtdcRspTransferField* pRspTransfer)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gk(self, pRspTransfer);
+        }
+
+        public void OnRtnFromFutureToBankByFuture(CThostFtdcRspTransferField* pRspTransfer)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gl(self, pRspTransfer);
+        }
+
+        public void OnRtnRepealFromBankToFutureByFutureManual(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.gm(self, pRspRepeal);
+        }
+
+        public void OnRtnRepealFromBankToFutureByBank(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnRepealFromBankToFutureByBank(self, pRspRepeal);
+        }
+
+        public void OnRtnRepealFromFutureToBankByBank(CThostFtdcRspRepealField* pRspRepeal)
+        {
+            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnRepealFromFutureToBankByBank(self, pRspRepeal);
+        }
+
+        public void OnRtnFromFutureToBankByBank(CThostFtdcRspTransferField* pRspTransfer)
+        {
+            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnFromFutureToBankByBank(self, pRspTransfer);
+        }
+
         public void OnRspQryParkedOrder(CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
             fixed (CTraderSpi* self = &this) Module1.ga(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);

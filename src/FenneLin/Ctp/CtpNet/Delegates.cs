@@ -32,6 +32,42 @@ namespace FenneLin.Ctp.CtpNet
 
     public delegate void RtnChangeAccountByBank(CtpNetChangeAccountField pChangeAccount);
 
+    public delegate void ErrRtnRepealBankToFutureByFutureManual(CtpNetReqRepealField pReqRepeal, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnRepealFutureToBankByFutureManual(CtpNetReqRepealField pReqRepeal, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnQueryBankBalanceByFuture(CtpNetReqQueryAccountField pReqQueryAccount, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnRepealFromBankToFutureByFuture(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RtnRepealFromFutureToBankByFuture(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RspFromBankToFutureByFuture(CtpNetReqTransferField pReqTransfer, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspFromFutureToBankByFuture(CtpNetReqTransferField pReqTransfer, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RspQueryBankAccountMoneyByFuture(CtpNetReqQueryAccountField pReqQueryAccount, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
+
+    public delegate void RtnRepealFromFutureToBankByFutureManual(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RtnQueryBankBalanceByFuture(CtpNetNotifyQueryAccountField pNotifyQueryAccount);
+
+    public delegate void ErrRtnBankToFutureByFuture(CtpNetReqTransferField pReqTransfer, CtpNetRspInfoField pRspInfo);
+
+    public delegate void ErrRtnFutureToBankByFuture(CtpNetReqTransferField pReqTransfer, CtpNetRspInfoField pRspInfo);
+
+    public delegate void RtnFromBankToFutureByFuture(CtpNetRspTransferField pRspTransfer);
+
+    public delegate void RtnFromFutureToBankByFuture(CtpNetRspTransferField pRspTransfer);
+
+    public delegate void RtnRepealFromBankToFutureByFutureManual(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RtnRepealFromBankToFutureByBank(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RtnRepealFromFutureToBankByBank(CtpNetRspRepealField pRspRepeal);
+
+    public delegate void RtnFromFutureToBankByBank(CtpNetRspTransferField pRspTransfer);
+
     public delegate void RspQryParkedOrder(CtpNetParkedOrderField pParkedOrder, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);
 
     public delegate void RspQryParkedOrderAction(CtpNetParkedOrderActionField pParkedOrderAction, CtpNetRspInfoField pRspInfo, int nRequestID, bool bIsLast);

@@ -20,7 +20,15 @@ namespace FenneLin.Ctp.CtpNet
     {
     }
 
+    public enum CtpNetBankRepealFlagType : byte
+    {
+    }
+
     public enum CtpNetBizTypeType : byte
+    {
+    }
+
+    public enum CtpNetBrokerRepealFlagType : byte
     {
     }
 

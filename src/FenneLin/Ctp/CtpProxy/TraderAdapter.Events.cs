@@ -18,6 +18,42 @@ namespace FenneLin.Ctp.CtpProxy {
 
         internal FenneLin.Ctp.CtpNet.RtnChangeAccountByBank OnRtnChangeAccountByBank_delegate;
 
+        internal FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual OnErrRtnRepealBankToFutureByFutureManual_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual OnErrRtnRepealFutureToBankByFutureManual_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture OnErrRtnQueryBankBalanceByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture OnRtnRepealFromBankToFutureByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture OnRtnRepealFromFutureToBankByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture OnRspFromBankToFutureByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture OnRspFromFutureToBankByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture OnRspQueryBankAccountMoneyByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual OnRtnRepealFromFutureToBankByFutureManual_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture OnRtnQueryBankBalanceByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture OnErrRtnBankToFutureByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture OnErrRtnFutureToBankByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture OnRtnFromBankToFutureByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture OnRtnFromFutureToBankByFuture_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual OnRtnRepealFromBankToFutureByFutureManual_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank OnRtnRepealFromBankToFutureByBank_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank OnRtnRepealFromFutureToBankByBank_delegate;
+
+        internal FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank OnRtnFromFutureToBankByBank_delegate;
+
         internal FenneLin.Ctp.CtpNet.RspQryParkedOrder OnRspQryParkedOrder_delegate;
 
         internal FenneLin.Ctp.CtpNet.RspQryParkedOrderAction OnRspQryParkedOrderAction_delegate;
@@ -356,6 +392,312 @@ namespace FenneLin.Ctp.CtpProxy {
             FenneLin.Ctp.CtpNet.RtnChangeAccountByBank invoker = OnRtnChangeAccountByBank_delegate;
             if ((object)(invoker) != null) {
                 invoker(pChangeAccount);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual OnErrRtnRepealBankToFutureByFutureManual {
+            add {
+                OnErrRtnRepealBankToFutureByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual)(System.Delegate.Combine(OnErrRtnRepealBankToFutureByFutureManual_delegate, value)));
+            }
+            remove {
+                OnErrRtnRepealBankToFutureByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual)(System.Delegate.Remove(OnErrRtnRepealBankToFutureByFutureManual_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnRepealBankToFutureByFutureManual(FenneLin.Ctp.CtpNet.CtpNetReqRepealField pReqRepeal, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual invoker = OnErrRtnRepealBankToFutureByFutureManual_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqRepeal, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual OnErrRtnRepealFutureToBankByFutureManual {
+            add {
+                OnErrRtnRepealFutureToBankByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual)(System.Delegate.Combine(OnErrRtnRepealFutureToBankByFutureManual_delegate, value)));
+            }
+            remove {
+                OnErrRtnRepealFutureToBankByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual)(System.Delegate.Remove(OnErrRtnRepealFutureToBankByFutureManual_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnRepealFutureToBankByFutureManual(FenneLin.Ctp.CtpNet.CtpNetReqRepealField pReqRepeal, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual invoker = OnErrRtnRepealFutureToBankByFutureManual_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqRepeal, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture OnErrRtnQueryBankBalanceByFuture {
+            add {
+                OnErrRtnQueryBankBalanceByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture)(System.Delegate.Combine(OnErrRtnQueryBankBalanceByFuture_delegate, value)));
+            }
+            remove {
+                OnErrRtnQueryBankBalanceByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture)(System.Delegate.Remove(OnErrRtnQueryBankBalanceByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnQueryBankBalanceByFuture(FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField pReqQueryAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture invoker = OnErrRtnQueryBankBalanceByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqQueryAccount, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture OnRtnRepealFromBankToFutureByFuture {
+            add {
+                OnRtnRepealFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture)(System.Delegate.Combine(OnRtnRepealFromBankToFutureByFuture_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture)(System.Delegate.Remove(OnRtnRepealFromBankToFutureByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture invoker = OnRtnRepealFromBankToFutureByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture OnRtnRepealFromFutureToBankByFuture {
+            add {
+                OnRtnRepealFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture)(System.Delegate.Combine(OnRtnRepealFromFutureToBankByFuture_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture)(System.Delegate.Remove(OnRtnRepealFromFutureToBankByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture invoker = OnRtnRepealFromFutureToBankByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture OnRspFromBankToFutureByFuture {
+            add {
+                OnRspFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture)(System.Delegate.Combine(OnRspFromBankToFutureByFuture_delegate, value)));
+            }
+            remove {
+                OnRspFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture)(System.Delegate.Remove(OnRspFromBankToFutureByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture invoker = OnRspFromBankToFutureByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqTransfer, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture OnRspFromFutureToBankByFuture {
+            add {
+                OnRspFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture)(System.Delegate.Combine(OnRspFromFutureToBankByFuture_delegate, value)));
+            }
+            remove {
+                OnRspFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture)(System.Delegate.Remove(OnRspFromFutureToBankByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture invoker = OnRspFromFutureToBankByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqTransfer, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture OnRspQueryBankAccountMoneyByFuture {
+            add {
+                OnRspQueryBankAccountMoneyByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture)(System.Delegate.Combine(OnRspQueryBankAccountMoneyByFuture_delegate, value)));
+            }
+            remove {
+                OnRspQueryBankAccountMoneyByFuture_delegate = ((FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture)(System.Delegate.Remove(OnRspQueryBankAccountMoneyByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRspQueryBankAccountMoneyByFuture(FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField pReqQueryAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
+            FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture invoker = OnRspQueryBankAccountMoneyByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqQueryAccount, pRspInfo, nRequestID, bIsLast);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual OnRtnRepealFromFutureToBankByFutureManual {
+            add {
+                OnRtnRepealFromFutureToBankByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual)(System.Delegate.Combine(OnRtnRepealFromFutureToBankByFutureManual_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromFutureToBankByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual)(System.Delegate.Remove(OnRtnRepealFromFutureToBankByFutureManual_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromFutureToBankByFutureManual(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual invoker = OnRtnRepealFromFutureToBankByFutureManual_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture OnRtnQueryBankBalanceByFuture {
+            add {
+                OnRtnQueryBankBalanceByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture)(System.Delegate.Combine(OnRtnQueryBankBalanceByFuture_delegate, value)));
+            }
+            remove {
+                OnRtnQueryBankBalanceByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture)(System.Delegate.Remove(OnRtnQueryBankBalanceByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnQueryBankBalanceByFuture(FenneLin.Ctp.CtpNet.CtpNetNotifyQueryAccountField pNotifyQueryAccount) {
+            FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture invoker = OnRtnQueryBankBalanceByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pNotifyQueryAccount);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture OnErrRtnBankToFutureByFuture {
+            add {
+                OnErrRtnBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture)(System.Delegate.Combine(OnErrRtnBankToFutureByFuture_delegate, value)));
+            }
+            remove {
+                OnErrRtnBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture)(System.Delegate.Remove(OnErrRtnBankToFutureByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture invoker = OnErrRtnBankToFutureByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqTransfer, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture OnErrRtnFutureToBankByFuture {
+            add {
+                OnErrRtnFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture)(System.Delegate.Combine(OnErrRtnFutureToBankByFuture_delegate, value)));
+            }
+            remove {
+                OnErrRtnFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture)(System.Delegate.Remove(OnErrRtnFutureToBankByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnErrRtnFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
+            FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture invoker = OnErrRtnFutureToBankByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pReqTransfer, pRspInfo);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture OnRtnFromBankToFutureByFuture {
+            add {
+                OnRtnFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture)(System.Delegate.Combine(OnRtnFromBankToFutureByFuture_delegate, value)));
+            }
+            remove {
+                OnRtnFromBankToFutureByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture)(System.Delegate.Remove(OnRtnFromBankToFutureByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
+            FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture invoker = OnRtnFromBankToFutureByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspTransfer);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture OnRtnFromFutureToBankByFuture {
+            add {
+                OnRtnFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture)(System.Delegate.Combine(OnRtnFromFutureToBankByFuture_delegate, value)));
+            }
+            remove {
+                OnRtnFromFutureToBankByFuture_delegate = ((FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture)(System.Delegate.Remove(OnRtnFromFutureToBankByFuture_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
+            FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture invoker = OnRtnFromFutureToBankByFuture_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspTransfer);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual OnRtnRepealFromBankToFutureByFutureManual {
+            add {
+                OnRtnRepealFromBankToFutureByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual)(System.Delegate.Combine(OnRtnRepealFromBankToFutureByFutureManual_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromBankToFutureByFutureManual_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual)(System.Delegate.Remove(OnRtnRepealFromBankToFutureByFutureManual_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromBankToFutureByFutureManual(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual invoker = OnRtnRepealFromBankToFutureByFutureManual_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank OnRtnRepealFromBankToFutureByBank {
+            add {
+                OnRtnRepealFromBankToFutureByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank)(System.Delegate.Combine(OnRtnRepealFromBankToFutureByBank_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromBankToFutureByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank)(System.Delegate.Remove(OnRtnRepealFromBankToFutureByBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromBankToFutureByBank(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank invoker = OnRtnRepealFromBankToFutureByBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank OnRtnRepealFromFutureToBankByBank {
+            add {
+                OnRtnRepealFromFutureToBankByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank)(System.Delegate.Combine(OnRtnRepealFromFutureToBankByBank_delegate, value)));
+            }
+            remove {
+                OnRtnRepealFromFutureToBankByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank)(System.Delegate.Remove(OnRtnRepealFromFutureToBankByBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnRepealFromFutureToBankByBank(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
+            FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank invoker = OnRtnRepealFromFutureToBankByBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspRepeal);
+            }
+        }
+
+        public event FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank OnRtnFromFutureToBankByBank {
+            add {
+                OnRtnFromFutureToBankByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank)(System.Delegate.Combine(OnRtnFromFutureToBankByBank_delegate, value)));
+            }
+            remove {
+                OnRtnFromFutureToBankByBank_delegate = ((FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank)(System.Delegate.Remove(OnRtnFromFutureToBankByBank_delegate, value)));
+            }
+        }
+
+        [System.Runtime.CompilerServices.SpecialName()]
+        internal void raise_OnRtnFromFutureToBankByBank(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
+            FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank invoker = OnRtnFromFutureToBankByBank_delegate;
+            if ((object)(invoker) != null) {
+                invoker(pRspTransfer);
             }
         }
 

@@ -1,0 +1,58 @@
+// The native CTP record CThostFtdcRspRepealField, laid out byte for byte as the native API
+// declares it (992 bytes; offsets in shared/ctp-layout.txt).
+internal unsafe struct CThostFtdcRspRepealField
+{
+    public int RepealTimeInterval;
+    public int RepealedTimes;
+    public sbyte BankRepealFlag;
+    public sbyte BrokerRepealFlag;
+    public int PlateRepealSerial;
+    public fixed sbyte BankRepealSerial[13];
+    public int FutureRepealSerial;
+    public fixed sbyte TradeCode[7];
+    public fixed sbyte BankID[4];
+    public fixed sbyte BankBranchID[5];
+    public fixed sbyte BrokerID[11];
+    public fixed sbyte BrokerBranchID[31];
+    public fixed sbyte TradeDate[9];
+    public fixed sbyte TradeTime[9];
+    public fixed sbyte BankSerial[13];
+    public fixed sbyte TradingDay[9];
+    public int PlateSerial;
+    public sbyte LastFragment;
+    public int SessionID;
+    public fixed sbyte CustomerName[51];
+    public sbyte IdCardType;
+    public fixed sbyte IdentifiedCardNo[51];
+    public sbyte CustType;
+    public fixed sbyte BankAccount[41];
+    public fixed sbyte BankPassWord[41];
+    public fixed sbyte AccountID[13];
+    public fixed sbyte Password[41];
+    public int InstallID;
+    public int FutureSerial;
+    public fixed sbyte UserID[16];
+    public sbyte VerifyCertNoFlag;
+    public fixed sbyte CurrencyID[4];
+    public double TradeAmount;
+    public double FutureFetchAmount;
+    public sbyte FeePayFlag;
+    public double CustFee;
+    public double BrokerFee;
+    public fixed sbyte Message[129];
+    public fixed sbyte Digest[36];
+    public sbyte BankAccType;
+    public fixed sbyte DeviceID[3];
+    public sbyte BankSecuAccType;
+    public fixed sbyte BrokerIDByBank[33];
+    public fixed sbyte BankSecuAcc[41];
+    public sbyte BankPwdFlag;
+    public sbyte SecuPwdFlag;
+    public fixed sbyte OperNo[17];
+    public int RequestID;
+    public int TID;
+    public sbyte TransferStatus;
+    public int ErrorID;
+    public fixed sbyte ErrorMsg[81];
+    public fixed sbyte LongCustomerName[161];
+}
