@@ -61,7 +61,7 @@ namespace FenneLin.Ctp.CtpProxy.Tests
             }
         }
 
-        private static object Native(Type record, byte* raw, string name)
+        private static object NativeValue(Type record, byte* raw, string name)
         {
             FieldInfo f = record.GetField(name);
             int index = 0;
@@ -132,7 +132,7 @@ namespace FenneLin.Ctp.CtpProxy.Tests
                     Type record = ps[i].ParameterType.GetElementType();
                     foreach (PropertyInfo prop in got.GetType().GetProperties())
                     {
-                        object want = Native(record, (byte*)records[i], prop.Name);
+                        object want = NativeValue(record, (byte*)records[i], prop.Name);
                         object have = Managed(prop.GetValue(got));
                         if (!Equals(want, have))
                         {
