@@ -77,7 +77,7 @@ namespace FenneLin.Ctp.CtpProxy.Tests
             byte* p = raw + (int)Marshal.OffsetOf(record, f.Name);
             if (f.GetCustomAttribute<FixedBufferAttribute>() != null)
             {
-                return index > 0 || name != f.Name ? (object)(byte)p[index] : new string((sbyte*)p);
+                return name != f.Name ? (object)(byte)p[index] : new string((sbyte*)p);
             }
             if (f.FieldType == typeof(sbyte)) return *(byte*)p;
             if (f.FieldType == typeof(int)) return *(int*)p;
