@@ -164,10 +164,14 @@ namespace FenneLin.Ctp.CtpProxy.Tests
         public void SetAssemblyResolvesByNameWhileTheAdapterLives()
         {
             AssemblyBuilder plugin = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("CtpPlugin"), AssemblyBuilderAccess.Run);
-            using (var adapter = new MdAdapter())
+            using (var bare = new MdAdapter(Front.NewFlow(), false))
             {
-                adapter.SetAssembly(new Assembly[] { typeof(Assert).Assembly, plugin });
-                Assert.Same(plugin, Assembly.Load("CtpPlugin"));
+                Assert.Throws<FileNotFoundException>(() => Assembly.Load("NoSuchAssembly"));
+                using (var adapter = new MdAdapter())
+                {
+                    adapter.SetAssembly(new Assembly[] { typeof(Assert).Assembly, plugin });
+                    Assert.Same(plugin, Assembly.Load("CtpPlugin"));
+                }
             }
             Assert.Throws<FileNotFoundException>(() => Assembly.Load("CtpPlugin"));
         }

@@ -38,8 +38,11 @@ namespace FenneLin.Ctp.CtpProxy {
         private System.Reflection.Assembly OnAssemblyResolve(object sender, System.ResolveEventArgs args) {
             // The field is read once into a local, and the loop uses that array even if
             // SetAssembly swaps the field mid-scan. If SetAssembly was never called or was given
-            // null, this throws instead of returning null.
+            // null, there is nothing to match and this returns null.
             System.Reflection.Assembly[] assemblies = m_ppAssembly;
+            if (assemblies == null) {
+                return null;
+            }
             for (int i = 0; i < assemblies.Length; i++) {
                 System.Reflection.Assembly assembly = assemblies[i];
                 // args.Name is usually a full display name, so this matches only when the stored
