@@ -757,7 +757,7 @@ internal partial class Module1
 
 	/// <summary>
 	/// Returns null for a null native pointer. Otherwise ErrorID is the int at offset 0 and the
-	/// message text starts at offset 4.
+	/// message text starts at offset 4; an empty native text gives an empty ErrorMsg.
 	/// </summary>
 	internal static unsafe FenneLin.Ctp.CtpNet.CtpNetRspInfoField ToRspInfoField(CThostFtdcRspInfoField* pRspInfo)
 	{
@@ -767,7 +767,7 @@ internal partial class Module1
 		}
 		var info = new FenneLin.Ctp.CtpNet.CtpNetRspInfoField();
 		info.ErrorID = *(int*)pRspInfo;
-		if ((sbyte*)((nint)pRspInfo + 4) == null)
+		if (*(sbyte*)((nint)pRspInfo + 4) == 0)
 		{
 			info.ErrorMsg = string.Empty;
 		}
