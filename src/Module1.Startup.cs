@@ -2,8 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Security;
 
-// Declarations that Module1.17.cs's start-up code (the C++ module's load and unload path) reads.
-// Nothing in this library runs that code, so they are declarations only.
+// Declarations that the start-up code in Module1.AccountReturnsAndSupport.cs (the C++ module's
+// load and unload path) reads. Nothing in this library runs that code, so they are declarations
+// only.
 internal partial class Module1
 {
     internal static uint __scrt_native_dllmain_reason;
