@@ -2,7 +2,7 @@ using FenneLin.Ctp.CtpNet;
 
 partial class Module1
 {
-	internal unsafe static void pf_OnRtnRepealFromBankToFutureByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
+	internal unsafe static void OnRtnRepealFromBankToFutureByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
 	{
 		// The native object pointer is shifted 4 bytes before it is treated as a j*.
 		// Both GetTraderAdapter calls below must get this same shifted pointer, or they will
@@ -90,7 +90,7 @@ partial class Module1
 		GetTraderAdapter((j*)t).raise_OnRtnRepealFromBankToFutureByBank(saveObj);
 	}
 
-	internal unsafe static void pf_OnRtnRepealFromFutureToBankByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
+	internal unsafe static void OnRtnRepealFromFutureToBankByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
 	{
 		// Same 4-byte shift as in the bank-to-future repeal method. Keep all of these callbacks in
 		// step if the handle layout changes.
@@ -103,7 +103,7 @@ partial class Module1
 		if (pRspRepeal != null)
 		{
 			saveObj = new FenneLin.Ctp.CtpNet.CtpNetRspRepealField();
-			// This uses the same repeal layout as pf_OnRtnRepealFromBankToFutureByBank. Any change
+			// This uses the same repeal layout as OnRtnRepealFromBankToFutureByBank. Any change
 			// to one offset list has to be made in both places.
 			saveObj.RepealTimeInterval = *(int*)pRspRepeal;
 			saveObj.RepealedTimes = *(int*)((byte*)pRspRepeal + 4);
@@ -169,7 +169,7 @@ partial class Module1
 	/// at 785 against 825. The gap widens because the doubles realign to 8 bytes: 377 rounds up to
 	/// 384, while 413 rounds up to 424.
 	/// </summary>
-	internal unsafe static void pf_OnRtnFromFutureToBankByBank(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
+	internal unsafe static void OnRtnFromFutureToBankByBank(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
 	{
 		// Same 4-byte shift to reach the handle that GetTraderAdapter expects.
 		t = (Native.CTraderSpi*)((byte*)t + 4);

@@ -7,7 +7,7 @@ internal partial class Module1
     /// Handles a bank-to-futures transfer notice. It copies every native field into a new managed
     /// object before the event is raised, so handlers never hold pointers into native memory.
     /// </summary>
-    internal static unsafe void gk(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
+    internal static unsafe void OnRtnFromBankToFutureByFuture(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
         // The managed wrapper is found at a fixed offset of 4 bytes past the native callback
         // object; the native and managed layouts must agree on that offset.
@@ -223,7 +223,7 @@ internal partial class Module1
     /// Handles a futures-to-bank transfer notice. It uses the same record type and the same offsets
     /// as the bank-to-futures handler, so any layout change must be made in both places.
     /// </summary>
-    internal static unsafe void gl(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
+    internal static unsafe void OnRtnFromFutureToBankByFuture(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
         // The same 4-byte offset to the managed wrapper applies here as in the other handlers.
         var o = GetTraderAdapter((j*)((nint)t + 4));
@@ -421,7 +421,7 @@ internal partial class Module1
     /// most offsets are 36 bytes later than in the transfer record. For example, TradeCode moves
     /// from 0 to 36, BankID from 7 to 43, and ErrorMsg from 704 to 740.
     /// </summary>
-    internal static unsafe void gm(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
+    internal static unsafe void OnRtnRepealFromBankToFutureByFutureManual(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
     {
         // The wrapper lookup matches the transfer handlers.
         var o = GetTraderAdapter((j*)((nint)t + 4));

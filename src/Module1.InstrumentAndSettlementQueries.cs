@@ -11,7 +11,7 @@ internal partial class Module1
     /// Nothing is built or read unless a handler is attached, so with no subscriber the native
     /// record is never touched.
     /// </summary>
-    internal static unsafe void dq(Native.CTraderSpi* t, CThostFtdcInstrumentMarginRateField* pInstrumentMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryInstrumentMarginRate(Native.CTraderSpi* t, CThostFtdcInstrumentMarginRateField* pInstrumentMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         // The managed side is reached through the value stored 4 bytes into the native callback
         // object, so that offset must match the layout of Native.CTraderSpi.
@@ -74,7 +74,7 @@ internal partial class Module1
     /// same rules as the margin-rate handler: no subscriber means no work, and a null record raises
     /// null.
     /// </summary>
-    internal static unsafe void dr(Native.CTraderSpi* t, CThostFtdcInstrumentCommissionRateField* pInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryInstrumentCommissionRate(Native.CTraderSpi* t, CThostFtdcInstrumentCommissionRateField* pInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInstrumentCommissionRate_delegate != null)
         {
@@ -121,7 +121,7 @@ internal partial class Module1
     /// <summary>
     /// Copies one native exchange record and raises it. A null record raises null.
     /// </summary>
-    internal static unsafe void ds(Native.CTraderSpi* t, CThostFtdcExchangeField* pExchange, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryExchange(Native.CTraderSpi* t, CThostFtdcExchangeField* pExchange, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryExchange_delegate != null)
         {
@@ -144,7 +144,7 @@ internal partial class Module1
     /// <summary>
     /// Copies one native product record and raises it. A null record raises null.
     /// </summary>
-    internal static unsafe void dt(Native.CTraderSpi* t, CThostFtdcProductField* pProduct, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryProduct(Native.CTraderSpi* t, CThostFtdcProductField* pProduct, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryProduct_delegate != null)
         {
@@ -199,7 +199,7 @@ internal partial class Module1
     /// Copies one native instrument record and raises it. This is the largest header-to-enum
     /// mapping here. Each offset depends on every field before it.
     /// </summary>
-    internal static unsafe void du(Native.CTraderSpi* t, CThostFtdcInstrumentField* pInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryInstrument(Native.CTraderSpi* t, CThostFtdcInstrumentField* pInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInstrument_delegate != null)
         {
@@ -290,7 +290,7 @@ internal partial class Module1
     /// Copies one native depth-market snapshot and raises it. Only five levels of bids and asks are
     /// copied, matching the fixed fields of the record.
     /// </summary>
-    internal static unsafe void dv(Native.CTraderSpi* t, CThostFtdcDepthMarketDataField* pDepthMarketData, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryDepthMarketData(Native.CTraderSpi* t, CThostFtdcDepthMarketDataField* pDepthMarketData, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryDepthMarketData_delegate != null)
         {
@@ -377,7 +377,7 @@ internal partial class Module1
     /// Copies one native settlement-statement record and raises it. A long statement may arrive as
     /// many records sharing nRequestID, with bIsLast set only on the final one.
     /// </summary>
-    internal static unsafe void dw(Native.CTraderSpi* t, CThostFtdcSettlementInfoField* pSettlementInfo, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQrySettlementInfo(Native.CTraderSpi* t, CThostFtdcSettlementInfoField* pSettlementInfo, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySettlementInfo_delegate != null)
         {
@@ -423,7 +423,7 @@ internal partial class Module1
     /// <summary>
     /// Copies one native transfer-bank record and raises it. A null record raises null.
     /// </summary>
-    internal static unsafe void dx(Native.CTraderSpi* t, CThostFtdcTransferBankField* pTransferBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryTransferBank(Native.CTraderSpi* t, CThostFtdcTransferBankField* pTransferBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTransferBank_delegate != null)
         {
@@ -451,7 +451,7 @@ internal partial class Module1
     /// Copies one native position-detail record and raises it. There is one record per open trade
     /// lot, so a position usually arrives as several callbacks.
     /// </summary>
-    internal static unsafe void dy(Native.CTraderSpi* t, CThostFtdcInvestorPositionDetailField* pInvestorPositionDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryInvestorPositionDetail(Native.CTraderSpi* t, CThostFtdcInvestorPositionDetailField* pInvestorPositionDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInvestorPositionDetail_delegate != null)
         {
@@ -527,7 +527,7 @@ internal partial class Module1
     /// <summary>
     /// Copies one native notice record and raises it. A null record raises null.
     /// </summary>
-    internal static unsafe void dz(Native.CTraderSpi* t, CThostFtdcNoticeField* pNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryNotice(Native.CTraderSpi* t, CThostFtdcNoticeField* pNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryNotice_delegate != null)
         {
@@ -554,7 +554,7 @@ internal partial class Module1
     /// Copies one native settlement-confirmation record and raises it. A null record, for example
     /// when nothing has been confirmed, still raises with a null field object.
     /// </summary>
-    internal static unsafe void ea(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQrySettlementInfoConfirm(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySettlementInfoConfirm_delegate != null)
         {

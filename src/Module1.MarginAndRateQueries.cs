@@ -9,7 +9,7 @@ internal partial class Module1
 	/// during this call, and every field is copied into a new managed object before the event is
 	/// raised.
 	/// </summary>
-	internal unsafe static void eb(Native.CTraderSpi* t, CThostFtdcInvestorPositionCombineDetailField* pInvestorPositionCombineDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryInvestorPositionCombineDetail(Native.CTraderSpi* t, CThostFtdcInvestorPositionCombineDetailField* pInvestorPositionCombineDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		// The managed handler object sits 4 bytes into the native object. That offset assumes a
 		// 4-byte value comes first, which matches a 32-bit build only. The whole conversion is
 		// skipped when no delegate is subscribed, so nothing is allocated for unwatched replies.
@@ -86,7 +86,7 @@ internal partial class Module1
 	/// Converts a trading account key reply. The offsets must match the native struct byte for
 	/// byte, or every field after a mismatch is read from the wrong place.
 	/// </summary>
-	internal unsafe static void ec(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountKeyField* pCFMMCTradingAccountKey, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryCFMMCTradingAccountKey(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountKeyField* pCFMMCTradingAccountKey, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryCFMMCTradingAccountKey_delegate != null) {
 			CtpNetCFMMCTradingAccountKeyField arg_pCFMMCTradingAccountKey = null;
 			if ((nint)pCFMMCTradingAccountKey != (nint)0) {
@@ -113,7 +113,7 @@ internal partial class Module1
 	/// Converts a warrant offset reply. The layout starts with a 9-byte TradingDay, the same as the
 	/// position combination detail.
 	/// </summary>
-	internal unsafe static void ed(Native.CTraderSpi* t, CThostFtdcEWarrantOffsetField* pEWarrantOffset, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryEWarrantOffset(Native.CTraderSpi* t, CThostFtdcEWarrantOffsetField* pEWarrantOffset, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryEWarrantOffset_delegate != null) {
 			CtpNetEWarrantOffsetField arg_pEWarrantOffset = null;
 			if ((nint)pEWarrantOffset != (nint)0) {
@@ -149,7 +149,7 @@ internal partial class Module1
 	/// Converts a product group margin reply. Its first field is a 31-byte group ID, so BrokerID
 	/// starts at 31.
 	/// </summary>
-	internal unsafe static void ee(Native.CTraderSpi* t, CThostFtdcInvestorProductGroupMarginField* pInvestorProductGroupMargin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryInvestorProductGroupMargin(Native.CTraderSpi* t, CThostFtdcInvestorProductGroupMarginField* pInvestorProductGroupMargin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryInvestorProductGroupMargin_delegate != null) {
 			CtpNetInvestorProductGroupMarginField arg_pInvestorProductGroupMargin = null;
 			if ((nint)pInvestorProductGroupMargin != (nint)0) {
@@ -206,7 +206,7 @@ internal partial class Module1
 	/// <summary>
 	/// Converts an exchange margin rate reply.
 	/// </summary>
-	internal unsafe static void ef(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateField* pExchangeMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryExchangeMarginRate(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateField* pExchangeMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeMarginRate_delegate != null) {
 			CtpNetExchangeMarginRateField arg_pExchangeMarginRate = null;
 			if ((nint)pExchangeMarginRate != (nint)0) {
@@ -235,7 +235,7 @@ internal partial class Module1
 	/// Converts a margin rate adjustment reply. The first block up to offset 80 has the same layout
 	/// as the exchange margin rate reply, followed by eight more doubles.
 	/// </summary>
-	internal unsafe static void eg(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateAdjustField* pExchangeMarginRateAdjust, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryExchangeMarginRateAdjust(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateAdjustField* pExchangeMarginRateAdjust, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeMarginRateAdjust_delegate != null) {
 			CtpNetExchangeMarginRateAdjustField arg_pExchangeMarginRateAdjust = null;
 			if ((nint)pExchangeMarginRateAdjust != (nint)0) {
@@ -266,7 +266,7 @@ internal partial class Module1
 	/// Converts a currency exchange rate reply. The rate applies per FromCurrencyUnit of the source
 	/// currency, so a unit of 100 and a rate of 6.5 mean 100 source units equal 6.5 target units.
 	/// </summary>
-	internal unsafe static void eh(Native.CTraderSpi* t, CThostFtdcExchangeRateField* pExchangeRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryExchangeRate(Native.CTraderSpi* t, CThostFtdcExchangeRateField* pExchangeRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeRate_delegate != null) {
 			CtpNetExchangeRateField arg_pExchangeRate = null;
 			if ((nint)pExchangeRate != (nint)0) {
@@ -291,7 +291,7 @@ internal partial class Module1
 	/// <summary>
 	/// Converts an agent account map reply. It holds text fields only, so no alignment gaps occur.
 	/// </summary>
-	internal unsafe static void ei(Native.CTraderSpi* t, CThostFtdcSecAgentACIDMapField* pSecAgentACIDMap, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQrySecAgentACIDMap(Native.CTraderSpi* t, CThostFtdcSecAgentACIDMapField* pSecAgentACIDMap, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQrySecAgentACIDMap_delegate != null) {
 			CtpNetSecAgentACIDMapField arg_pSecAgentACIDMap = null;
 			if ((nint)pSecAgentACIDMap != (nint)0) {
@@ -318,7 +318,7 @@ internal partial class Module1
 	/// <summary>
 	/// Converts a product exchange rate reply.
 	/// </summary>
-	internal unsafe static void ej(Native.CTraderSpi* t, CThostFtdcProductExchRateField* pProductExchRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryProductExchRate(Native.CTraderSpi* t, CThostFtdcProductExchRateField* pProductExchRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryProductExchRate_delegate != null) {
 			CtpNetProductExchRateField arg_pProductExchRate = null;
 			if ((nint)pProductExchRate != (nint)0) {
@@ -340,7 +340,7 @@ internal partial class Module1
 	/// <summary>
 	/// Converts a product group reply. It holds three text fields only.
 	/// </summary>
-	internal unsafe static void ek(Native.CTraderSpi* t, CThostFtdcProductGroupField* pProductGroup, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryProductGroup(Native.CTraderSpi* t, CThostFtdcProductGroupField* pProductGroup, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryProductGroup_delegate != null) {
 			CtpNetProductGroupField arg_pProductGroup = null;
 			if ((nint)pProductGroup != (nint)0) {
@@ -361,7 +361,7 @@ internal partial class Module1
 	/// Converts a commission rate reply. InstrumentID is first and has 31 bytes, so the
 	/// InvestorRange byte sits at 31 and BrokerID starts at 32.
 	/// </summary>
-	internal unsafe static void el(Native.CTraderSpi* t, CThostFtdcMMInstrumentCommissionRateField* pMMInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryMMInstrumentCommissionRate(Native.CTraderSpi* t, CThostFtdcMMInstrumentCommissionRateField* pMMInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryMMInstrumentCommissionRate_delegate != null) {
 			CtpNetMMInstrumentCommissionRateField arg_pMMInstrumentCommissionRate = null;
 			if ((nint)pMMInstrumentCommissionRate != (nint)0) {
@@ -390,7 +390,7 @@ internal partial class Module1
 	/// Converts an option commission rate reply. Its layout matches the commission rate reply up to
 	/// 103, followed by two strike ratios.
 	/// </summary>
-	internal unsafe static void em(Native.CTraderSpi* t, CThostFtdcMMOptionInstrCommRateField* pMMOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryMMOptionInstrCommRate(Native.CTraderSpi* t, CThostFtdcMMOptionInstrCommRateField* pMMOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryMMOptionInstrCommRate_delegate != null) {
 			CtpNetMMOptionInstrCommRateField arg_pMMOptionInstrCommRate = null;
 			if ((nint)pMMOptionInstrCommRate != (nint)0) {
@@ -420,7 +420,7 @@ internal partial class Module1
 	/// Converts an order commission rate reply. Its layout matches the commission rate reply up to
 	/// InvestorID, and HedgeFlag then takes the byte at 56.
 	/// </summary>
-	internal unsafe static void en(Native.CTraderSpi* t, CThostFtdcInstrumentOrderCommRateField* pInstrumentOrderCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal unsafe static void OnRspQryInstrumentOrderCommRate(Native.CTraderSpi* t, CThostFtdcInstrumentOrderCommRateField* pInstrumentOrderCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
 		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryInstrumentOrderCommRate_delegate != null) {
 			CtpNetInstrumentOrderCommRateField arg_pInstrumentOrderCommRate = null;
 			if ((nint)pInstrumentOrderCommRate != (nint)0) {

@@ -11,7 +11,7 @@ partial class Module1
     /// offset, so the offsets must match the layout of the native record exactly. If a field is
     /// added or resized on the native side, every offset after it moves.
     /// </summary>
-    unsafe internal static void fi(CTraderSpi* t, CThostFtdcTradingNoticeInfoField* pTradingNoticeInfo)
+    unsafe internal static void OnRtnTradingNotice(CTraderSpi* t, CThostFtdcTradingNoticeInfoField* pTradingNoticeInfo)
     {
         CtpNetTradingNoticeInfoField notice;
         CThostFtdcTradingNoticeInfoField* investUnitId;
@@ -75,7 +75,7 @@ partial class Module1
     /// a CtpNetErrorConditionalOrderField and raises OnRtnErrorConditionalOrder. The offsets
     /// include alignment padding, so they cannot be rebuilt by adding up field sizes alone.
     /// </summary>
-    unsafe internal static void fj(CTraderSpi* t, CThostFtdcErrorConditionalOrderField* pErrorConditionalOrder)
+    unsafe internal static void OnRtnErrorConditionalOrder(CTraderSpi* t, CThostFtdcErrorConditionalOrderField* pErrorConditionalOrder)
     {
         CtpNetErrorConditionalOrderField order;
         CThostFtdcErrorConditionalOrderField* macAddress;
@@ -361,9 +361,9 @@ partial class Module1
     /// <summary>
     /// Handles an option exercise order notice. It copies the native record into a
     /// CtpNetExecOrderField and raises OnRtnExecOrder. The leading fields, BrokerID through
-    /// BusinessUnit, use the same offsets as the input exercise record handled by fl.
+    /// BusinessUnit, use the same offsets as the input exercise record handled by OnErrRtnExecOrderInsert.
     /// </summary>
-    unsafe internal static void fk(CTraderSpi* t, CThostFtdcExecOrderField* pExecOrder)
+    unsafe internal static void OnRtnExecOrder(CTraderSpi* t, CThostFtdcExecOrderField* pExecOrder)
     {
         CtpNetExecOrderField execOrder;
         CThostFtdcExecOrderField* macAddress;
@@ -566,7 +566,7 @@ partial class Module1
     /// response info through ToRspInfoField, and both are raised together on OnErrRtnExecOrderInsert. Unlike
     /// the other handlers, this one recomputes the holder pointer from t plus 4 at each use.
     /// </summary>
-    unsafe internal static void fl(CTraderSpi* t, CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo)
+    unsafe internal static void OnErrRtnExecOrderInsert(CTraderSpi* t, CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo)
     {
         CtpNetInputExecOrderField inputExecOrder;
         CThostFtdcInputExecOrderField* macAddress;
@@ -602,7 +602,7 @@ partial class Module1
                     inputExecOrder.BusinessUnit = Marshal.PtrToStringAnsi((IntPtr)((byte*)pInputExecOrder + 92));
                 }
                 // The code bytes at 113 to 118 share their offsets with the exercise order record
-                // read by fk.
+                // read by OnRtnExecOrder.
                 inputExecOrder.OffsetFlag = (CtpNetOffsetFlagType)(*((sbyte*)pInputExecOrder + 113));
                 inputExecOrder.HedgeFlag = (CtpNetHedgeFlagType)(*((sbyte*)pInputExecOrder + 114));
                 inputExecOrder.ActionType = (CtpNetActionTypeType)(*((sbyte*)pInputExecOrder + 115));
@@ -610,7 +610,7 @@ partial class Module1
                 inputExecOrder.ReservePositionFlag = (CtpNetExecOrderPositionFlagType)(*((sbyte*)pInputExecOrder + 117));
                 inputExecOrder.CloseFlag = (CtpNetExecOrderCloseFlagType)(*((sbyte*)pInputExecOrder + 118));
                 // From 119 onward this layout differs from the exercise order record. Here
-                // ExchangeID sits at 119, while fk reads ExecOrderLocalID at that offset.
+                // ExchangeID sits at 119, while OnRtnExecOrder reads ExecOrderLocalID at that offset.
                 if ((byte*)pInputExecOrder + 119 != null)
                 {
                     inputExecOrder.ExchangeID = Marshal.PtrToStringAnsi((IntPtr)((byte*)pInputExecOrder + 119));
@@ -651,7 +651,7 @@ partial class Module1
     /// Handles a rejected exercise order action. It copies the action record and raises
     /// OnErrRtnExecOrderAction together with the converted response info.
     /// </summary>
-    unsafe internal static void fm(CTraderSpi* t, CThostFtdcExecOrderActionField* pExecOrderAction, CThostFtdcRspInfoField* pRspInfo)
+    unsafe internal static void OnErrRtnExecOrderAction(CTraderSpi* t, CThostFtdcExecOrderActionField* pExecOrderAction, CThostFtdcRspInfoField* pRspInfo)
     {
         CtpNetExecOrderActionField action;
         CThostFtdcExecOrderActionField* macAddress;

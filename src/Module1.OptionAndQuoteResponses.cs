@@ -32,7 +32,7 @@ internal partial class Module1
     /// offset, so the offsets must match the native record layout exactly; one wrong offset shifts
     /// only that field, with no error raised.
     /// </summary>
-    internal static unsafe void da (CTraderSpi* t, CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspExecOrderInsert (CTraderSpi* t, CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         // Nothing is copied unless a managed handler is attached, so the native record is never
         // touched for an event nobody listens to.
@@ -155,7 +155,7 @@ internal partial class Module1
     /// Native callback for the exercise-order action response. It follows the same pattern: copy
     /// only when a handler is attached, and raise with null when the record pointer is null.
     /// </summary>
-    internal static unsafe void db (CTraderSpi* t, CThostFtdcInputExecOrderActionField* pInputExecOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspExecOrderAction (CTraderSpi* t, CThostFtdcInputExecOrderActionField* pInputExecOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspExecOrderAction_delegate != null)
         {
@@ -242,7 +242,7 @@ internal partial class Module1
     /// Native callback for the request-for-quote insert response. It has the same leading layout as
     /// the exercise order up to UserID at 68.
     /// </summary>
-    internal static unsafe void dc (CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspForQuoteInsert (CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspForQuoteInsert_delegate != null)
         {
@@ -313,7 +313,7 @@ internal partial class Module1
     /// Native callback for the quote insert response. This record mixes strings, doubles and
     /// integers, so alignment gaps appear between fields.
     /// </summary>
-    internal static unsafe void dd (CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQuoteInsert (CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspQuoteInsert_delegate != null)
         {
@@ -437,7 +437,7 @@ internal partial class Module1
     /// Native callback for the quote action response. The layout matches the exercise-order action
     /// record up to InvestUnitID at 134.
     /// </summary>
-    internal static unsafe void de (CTraderSpi* t, CThostFtdcInputQuoteActionField* pInputQuoteAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQuoteAction (CTraderSpi* t, CThostFtdcInputQuoteActionField* pInputQuoteAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspQuoteAction_delegate != null)
         {
@@ -529,7 +529,7 @@ internal partial class Module1
     /// Native callback for the batch cancel response. This record has no order reference string, so
     /// the integer fields are packed from 24 to 39.
     /// </summary>
-    internal static unsafe void df (CTraderSpi* t, CThostFtdcInputBatchOrderActionField* pInputBatchOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspBatchOrderAction (CTraderSpi* t, CThostFtdcInputBatchOrderActionField* pInputBatchOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspBatchOrderAction_delegate != null)
         {
@@ -596,7 +596,7 @@ internal partial class Module1
     /// Native callback for the option self-close insert response. Up to BusinessUnit at 92 it
     /// shares the exercise-order layout.
     /// </summary>
-    internal static unsafe void dg (CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspOptionSelfCloseInsert (CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspOptionSelfCloseInsert_delegate != null)
         {
@@ -699,7 +699,7 @@ internal partial class Module1
     /// Native callback for the option self-close action response. Its layout matches the
     /// exercise-order action record field for field.
     /// </summary>
-    internal static unsafe void dh (CTraderSpi* t, CThostFtdcInputOptionSelfCloseActionField* pInputOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspOptionSelfCloseAction (CTraderSpi* t, CThostFtdcInputOptionSelfCloseActionField* pInputOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspOptionSelfCloseAction_delegate != null)
         {
@@ -784,7 +784,7 @@ internal partial class Module1
     /// Native callback for the combination action response. Here InvestUnitID comes last, at 140,
     /// after the network address fields.
     /// </summary>
-    internal static unsafe void di (CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspCombActionInsert (CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspCombActionInsert_delegate != null)
         {

@@ -6,7 +6,7 @@ internal unsafe partial class Module1
     /// event. Nothing is read from the native record unless a handler is attached, so notices with
     /// no subscriber cost no copying.
     /// </summary>
-    internal static unsafe void fu(Native.CTraderSpi* t, CThostFtdcOptionSelfCloseField* pOptionSelfClose)
+    internal static unsafe void OnRtnOptionSelfClose(Native.CTraderSpi* t, CThostFtdcOptionSelfCloseField* pOptionSelfClose)
     {
         // Every handler in this file takes t shifted by 4 bytes before passing it on. The offset
         // must stay the same across all of them.
@@ -158,10 +158,10 @@ internal unsafe partial class Module1
     }
     /// <summary>
     /// Handles a rejected self-close insert. The input record has a shorter layout than the notice
-    /// record, so offsets from byte 115 onward differ from fu. ExchangeID here is at 115, where fu
+    /// record, so offsets from byte 115 onward differ from OnRtnOptionSelfClose. ExchangeID here is at 115, where OnRtnOptionSelfClose
     /// reads OptionSelfCloseLocalID.
     /// </summary>
-    internal static unsafe void fv(Native.CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo)
+    internal static unsafe void OnErrRtnOptionSelfCloseInsert(Native.CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnOptionSelfCloseInsert_delegate is not null)
         {
@@ -237,7 +237,7 @@ internal unsafe partial class Module1
     /// Handles a rejected self-close action. In this layout, the integer OptionSelfCloseActionRef
     /// at 24 comes before the OptionSelfCloseRef text at 28, unlike the notice layout.
     /// </summary>
-    internal static unsafe void fw(Native.CTraderSpi* t, CThostFtdcOptionSelfCloseActionField* pOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo)
+    internal static unsafe void OnErrRtnOptionSelfCloseAction(Native.CTraderSpi* t, CThostFtdcOptionSelfCloseActionField* pOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnOptionSelfCloseAction_delegate is not null)
         {
@@ -348,7 +348,7 @@ internal unsafe partial class Module1
     /// Converts a native combination-action notice and raises the matching event, only when a
     /// handler is attached.
     /// </summary>
-    internal static unsafe void fx(Native.CTraderSpi* t, CThostFtdcCombActionField* pCombAction)
+    internal static unsafe void OnRtnCombAction(Native.CTraderSpi* t, CThostFtdcCombActionField* pCombAction)
     {
         // Uses the same 4-byte shift of t as the other handlers.
         var cs = ((Native.CTraderSpi*)((nint)t + 4));
@@ -456,7 +456,7 @@ internal unsafe partial class Module1
     /// Handles a rejected combination-action insert. Its prefix up to HedgeFlag at 93 matches the
     /// CombAction layout, and the fields after that diverge.
     /// </summary>
-    internal static unsafe void fy(Native.CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo)
+    internal static unsafe void OnErrRtnCombActionInsert(Native.CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnCombActionInsert_delegate is not null)
         {
@@ -481,7 +481,7 @@ internal unsafe partial class Module1
                 {
                     csInputCombAction.UserID = new((sbyte*)pInputCombAction + 68);
                 }
-                // These are the same offsets as in fx: Direction at 84, Volume at 88,
+                // These are the same offsets as in OnRtnCombAction: Direction at 84, Volume at 88,
                 // CombDirection at 92 and HedgeFlag at 93.
                 csInputCombAction.Direction = (FenneLin.Ctp.CtpNet.CtpNetDirectionType)(*((sbyte*)pInputCombAction + 84));
                 csInputCombAction.Volume = *((int*)((sbyte*)pInputCombAction + 88));
@@ -489,7 +489,7 @@ internal unsafe partial class Module1
                 csInputCombAction.HedgeFlag = (FenneLin.Ctp.CtpNet.CtpNetHedgeFlagType)(*((sbyte*)pInputCombAction + 93));
                 if ((sbyte*)pInputCombAction + 94 is not null)
                 {
-                    // ExchangeID starts at 94 here, where fx reads ActionLocalID.
+                    // ExchangeID starts at 94 here, where OnRtnCombAction reads ActionLocalID.
                     csInputCombAction.ExchangeID = new((sbyte*)pInputCombAction + 94);
                 }
                 if ((sbyte*)pInputCombAction + 103 is not null)
@@ -513,7 +513,7 @@ internal unsafe partial class Module1
     /// Handles one row of a contracted-bank query result. The request id and the last-row flag are
     /// passed through unchanged, so subscribers can group rows by request and detect the end.
     /// </summary>
-    internal static unsafe void fz(Native.CTraderSpi* t, CThostFtdcContractBankField* pContractBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
+    internal static unsafe void OnRspQryContractBank(Native.CTraderSpi* t, CThostFtdcContractBankField* pContractBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
         if (GetTraderAdapter((j*)((nint)t + 4)).OnRspQryContractBank_delegate is not null)
         {

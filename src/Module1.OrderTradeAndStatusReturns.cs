@@ -5,7 +5,7 @@ internal partial class Module1
 	/// conversion is skipped when nobody has subscribed, so no managed objects are allocated for an
 	/// event no one will receive.
 	/// </summary>
-	internal static unsafe void fc(Native.CTraderSpi* t, CThostFtdcOrderField* pOrder)
+	internal static unsafe void OnRtnOrder(Native.CTraderSpi* t, CThostFtdcOrderField* pOrder)
 	{
 		// The managed-side object sits 4 bytes past the native callback object, so every handler
 		// adds this same offset to t before calling GetTraderAdapter. If the native object layout changes, all
@@ -219,7 +219,7 @@ internal partial class Module1
 	/// Converts a native trade record into a CtpNetTradeField and raises OnRtnTrade, with the same
 	/// subscriber check and null handling as the order handler.
 	/// </summary>
-	internal static unsafe void fd(Native.CTraderSpi* t, CThostFtdcTradeField* pTrade)
+	internal static unsafe void OnRtnTrade(Native.CTraderSpi* t, CThostFtdcTradeField* pTrade)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
 		if (GetTraderAdapter((j*)ptr).OnRtnTrade_delegate != null)
@@ -330,7 +330,7 @@ internal partial class Module1
 	/// Converts a rejected order-insert record and raises OnErrRtnOrderInsert. It passes both the
 	/// order and the response info converted by ToRspInfoField, either of which can be null.
 	/// </summary>
-	internal static unsafe void fe(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
+	internal static unsafe void OnErrRtnOrderInsert(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
 	{
 		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderInsert_delegate != null)
 		{
@@ -430,7 +430,7 @@ internal partial class Module1
 	/// Converts a rejected order-action record and raises OnErrRtnOrderAction, together with the
 	/// response info converted by ToRspInfoField.
 	/// </summary>
-	internal static unsafe void ff(Native.CTraderSpi* t, CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
+	internal static unsafe void OnErrRtnOrderAction(Native.CTraderSpi* t, CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
 	{
 		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderAction_delegate != null)
 		{
@@ -538,7 +538,7 @@ internal partial class Module1
 	/// Converts an instrument trading-status change and raises OnRtnInstrumentStatus. ExchangeID is
 	/// at offset 0 here, not BrokerID.
 	/// </summary>
-	internal static unsafe void fg(Native.CTraderSpi* t, CThostFtdcInstrumentStatusField* pInstrumentStatus)
+	internal static unsafe void OnRtnInstrumentStatus(Native.CTraderSpi* t, CThostFtdcInstrumentStatusField* pInstrumentStatus)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
 		if (GetTraderAdapter((j*)ptr).OnRtnInstrumentStatus_delegate != null)
@@ -579,7 +579,7 @@ internal partial class Module1
 	/// Converts an exchange bulletin and raises OnRtnBulletin. ExchangeID starts at offset 0, and
 	/// the 9-byte slot ends before TradingDay at 9.
 	/// </summary>
-	internal static unsafe void fh(Native.CTraderSpi* t, CThostFtdcBulletinField* pBulletin)
+	internal static unsafe void OnRtnBulletin(Native.CTraderSpi* t, CThostFtdcBulletinField* pBulletin)
 	{
 		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
 		if (GetTraderAdapter((j*)ptr).OnRtnBulletin_delegate != null)

@@ -7,7 +7,7 @@ partial class Module1
     /// row, and bIsLast marks the final one. It is marshalled as a one-byte boolean, so the managed
     /// bool matches the native C++ bool width rather than the four-byte Win32 BOOL default.
     /// </summary>
-    unsafe internal static void ga(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQryParkedOrder(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         // The managed trader object sits 4 bytes past the start of the native CTraderSpi, just
         // after its vtable pointer on a 32-bit build. Every handler in this file derives it the
@@ -135,7 +135,7 @@ partial class Module1
     /// Callback for one row of a parked order action (cancel) query. It follows the same per-row,
     /// null-row and last-flag rules as the parked-order handler above.
     /// </summary>
-    unsafe internal static void gb(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQryParkedOrderAction(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryParkedOrderAction_delegate != null))
         {
@@ -210,7 +210,7 @@ partial class Module1
     /// <summary>
     /// Callback for one row of a trading notice query.
     /// </summary>
-    unsafe internal static void gc(Native.CTraderSpi* t, CThostFtdcTradingNoticeField* pTradingNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQryTradingNotice(Native.CTraderSpi* t, CThostFtdcTradingNoticeField* pTradingNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTradingNotice_delegate != null))
         {
@@ -256,7 +256,7 @@ partial class Module1
     /// Callback for the broker trading parameters query. The enum fields describe how margin and
     /// available funds are computed.
     /// </summary>
-    unsafe internal static void gd(Native.CTraderSpi* t, CThostFtdcBrokerTradingParamsField* pBrokerTradingParams, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQryBrokerTradingParams(Native.CTraderSpi* t, CThostFtdcBrokerTradingParamsField* pBrokerTradingParams, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryBrokerTradingParams_delegate != null))
         {
@@ -293,7 +293,7 @@ partial class Module1
     /// Callback for the broker trading algorithms query. The record can be scoped by exchange and
     /// instrument.
     /// </summary>
-    unsafe internal static void ge(Native.CTraderSpi* t, CThostFtdcBrokerTradingAlgosField* pBrokerTradingAlgos, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQryBrokerTradingAlgos(Native.CTraderSpi* t, CThostFtdcBrokerTradingAlgosField* pBrokerTradingAlgos, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryBrokerTradingAlgos_delegate != null))
         {
@@ -324,7 +324,7 @@ partial class Module1
     /// Callback for the margin-monitor account token query. The record carries only identifiers:
     /// broker, investor and invest unit.
     /// </summary>
-    unsafe internal static void gf(Native.CTraderSpi* t, CThostFtdcQueryCFMMCTradingAccountTokenField* pQueryCFMMCTradingAccountToken, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
+    unsafe internal static void OnRspQueryCFMMCTradingAccountToken(Native.CTraderSpi* t, CThostFtdcQueryCFMMCTradingAccountTokenField* pQueryCFMMCTradingAccountToken, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
         if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQueryCFMMCTradingAccountToken_delegate != null))
         {
@@ -351,7 +351,7 @@ partial class Module1
     /// Notification that a bank started a bank-to-futures transfer. It has no rsp info, request id
     /// or last flag, so each call stands alone and is never one row of a sequence.
     /// </summary>
-    unsafe internal static void gg(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
+    unsafe internal static void OnRtnFromBankToFutureByBank(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
         if (GetTraderAdapter((j*)((byte*)t + 4)).OnRtnFromBankToFutureByBank_delegate != null)
         {

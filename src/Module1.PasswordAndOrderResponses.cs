@@ -8,7 +8,7 @@ unsafe partial class Module1
 	/// null pUserPasswordUpdate still raises the event, with a null field object, so listeners
 	/// always see pRspInfo, nRequestID and bIsLast.
 	/// </summary>
-	internal static void cq(Native.CTraderSpi* t, CThostFtdcUserPasswordUpdateField* pUserPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspUserPasswordUpdate(Native.CTraderSpi* t, CThostFtdcUserPasswordUpdateField* pUserPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	// The managed wrapper sits 4 bytes into the native callback object. GetTraderAdapter turns that location
     	// back into the managed owner, and this offset must match the layout of Native.CTraderSpi
     	// on a 32-bit process.
@@ -48,7 +48,7 @@ unsafe partial class Module1
 	/// Same pattern as the user password reply, for the trading account password change. CurrencyID
 	/// is the one extra field.
 	/// </summary>
-	internal static void cr(Native.CTraderSpi* t, CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspTradingAccountPasswordUpdate(Native.CTraderSpi* t, CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	// Same +4 offset back to the managed owner as in every handler in this class.
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspTradingAccountPasswordUpdate_delegate != null)
     	{
@@ -86,7 +86,7 @@ unsafe partial class Module1
 	/// cast straight to the managed enums with no range check. A code that is not defined in the
 	/// enum keeps its numeric value and is not rejected.
 	/// </summary>
-	internal static void cs(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspOrderInsert(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderInsert_delegate != null)
     	{
     		CtpNetInputOrderField netpInputOrder = null;
@@ -190,7 +190,7 @@ unsafe partial class Module1
 	/// a different order here than in the input order handler, but since each value is assigned by
 	/// name, the order of assignments does not matter.
 	/// </summary>
-	internal static void ct(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspParkedOrderInsert(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderInsert_delegate != null)
     	{
     		CtpNetParkedOrderField netpParkedOrder = null;
@@ -300,7 +300,7 @@ unsafe partial class Module1
 	/// OrderActionRef, RequestID, FrontID and SessionID are plain integer copies. Together with
 	/// OrderRef, or with ExchangeID plus OrderSysID, they identify the target order.
 	/// </summary>
-	internal static void cu(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspParkedOrderAction(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderAction_delegate != null)
     	{
     		CtpNetParkedOrderActionField netpParkedOrderAction = null;
@@ -373,7 +373,7 @@ unsafe partial class Module1
 	/// Converts the reply to an order action, meaning a cancel or modify, into managed form. It has
 	/// the same identifying fields as the parked action, but no parked ID, status or error fields.
 	/// </summary>
-	internal static void cv(Native.CTraderSpi* t, CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspOrderAction(Native.CTraderSpi* t, CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderAction_delegate != null)
     	{
     		CtpNetInputOrderActionField netpInputOrderAction = null;
@@ -436,7 +436,7 @@ unsafe partial class Module1
 	/// is copied unchanged. A zero means no volume is available for that direction, offset and
 	/// hedge combination.
 	/// </summary>
-	internal static void cw(Native.CTraderSpi* t, CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspQueryMaxOrderVolume(Native.CTraderSpi* t, CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQueryMaxOrderVolume_delegate != null)
     	{
     		CtpNetQueryMaxOrderVolumeField netpQueryMaxOrderVolume = null;
@@ -475,7 +475,7 @@ unsafe partial class Module1
 	/// Converts the settlement confirmation reply. ConfirmDate and ConfirmTime stay as the native
 	/// text and are not parsed into DateTime, so their format is whatever the gateway sends.
 	/// </summary>
-	internal static void cx(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspSettlementInfoConfirm(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspSettlementInfoConfirm_delegate != null)
     	{
     		CtpNetSettlementInfoConfirmField netpSettlementInfoConfirm = null;
@@ -513,7 +513,7 @@ unsafe partial class Module1
 	/// <summary>
 	/// Converts the reply to removing a parked order. Only the identifying strings are copied.
 	/// </summary>
-	internal static void cy(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspRemoveParkedOrder(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrder_delegate != null)
     	{
     		CtpNetRemoveParkedOrderField netpRemoveParkedOrder = null;
@@ -542,7 +542,7 @@ unsafe partial class Module1
 	/// Converts the reply to removing a parked order action. It has the same shape as removing a
 	/// parked order, keyed by ParkedOrderActionID instead.
 	/// </summary>
-	internal static void cz(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
+	internal static void OnRspRemoveParkedOrderAction(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrderAction_delegate != null)
     	{
     		CtpNetRemoveParkedOrderActionField netpRemoveParkedOrderAction = null;

@@ -5,7 +5,7 @@ internal partial class Module1
     /// is attached, so with no subscriber nothing is read from native memory. A null pInputForQuote
     /// still raises the event, with a null field.
     /// </summary>
-    internal unsafe static void fn(Native.CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo)
+    internal unsafe static void OnErrRtnForQuoteInsert(Native.CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo)
     {
         // Callbacks receive a pointer to the native SPI; the managed wrapper reference sits 4
         // bytes into it, which assumes a 32-bit layout. GetTraderAdapter resolves that slot to the managed
@@ -54,7 +54,7 @@ internal partial class Module1
     /// Converts a quote status update into a CtpNetQuoteField and raises OnRtnQuote. The wrapper
     /// pointer is computed once and used for both the subscriber check and the raise.
     /// </summary>
-    internal unsafe static void fo(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote)
+    internal unsafe static void OnRtnQuote(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
         if (GetTraderAdapter((j*)spi).OnRtnQuote_delegate != null)
@@ -195,10 +195,10 @@ internal partial class Module1
         }
     }
     /// <summary>
-    /// Forwards a failed quote insert with the input quote record and error info. It mirrors fo's
+    /// Forwards a failed quote insert with the input quote record and error info. It mirrors OnRtnQuote's
     /// numeric layout up to offset 140, then places the order refs and IDs differently.
     /// </summary>
-    internal unsafe static void fp(Native.CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
+    internal unsafe static void OnErrRtnQuoteInsert(Native.CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteInsert_delegate != null)
         {
@@ -216,7 +216,7 @@ internal partial class Module1
                 if ((sbyte*)pInputQuote + 68 != null)
                     field.UserID = new string((sbyte*)pInputQuote + 68);
                 // Offsets 88 to 112 match the quote record's layout, so prices, volumes and
-                // RequestID are read the same way as in fo.
+                // RequestID are read the same way as in OnRtnQuote.
                 field.AskPrice = *(double*)((sbyte*)pInputQuote + 88);
                 field.BidPrice = *(double*)((sbyte*)pInputQuote + 96);
                 field.AskVolume = *(int*)((sbyte*)pInputQuote + 104);
@@ -229,7 +229,7 @@ internal partial class Module1
                 field.AskHedgeFlag = (FenneLin.Ctp.CtpNet.CtpNetHedgeFlagType)(*((sbyte*)pInputQuote + 139));
                 field.BidHedgeFlag = (FenneLin.Ctp.CtpNet.CtpNetHedgeFlagType)(*((sbyte*)pInputQuote + 140));
                 // From offset 141 this input struct differs from the quote record. AskOrderRef
-                // sits here, where fo reads QuoteLocalID. Copying offsets between the two methods
+                // sits here, where OnRtnQuote reads QuoteLocalID. Copying offsets between the two methods
                 // would mislabel fields.
                 if ((sbyte*)pInputQuote + 141 != null)
                     field.AskOrderRef = new string((sbyte*)pInputQuote + 141);
@@ -256,7 +256,7 @@ internal partial class Module1
     /// Forwards a failed quote cancel. It raises the event with a null field when pQuoteAction is
     /// null.
     /// </summary>
-    internal unsafe static void fq(Native.CTraderSpi* t, CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
+    internal unsafe static void OnErrRtnQuoteAction(Native.CTraderSpi* t, CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteAction_delegate != null)
         {
@@ -327,7 +327,7 @@ internal partial class Module1
     /// Raises an incoming request-for-quote. TradingDay is at offset 0, so this struct starts with
     /// a 9-byte date rather than BrokerID. There is no error info, so only the record is passed.
     /// </summary>
-    internal unsafe static void fr(Native.CTraderSpi* t, CThostFtdcForQuoteRspField* pForQuoteRsp)
+    internal unsafe static void OnRtnForQuoteRsp(Native.CTraderSpi* t, CThostFtdcForQuoteRspField* pForQuoteRsp)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
         if (GetTraderAdapter((j*)spi).OnRtnForQuoteRsp_delegate != null)
@@ -360,7 +360,7 @@ internal partial class Module1
     /// Delivers an account token record. KeyID is a 4-byte int at 36, between AccountID at 22 and
     /// Token at 40.
     /// </summary>
-    internal unsafe static void fs(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
+    internal unsafe static void OnRtnCFMMCTradingAccountToken(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
     {
         Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
         if (GetTraderAdapter((j*)spi).OnRtnCFMMCTradingAccountToken_delegate != null)
@@ -388,7 +388,7 @@ internal partial class Module1
     /// Forwards a failed batch order cancel. Its layout differs from the quote action, for example
     /// OrderActionRef at 24 followed directly by RequestID at 28.
     /// </summary>
-    internal unsafe static void ft(Native.CTraderSpi* t, CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
+    internal unsafe static void OnErrRtnBatchOrderAction(Native.CTraderSpi* t, CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
     {
         if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnBatchOrderAction_delegate != null)
         {

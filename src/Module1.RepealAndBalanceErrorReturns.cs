@@ -3,7 +3,7 @@ using FenneLin.Ctp.CtpNet;
     unsafe partial class Module1
     {
         // 在管理方式下发生错误（银行 → 期货）
-        static internal void gr(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
+        static internal void OnErrRtnRepealBankToFutureByFutureManual(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
             // The copy runs only when a handler is attached. With no subscriber nothing is
             // allocated and the native record is never read.
@@ -98,7 +98,7 @@ using FenneLin.Ctp.CtpNet;
 
 
         // 在管理方式下发生错误（期货 → 银行）
-        static internal void gs(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
+        static internal void OnErrRtnRepealFutureToBankByFutureManual(Native.CTraderSpi* t, CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
             // This is the same guard as the bank-to-futures handler but for the futures-to-bank
             // event. It checks only the delegate for this direction.
@@ -177,7 +177,7 @@ using FenneLin.Ctp.CtpNet;
 
 
         // 查询银行余额
-        static internal void gt(Native.CTraderSpi* t, CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
+        static internal void OnErrRtnQueryBankBalanceByFuture(Native.CTraderSpi* t, CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
         {
             // Balance query errors are relayed only when a handler for this event is attached.
             if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnQueryBankBalanceByFuture_delegate != null)
@@ -243,7 +243,7 @@ using FenneLin.Ctp.CtpNet;
         }
 
         // 期货发起冲正银行转期货的通知
-        static internal void gu(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
+        static internal void OnRtnRepealFromBankToFutureByFuture(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
         {
             // This notice is forwarded only when the matching delegate is attached. Otherwise the
             // native record is ignored.

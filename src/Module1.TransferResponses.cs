@@ -6,7 +6,7 @@ internal partial class Module1
     /// struct layout byte for byte. A shifted offset does not fail; it silently reads a
     /// neighbouring field.
     /// </summary>
-    internal static unsafe void gv(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
+    internal static unsafe void OnRtnRepealFromFutureToBankByFuture(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
     {
         CThostFtdcRspRepealField* longCustomerName;
         CThostFtdcRspRepealField* errorMsg;
@@ -49,7 +49,7 @@ internal partial class Module1
             {
                 field = new FenneLin.Ctp.CtpNet.CtpNetRspRepealField();
                 // The record opens with 36 bytes of repeal data (interval, count, two flags,
-                // serials). After that it repeats the transfer request layout used by gw and gx,
+                // serials). After that it repeats the transfer request layout used by OnRspFromBankToFutureByFuture and OnRspFromFutureToBankByFuture,
                 // shifted by 36 bytes. For example, TradeCode is at 36 here and at 0 there, and
                 // CustomerName is at 148 here and at 112 there.
                 field.RepealTimeInterval = *(int*)pRspRepeal;
@@ -259,10 +259,10 @@ internal partial class Module1
 
     /// <summary>
     /// Copies a bank-to-futures transfer response into a CtpNetReqTransferField and raises
-    /// OnRspFromBankToFutureByFuture. The body is identical to gx apart from the event, so a change
+    /// OnRspFromBankToFutureByFuture. The body is identical to OnRspFromFutureToBankByFuture apart from the event, so a change
     /// to the layout must be made in both.
     /// </summary>
-    internal static unsafe void gw(
+    internal static unsafe void OnRspFromBankToFutureByFuture(
         Native.CTraderSpi* t,
         CThostFtdcReqTransferField* pReqTransfer,
         CThostFtdcRspInfoField* pRspInfo,
@@ -431,9 +431,9 @@ internal partial class Module1
 
     /// <summary>
     /// Copies a futures-to-bank transfer response and raises OnRspFromFutureToBankByFuture. It
-    /// reads the same native struct with the same offsets as gw, so the two must stay in step.
+    /// reads the same native struct with the same offsets as OnRspFromBankToFutureByFuture, so the two must stay in step.
     /// </summary>
-    internal static unsafe void gx(
+    internal static unsafe void OnRspFromFutureToBankByFuture(
         Native.CTraderSpi* t,
         CThostFtdcReqTransferField* pReqTransfer,
         CThostFtdcRspInfoField* pRspInfo,
@@ -592,7 +592,7 @@ internal partial class Module1
     /// OnRspQueryBankAccountMoneyByFuture. Up to offset 351 the layout matches the transfer record.
     /// After that it diverges.
     /// </summary>
-    internal static unsafe void gy(
+    internal static unsafe void OnRspQueryBankAccountMoneyByFuture(
         Native.CTraderSpi* t,
         CThostFtdcReqQueryAccountField* pReqQueryAccount,
         CThostFtdcRspInfoField* pRspInfo,

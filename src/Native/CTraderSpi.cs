@@ -72,42 +72,42 @@ namespace Native
 
         public void OnErrRtnRepealBankToFutureByFutureManual(CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.gr(self, pReqRepeal, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnRepealBankToFutureByFutureManual(self, pReqRepeal, pRspInfo);
         }
 
         public void OnErrRtnRepealFutureToBankByFutureManual(CThostFtdcReqRepealField* pReqRepeal, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.gs(self, pReqRepeal, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnRepealFutureToBankByFutureManual(self, pReqRepeal, pRspInfo);
         }
 
         public void OnErrRtnQueryBankBalanceByFuture(CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.gt(self, pReqQueryAccount, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnQueryBankBalanceByFuture(self, pReqQueryAccount, pRspInfo);
         }
 
         public void OnRtnRepealFromBankToFutureByFuture(CThostFtdcRspRepealField* pRspRepeal)
         {
-            fixed (CTraderSpi* self = &this) Module1.gu(self, pRspRepeal);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromBankToFutureByFuture(self, pRspRepeal);
         }
 
         public void OnRtnRepealFromFutureToBankByFuture(CThostFtdcRspRepealField* pRspRepeal)
         {
-            fixed (CTraderSpi* self = &this) Module1.gv(self, pRspRepeal);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromFutureToBankByFuture(self, pRspRepeal);
         }
 
         public void OnRspFromBankToFutureByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gw(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspFromBankToFutureByFuture(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspFromFutureToBankByFuture(CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gx(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspFromFutureToBankByFuture(self, pReqTransfer, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQueryBankAccountMoneyByFuture(CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gy(self, pReqQueryAccount, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQueryBankAccountMoneyByFuture(self, pReqQueryAccount, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRtnRepealFromFutureToBankByFutureManual(CThostFtdcRspRepealField* pRspRepeal)
@@ -132,67 +132,67 @@ namespace Native
 
         public void OnRtnFromBankToFutureByFuture(CThostFtdcRspTransferField* pRspTransfer)
         {
-            fixed (CTraderSpi* self = &this) Module1.gk(self, pRspTransfer);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnFromBankToFutureByFuture(self, pRspTransfer);
         }
 
         public void OnRtnFromFutureToBankByFuture(CThostFtdcRspTransferField* pRspTransfer)
         {
-            fixed (CTraderSpi* self = &this) Module1.gl(self, pRspTransfer);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnFromFutureToBankByFuture(self, pRspTransfer);
         }
 
         public void OnRtnRepealFromBankToFutureByFutureManual(CThostFtdcRspRepealField* pRspRepeal)
         {
-            fixed (CTraderSpi* self = &this) Module1.gm(self, pRspRepeal);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromBankToFutureByFutureManual(self, pRspRepeal);
         }
 
         public void OnRtnRepealFromBankToFutureByBank(CThostFtdcRspRepealField* pRspRepeal)
         {
-            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnRepealFromBankToFutureByBank(self, pRspRepeal);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromBankToFutureByBank(self, pRspRepeal);
         }
 
         public void OnRtnRepealFromFutureToBankByBank(CThostFtdcRspRepealField* pRspRepeal)
         {
-            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnRepealFromFutureToBankByBank(self, pRspRepeal);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnRepealFromFutureToBankByBank(self, pRspRepeal);
         }
 
         public void OnRtnFromFutureToBankByBank(CThostFtdcRspTransferField* pRspTransfer)
         {
-            fixed (CTraderSpi* self = &this) Module1.pf_OnRtnFromFutureToBankByBank(self, pRspTransfer);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnFromFutureToBankByBank(self, pRspTransfer);
         }
 
         public void OnRspQryParkedOrder(CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ga(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryParkedOrder(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryParkedOrderAction(CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gb(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryParkedOrderAction(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryTradingNotice(CThostFtdcTradingNoticeField* pTradingNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gc(self, pTradingNotice, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryTradingNotice(self, pTradingNotice, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryBrokerTradingParams(CThostFtdcBrokerTradingParamsField* pBrokerTradingParams, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gd(self, pBrokerTradingParams, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryBrokerTradingParams(self, pBrokerTradingParams, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryBrokerTradingAlgos(CThostFtdcBrokerTradingAlgosField* pBrokerTradingAlgos, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ge(self, pBrokerTradingAlgos, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryBrokerTradingAlgos(self, pBrokerTradingAlgos, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQueryCFMMCTradingAccountToken(CThostFtdcQueryCFMMCTradingAccountTokenField* pQueryCFMMCTradingAccountToken, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.gf(self, pQueryCFMMCTradingAccountToken, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQueryCFMMCTradingAccountToken(self, pQueryCFMMCTradingAccountToken, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRtnFromBankToFutureByBank(CThostFtdcRspTransferField* pRspTransfer)
         {
-            fixed (CTraderSpi* self = &this) Module1.gg(self, pRspTransfer);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnFromBankToFutureByBank(self, pRspTransfer);
         }
 
         public void OnRspQryOptionSelfClose(CThostFtdcOptionSelfCloseField* pOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
@@ -267,122 +267,122 @@ namespace Native
 
         public void OnRspQryInvestorPositionCombineDetail(CThostFtdcInvestorPositionCombineDetailField* pInvestorPositionCombineDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.eb(self, pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInvestorPositionCombineDetail(self, pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryCFMMCTradingAccountKey(CThostFtdcCFMMCTradingAccountKeyField* pCFMMCTradingAccountKey, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ec(self, pCFMMCTradingAccountKey, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryCFMMCTradingAccountKey(self, pCFMMCTradingAccountKey, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryEWarrantOffset(CThostFtdcEWarrantOffsetField* pEWarrantOffset, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ed(self, pEWarrantOffset, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryEWarrantOffset(self, pEWarrantOffset, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInvestorProductGroupMargin(CThostFtdcInvestorProductGroupMarginField* pInvestorProductGroupMargin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ee(self, pInvestorProductGroupMargin, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInvestorProductGroupMargin(self, pInvestorProductGroupMargin, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryExchangeMarginRate(CThostFtdcExchangeMarginRateField* pExchangeMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ef(self, pExchangeMarginRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryExchangeMarginRate(self, pExchangeMarginRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryExchangeMarginRateAdjust(CThostFtdcExchangeMarginRateAdjustField* pExchangeMarginRateAdjust, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.eg(self, pExchangeMarginRateAdjust, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryExchangeMarginRateAdjust(self, pExchangeMarginRateAdjust, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryExchangeRate(CThostFtdcExchangeRateField* pExchangeRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.eh(self, pExchangeRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryExchangeRate(self, pExchangeRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQrySecAgentACIDMap(CThostFtdcSecAgentACIDMapField* pSecAgentACIDMap, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ei(self, pSecAgentACIDMap, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQrySecAgentACIDMap(self, pSecAgentACIDMap, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryProductExchRate(CThostFtdcProductExchRateField* pProductExchRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ej(self, pProductExchRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryProductExchRate(self, pProductExchRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryProductGroup(CThostFtdcProductGroupField* pProductGroup, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ek(self, pProductGroup, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryProductGroup(self, pProductGroup, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryMMInstrumentCommissionRate(CThostFtdcMMInstrumentCommissionRateField* pMMInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.el(self, pMMInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryMMInstrumentCommissionRate(self, pMMInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryMMOptionInstrCommRate(CThostFtdcMMOptionInstrCommRateField* pMMOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.em(self, pMMOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryMMOptionInstrCommRate(self, pMMOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInstrumentOrderCommRate(CThostFtdcInstrumentOrderCommRateField* pInstrumentOrderCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.en(self, pInstrumentOrderCommRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInstrumentOrderCommRate(self, pInstrumentOrderCommRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInstrumentMarginRate(CThostFtdcInstrumentMarginRateField* pInstrumentMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dq(self, pInstrumentMarginRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInstrumentMarginRate(self, pInstrumentMarginRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInstrumentCommissionRate(CThostFtdcInstrumentCommissionRateField* pInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dr(self, pInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInstrumentCommissionRate(self, pInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryExchange(CThostFtdcExchangeField* pExchange, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ds(self, pExchange, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryExchange(self, pExchange, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryProduct(CThostFtdcProductField* pProduct, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dt(self, pProduct, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryProduct(self, pProduct, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInstrument(CThostFtdcInstrumentField* pInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.du(self, pInstrument, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInstrument(self, pInstrument, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryDepthMarketData(CThostFtdcDepthMarketDataField* pDepthMarketData, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dv(self, pDepthMarketData, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryDepthMarketData(self, pDepthMarketData, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQrySettlementInfo(CThostFtdcSettlementInfoField* pSettlementInfo, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dw(self, pSettlementInfo, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQrySettlementInfo(self, pSettlementInfo, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryTransferBank(CThostFtdcTransferBankField* pTransferBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dx(self, pTransferBank, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryTransferBank(self, pTransferBank, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryInvestorPositionDetail(CThostFtdcInvestorPositionDetailField* pInvestorPositionDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dy(self, pInvestorPositionDetail, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryInvestorPositionDetail(self, pInvestorPositionDetail, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryNotice(CThostFtdcNoticeField* pNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dz(self, pNotice, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryNotice(self, pNotice, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQrySettlementInfoConfirm(CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ea(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQrySettlementInfoConfirm(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQryOrder(CThostFtdcOrderField* pOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
@@ -417,217 +417,217 @@ namespace Native
 
         public void OnRtnOptionSelfClose(CThostFtdcOptionSelfCloseField* pOptionSelfClose)
         {
-            fixed (CTraderSpi* self = &this) Module1.fu(self, pOptionSelfClose);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnOptionSelfClose(self, pOptionSelfClose);
         }
 
         public void OnErrRtnOptionSelfCloseInsert(CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fv(self, pInputOptionSelfClose, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnOptionSelfCloseInsert(self, pInputOptionSelfClose, pRspInfo);
         }
 
         public void OnErrRtnOptionSelfCloseAction(CThostFtdcOptionSelfCloseActionField* pOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fw(self, pOptionSelfCloseAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnOptionSelfCloseAction(self, pOptionSelfCloseAction, pRspInfo);
         }
 
         public void OnRtnCombAction(CThostFtdcCombActionField* pCombAction)
         {
-            fixed (CTraderSpi* self = &this) Module1.fx(self, pCombAction);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnCombAction(self, pCombAction);
         }
 
         public void OnErrRtnCombActionInsert(CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fy(self, pInputCombAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnCombActionInsert(self, pInputCombAction, pRspInfo);
         }
 
         public void OnRspQryContractBank(CThostFtdcContractBankField* pContractBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.fz(self, pContractBank, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQryContractBank(self, pContractBank, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnErrRtnForQuoteInsert(CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fn(self, pInputForQuote, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnForQuoteInsert(self, pInputForQuote, pRspInfo);
         }
 
         public void OnRtnQuote(CThostFtdcQuoteField* pQuote)
         {
-            fixed (CTraderSpi* self = &this) Module1.fo(self, pQuote);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnQuote(self, pQuote);
         }
 
         public void OnErrRtnQuoteInsert(CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fp(self, pInputQuote, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnQuoteInsert(self, pInputQuote, pRspInfo);
         }
 
         public void OnErrRtnQuoteAction(CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fq(self, pQuoteAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnQuoteAction(self, pQuoteAction, pRspInfo);
         }
 
         public void OnRtnForQuoteRsp(CThostFtdcForQuoteRspField* pForQuoteRsp)
         {
-            fixed (CTraderSpi* self = &this) Module1.fr(self, pForQuoteRsp);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnForQuoteRsp(self, pForQuoteRsp);
         }
 
         public void OnRtnCFMMCTradingAccountToken(CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
         {
-            fixed (CTraderSpi* self = &this) Module1.fs(self, pCFMMCTradingAccountToken);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnCFMMCTradingAccountToken(self, pCFMMCTradingAccountToken);
         }
 
         public void OnErrRtnBatchOrderAction(CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.ft(self, pBatchOrderAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnBatchOrderAction(self, pBatchOrderAction, pRspInfo);
         }
 
         public void OnRspExecOrderInsert(CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.da(self, pInputExecOrder, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspExecOrderInsert(self, pInputExecOrder, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspExecOrderAction(CThostFtdcInputExecOrderActionField* pInputExecOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.db(self, pInputExecOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspExecOrderAction(self, pInputExecOrderAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspForQuoteInsert(CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dc(self, pInputForQuote, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspForQuoteInsert(self, pInputForQuote, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQuoteInsert(CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dd(self, pInputQuote, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQuoteInsert(self, pInputQuote, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQuoteAction(CThostFtdcInputQuoteActionField* pInputQuoteAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.de(self, pInputQuoteAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQuoteAction(self, pInputQuoteAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspBatchOrderAction(CThostFtdcInputBatchOrderActionField* pInputBatchOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.df(self, pInputBatchOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspBatchOrderAction(self, pInputBatchOrderAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspOptionSelfCloseInsert(CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dg(self, pInputOptionSelfClose, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspOptionSelfCloseInsert(self, pInputOptionSelfClose, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspOptionSelfCloseAction(CThostFtdcInputOptionSelfCloseActionField* pInputOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.dh(self, pInputOptionSelfCloseAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspOptionSelfCloseAction(self, pInputOptionSelfCloseAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspCombActionInsert(CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.di(self, pInputCombAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspCombActionInsert(self, pInputCombAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRtnTradingNotice(CThostFtdcTradingNoticeInfoField* pTradingNoticeInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fi(self, pTradingNoticeInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnTradingNotice(self, pTradingNoticeInfo);
         }
 
         public void OnRtnErrorConditionalOrder(CThostFtdcErrorConditionalOrderField* pErrorConditionalOrder)
         {
-            fixed (CTraderSpi* self = &this) Module1.fj(self, pErrorConditionalOrder);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnErrorConditionalOrder(self, pErrorConditionalOrder);
         }
 
         public void OnRtnExecOrder(CThostFtdcExecOrderField* pExecOrder)
         {
-            fixed (CTraderSpi* self = &this) Module1.fk(self, pExecOrder);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnExecOrder(self, pExecOrder);
         }
 
         public void OnErrRtnExecOrderInsert(CThostFtdcInputExecOrderField* pInputExecOrder, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fl(self, pInputExecOrder, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnExecOrderInsert(self, pInputExecOrder, pRspInfo);
         }
 
         public void OnErrRtnExecOrderAction(CThostFtdcExecOrderActionField* pExecOrderAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fm(self, pExecOrderAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnExecOrderAction(self, pExecOrderAction, pRspInfo);
         }
 
         public void OnRtnOrder(CThostFtdcOrderField* pOrder)
         {
-            fixed (CTraderSpi* self = &this) Module1.fc(self, pOrder);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnOrder(self, pOrder);
         }
 
         public void OnRtnTrade(CThostFtdcTradeField* pTrade)
         {
-            fixed (CTraderSpi* self = &this) Module1.fd(self, pTrade);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnTrade(self, pTrade);
         }
 
         public void OnErrRtnOrderInsert(CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.fe(self, pInputOrder, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnOrderInsert(self, pInputOrder, pRspInfo);
         }
 
         public void OnErrRtnOrderAction(CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
         {
-            fixed (CTraderSpi* self = &this) Module1.ff(self, pOrderAction, pRspInfo);
+            fixed (CTraderSpi* self = &this) Module1.OnErrRtnOrderAction(self, pOrderAction, pRspInfo);
         }
 
         public void OnRtnInstrumentStatus(CThostFtdcInstrumentStatusField* pInstrumentStatus)
         {
-            fixed (CTraderSpi* self = &this) Module1.fg(self, pInstrumentStatus);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnInstrumentStatus(self, pInstrumentStatus);
         }
 
         public void OnRtnBulletin(CThostFtdcBulletinField* pBulletin)
         {
-            fixed (CTraderSpi* self = &this) Module1.fh(self, pBulletin);
+            fixed (CTraderSpi* self = &this) Module1.OnRtnBulletin(self, pBulletin);
         }
 
         public void OnRspUserPasswordUpdate(CThostFtdcUserPasswordUpdateField* pUserPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cq(self, pUserPasswordUpdate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspUserPasswordUpdate(self, pUserPasswordUpdate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspTradingAccountPasswordUpdate(CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cr(self, pTradingAccountPasswordUpdate, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspTradingAccountPasswordUpdate(self, pTradingAccountPasswordUpdate, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspOrderInsert(CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cs(self, pInputOrder, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspOrderInsert(self, pInputOrder, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspParkedOrderInsert(CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.ct(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspParkedOrderInsert(self, pParkedOrder, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspParkedOrderAction(CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cu(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspParkedOrderAction(self, pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspOrderAction(CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cv(self, pInputOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspOrderAction(self, pInputOrderAction, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspQueryMaxOrderVolume(CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cw(self, pQueryMaxOrderVolume, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspQueryMaxOrderVolume(self, pQueryMaxOrderVolume, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspSettlementInfoConfirm(CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cx(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspSettlementInfoConfirm(self, pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspRemoveParkedOrder(CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cy(self, pRemoveParkedOrder, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspRemoveParkedOrder(self, pRemoveParkedOrder, pRspInfo, nRequestID, bIsLast);
         }
 
         public void OnRspRemoveParkedOrderAction(CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, bool bIsLast)
         {
-            fixed (CTraderSpi* self = &this) Module1.cz(self, pRemoveParkedOrderAction, pRspInfo, nRequestID, bIsLast);
+            fixed (CTraderSpi* self = &this) Module1.OnRspRemoveParkedOrderAction(self, pRemoveParkedOrderAction, pRspInfo, nRequestID, bIsLast);
         }
     }
 }
