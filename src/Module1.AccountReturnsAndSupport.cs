@@ -7,14 +7,14 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RaiseOpenAccountByBank(Native.CTraderSpi* spi, CThostFtdcOpenAccountField* pOpenAccount)
 	{
-		Native.CTraderSpi* adapterRoot;
+		TraderAdapterRoot* adapterRoot;
 		// The adapter root sits 4 bytes past the start of the native spi object, just after a
 		// 32-bit vtable pointer. The value stored there is a 32-bit GCHandle, so this code assumes
 		// a 32-bit process.
-		adapterRoot = ((Native.CTraderSpi*)((nint)spi + 4));
+		adapterRoot = (TraderAdapterRoot*)((nint)spi + 4);
 		// No managed subscriber means no work. The native struct is not read at all in that case,
 		// which saves about forty string allocations per notice.
-		if (!((System.MulticastDelegate)GetTraderAdapter((j*)adapterRoot).OnRtnOpenAccountByBank_delegate == (System.MulticastDelegate)null))
+		if (!(GetTraderAdapter(adapterRoot).OnRtnOpenAccountByBank_delegate == null))
 		{
 			// If the native pointer is null, subscribers still get the event, with a null
 			// argument.
@@ -237,7 +237,7 @@ internal partial class Module1
 					field.LongCustomerName = new string((sbyte*)longCustomerName);
 				}
 			}
-			GetTraderAdapter((j*)adapterRoot).raise_OnRtnOpenAccountByBank(field);
+			GetTraderAdapter(adapterRoot).raise_OnRtnOpenAccountByBank(field);
 		}
 	}
 
@@ -247,10 +247,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RaiseCancelAccountByBank(Native.CTraderSpi* spi, CThostFtdcCancelAccountField* pCancelAccount)
 	{
-		Native.CTraderSpi* adapterRoot;
-		adapterRoot = ((Native.CTraderSpi*)((nint)spi + 4));
+		TraderAdapterRoot* adapterRoot;
+		adapterRoot = (TraderAdapterRoot*)((nint)spi + 4);
 		// Skips all marshalling when no handler is attached to the cancel event.
-		if (!((System.MulticastDelegate)GetTraderAdapter((j*)adapterRoot).OnRtnCancelAccountByBank_delegate == (System.MulticastDelegate)null))
+		if (!(GetTraderAdapter(adapterRoot).OnRtnCancelAccountByBank_delegate == null))
 		{
 			// A null native pointer is forwarded as a null field object.
 			FenneLin.Ctp.CtpNet.CtpNetCancelAccountField field = null;
@@ -461,7 +461,7 @@ internal partial class Module1
 					field.LongCustomerName = new string((sbyte*)longCustomerName);
 				}
 			}
-			GetTraderAdapter((j*)adapterRoot).raise_OnRtnCancelAccountByBank(field);
+			GetTraderAdapter(adapterRoot).raise_OnRtnCancelAccountByBank(field);
 		}
 	}
 
@@ -472,10 +472,10 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void RaiseChangeAccountByBank(Native.CTraderSpi* spi, CThostFtdcChangeAccountField* pChangeAccount)
 	{
-		Native.CTraderSpi* adapterRoot;
-		adapterRoot = ((Native.CTraderSpi*)((nint)spi + 4));
+		TraderAdapterRoot* adapterRoot;
+		adapterRoot = (TraderAdapterRoot*)((nint)spi + 4);
 		// Skips all marshalling when no handler is attached to the change event.
-		if (!((System.MulticastDelegate)GetTraderAdapter((j*)adapterRoot).OnRtnChangeAccountByBank_delegate == (System.MulticastDelegate)null))
+		if (!(GetTraderAdapter(adapterRoot).OnRtnChangeAccountByBank_delegate == null))
 		{
 			// A null native pointer is forwarded as a null field object.
 			FenneLin.Ctp.CtpNet.CtpNetChangeAccountField field = null;
@@ -675,7 +675,7 @@ internal partial class Module1
 					field.LongCustomerName = new string((sbyte*)longCustomerName);
 				}
 			}
-			GetTraderAdapter((j*)adapterRoot).raise_OnRtnChangeAccountByBank(field);
+			GetTraderAdapter(adapterRoot).raise_OnRtnChangeAccountByBank(field);
 		}
 	}
 
@@ -684,7 +684,7 @@ internal partial class Module1
 	/// The result is null until SetTraderAdapter has stored an adapter.
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe FenneLin.Ctp.CtpProxy.TraderAdapter GetTraderAdapter(j* root)
+	internal static unsafe FenneLin.Ctp.CtpProxy.TraderAdapter GetTraderAdapter(TraderAdapterRoot* root)
 	{
 		// Only 32 bits are read, matching what AllocTraderAdapterRoot writes.
 		var handlePtr = new System.IntPtr(*(int*)root);
@@ -698,7 +698,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Security.SecurityCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe j* SetTraderAdapter(j* root, FenneLin.Ctp.CtpProxy.TraderAdapter adapter)
+	internal static unsafe TraderAdapterRoot* SetTraderAdapter(TraderAdapterRoot* root, FenneLin.Ctp.CtpProxy.TraderAdapter adapter)
 	{
 		var handlePtr = new System.IntPtr(*(int*)root);
 		var handle = (System.Runtime.InteropServices.GCHandle)handlePtr;
@@ -713,7 +713,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
 	[System.Diagnostics.DebuggerStepThrough]
-	internal static unsafe j* AllocTraderAdapterRoot(j* root)
+	internal static unsafe TraderAdapterRoot* AllocTraderAdapterRoot(TraderAdapterRoot* root)
 	{
 		var handlePtr = (System.IntPtr)System.Runtime.InteropServices.GCHandle.Alloc(null);
 		*(int*)root = (int)handlePtr.ToPointer();

@@ -8,10 +8,10 @@ unsafe partial class Module1 {
     /// event. Nothing is copied or raised when no handler is attached.
     /// </summary>
     internal static void OnRtnRepealFromFutureToBankByFutureManual(CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal) {
-        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4));
         // This check comes first so the per-field copying, and its string allocations, are skipped
         // entirely when no managed handler is registered.
-        if (!(csharpTightly.OnRtnRepealFromFutureToBankByFutureManual_delegate is null)) {
+        if (!(adapter.OnRtnRepealFromFutureToBankByFutureManual_delegate is null)) {
             // When the native record pointer is null, the event is still raised, and subscribers
             // then receive a null field object rather than an empty one.
             CtpNetRspRepealField f = null;
@@ -139,7 +139,7 @@ unsafe partial class Module1 {
             }
             // The event is raised on the native callback's thread, so handlers run before control
             // returns to the native library.
-            csharpTightly.raise_OnRtnRepealFromFutureToBankByFutureManual(f);
+            adapter.raise_OnRtnRepealFromFutureToBankByFutureManual(f);
         }
     }
     /// <summary>
@@ -148,9 +148,9 @@ unsafe partial class Module1 {
     /// a null record is passed on as null.
     /// </summary>
     internal static void OnRtnQueryBankBalanceByFuture(CTraderSpi* t, CThostFtdcNotifyQueryAccountField* pNotifyQueryAccount) {
-        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4));
         // When no delegate is attached the whole conversion is skipped and no event is raised.
-        if (!(csharpTightly.OnRtnQueryBankBalanceByFuture_delegate is null)) {
+        if (!(adapter.OnRtnQueryBankBalanceByFuture_delegate is null)) {
             CtpNetNotifyQueryAccountField f = null;
             // The managed object is built only when the native record exists, and the raise below
             // runs either way.
@@ -251,7 +251,7 @@ unsafe partial class Module1 {
                     f.LongCustomerName = new string(pchar);
             }
             // Raised whether or not the native record was null.
-            csharpTightly.raise_OnRtnQueryBankBalanceByFuture(f);
+            adapter.raise_OnRtnQueryBankBalanceByFuture(f);
         }
     }
     /// <summary>
@@ -259,9 +259,9 @@ unsafe partial class Module1 {
     /// info converted by ToRspInfoField.
     /// </summary>
     internal static void OnErrRtnBankToFutureByFuture(CTraderSpi* t, CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo) {
-        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4));
         // The conversion is skipped when no handler is attached.
-        if (!(csharpTightly.OnErrRtnBankToFutureByFuture_delegate is null)) {
+        if (!(adapter.OnErrRtnBankToFutureByFuture_delegate is null)) {
             CtpNetReqTransferField f = null;
             // A null transfer record yields a null field object, while the error info is still
             // converted and passed.
@@ -366,7 +366,7 @@ unsafe partial class Module1 {
             }
             // pRspInfo is handed to ToRspInfoField without a local null test, so
             // that helper decides what a null pointer becomes.
-            csharpTightly.raise_OnErrRtnBankToFutureByFuture(f, ToRspInfoField(pRspInfo));
+            adapter.raise_OnErrRtnBankToFutureByFuture(f, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -374,9 +374,9 @@ unsafe partial class Module1 {
     /// change to the copy list should be kept in step across both handlers.
     /// </summary>
     internal static void OnErrRtnFutureToBankByFuture(CTraderSpi* t, CThostFtdcReqTransferField* pReqTransfer, CThostFtdcRspInfoField* pRspInfo) {
-        var csharpTightly = GetTraderAdapter((j*)((byte*)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4));
         // When no delegate is attached the whole conversion is skipped and no event is raised.
-        if (!(csharpTightly.OnErrRtnFutureToBankByFuture_delegate is null)) {
+        if (!(adapter.OnErrRtnFutureToBankByFuture_delegate is null)) {
             CtpNetReqTransferField f = null;
             // A null transfer record is passed to subscribers as null, while the error info is
             // still converted.
@@ -478,7 +478,7 @@ unsafe partial class Module1 {
             // The error info is converted at raise time, after the record copy. Both objects are
             // fully managed before any handler runs, so handlers do not depend on the native
             // buffers staying alive.
-            csharpTightly.raise_OnErrRtnFutureToBankByFuture(f, ToRspInfoField(pRspInfo));
+            adapter.raise_OnErrRtnFutureToBankByFuture(f, ToRspInfoField(pRspInfo));
         }
     }
 }

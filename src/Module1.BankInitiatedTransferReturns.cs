@@ -4,14 +4,14 @@ partial class Module1
 {
 	internal unsafe static void OnRtnRepealFromBankToFutureByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
 	{
-		// The native object pointer is shifted 4 bytes before it is treated as a j*.
+		// The native object pointer is shifted 4 bytes before it is treated as a TraderAdapterRoot*.
 		// Both GetTraderAdapter calls below must get this same shifted pointer, or they will
 		// not find the managed object for this native instance.
 		t = (Native.CTraderSpi*)((byte*)t + 4);
         // With no handler attached, the method returns before reading any native memory, so
         // nothing is copied. A handler attached later only sees notices that arrive after it was
         // attached.
-        if(GetTraderAdapter((j*)t).OnRtnRepealFromBankToFutureByBank_delegate == null)
+        if(GetTraderAdapter((TraderAdapterRoot*)t).OnRtnRepealFromBankToFutureByBank_delegate == null)
             return;
 		// If the native side passes a null record, saveObj stays null and the handlers still run,
 		// with null as their argument. Handlers must allow for that.
@@ -87,7 +87,7 @@ partial class Module1
 		}
 		// The record is copied in full before raising, so handlers only ever get the managed copy
 		// and never the native buffer.
-		GetTraderAdapter((j*)t).raise_OnRtnRepealFromBankToFutureByBank(saveObj);
+		GetTraderAdapter((TraderAdapterRoot*)t).raise_OnRtnRepealFromBankToFutureByBank(saveObj);
 	}
 
 	internal unsafe static void OnRtnRepealFromFutureToBankByBank(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
@@ -96,7 +96,7 @@ partial class Module1
 		// step if the handle layout changes.
 		t = (Native.CTraderSpi*)((byte*)t + 4);
         // Returns early when nothing is attached, so the native record is never read.
-        if(GetTraderAdapter((j*)t).OnRtnRepealFromFutureToBankByBank_delegate == null)
+        if(GetTraderAdapter((TraderAdapterRoot*)t).OnRtnRepealFromFutureToBankByBank_delegate == null)
             return;
 		FenneLin.Ctp.CtpNet.CtpNetRspRepealField saveObj = null;
 		// A null native record is passed on to the handlers as null.
@@ -159,7 +159,7 @@ partial class Module1
 			saveObj.ErrorMsg = new string((sbyte*)((byte*)pRspRepeal + 744));
 			saveObj.LongCustomerName = new string((sbyte*)((byte*)pRspRepeal + 825));
 		}
-		GetTraderAdapter((j*)t).raise_OnRtnRepealFromFutureToBankByBank(saveObj);
+		GetTraderAdapter((TraderAdapterRoot*)t).raise_OnRtnRepealFromFutureToBankByBank(saveObj);
 	}
 
 	/// <summary>
@@ -173,7 +173,7 @@ partial class Module1
 	{
 		// Same 4-byte shift to reach the handle that GetTraderAdapter expects.
 		t = (Native.CTraderSpi*)((byte*)t + 4);
-        if(GetTraderAdapter((j*)t).OnRtnFromFutureToBankByBank_delegate == null)
+        if(GetTraderAdapter((TraderAdapterRoot*)t).OnRtnFromFutureToBankByBank_delegate == null)
             return;
 		FenneLin.Ctp.CtpNet.CtpNetRspTransferField saveObj = null;
 		if (pRspTransfer != null)
@@ -230,6 +230,6 @@ partial class Module1
 			saveObj.ErrorMsg = new string((sbyte*)((byte*)pRspTransfer + 704));
 			saveObj.LongCustomerName = new string((sbyte*)((byte*)pRspTransfer + 785));
 		}
-		GetTraderAdapter((j*)t).raise_OnRtnFromFutureToBankByBank(saveObj);
+		GetTraderAdapter((TraderAdapterRoot*)t).raise_OnRtnFromFutureToBankByBank(saveObj);
 	}
 }

@@ -14,7 +14,7 @@ internal partial class Module1
     {
         // Returns early when nobody subscribes, so no managed objects are allocated for unwatched
         // responses.
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOptionSelfClose_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryOptionSelfClose_delegate == null))
         {
             // Stays null when the native record pointer is null. The event is still raised, so
             // subscribers must accept a null field object alongside the response info and bIsLast.
@@ -158,7 +158,7 @@ internal partial class Module1
             // Raised whether or not a record was present. nRequestID and bIsLast pass through
             // unchanged, so a caller can match the callback to its request and detect the final
             // callback of a multi-part reply.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionSelfClose(ctpNetOptionSelfCloseField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryOptionSelfClose(ctpNetOptionSelfCloseField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -169,7 +169,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void HandleRspQryInvestUnit(Native.CTraderSpi* t, CThostFtdcInvestUnitField* pInvestUnit, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInvestUnit_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInvestUnit_delegate == null))
         {
             // A null native record yields a null managed object, and the event is still raised.
             CtpNetInvestUnitField ctpNetInvestUnitField = null;
@@ -214,7 +214,7 @@ internal partial class Module1
             }
             // Forwards the converted record together with the converted response info and the
             // native request identifiers.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInvestUnit(ctpNetInvestUnitField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInvestUnit(ctpNetInvestUnitField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -223,7 +223,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void HandleRspQryCombInstrumentGuard(Native.CTraderSpi* t, CThostFtdcCombInstrumentGuardField* pCombInstrumentGuard, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryCombInstrumentGuard_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryCombInstrumentGuard_delegate == null))
         {
             CtpNetCombInstrumentGuardField ctpNetCombInstrumentGuardField = null;
             if (pCombInstrumentGuard != null)
@@ -244,7 +244,7 @@ internal partial class Module1
                 }
             }
             // Raised even when the record is null, so the response info still reaches subscribers.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryCombInstrumentGuard(ctpNetCombInstrumentGuardField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryCombInstrumentGuard(ctpNetCombInstrumentGuardField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -254,7 +254,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void HandleRspQryCombAction(Native.CTraderSpi* t, CThostFtdcCombActionField* pCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryCombAction_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryCombAction_delegate == null))
         {
             CtpNetCombActionField ctpNetCombActionField = null;
             if (pCombAction != null)
@@ -353,7 +353,7 @@ internal partial class Module1
                 }
             }
             // Raised for null and non-null records alike.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryCombAction(ctpNetCombActionField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryCombAction(ctpNetCombActionField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -363,7 +363,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void HandleRspQryTransferSerial(Native.CTraderSpi* t, CThostFtdcTransferSerialField* pTransferSerial, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTransferSerial_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTransferSerial_delegate == null))
         {
             CtpNetTransferSerialField ctpNetTransferSerialField = null;
             if (pTransferSerial != null)
@@ -462,7 +462,7 @@ internal partial class Module1
                 }
             }
             // Raised for every callback, including ones without a record.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTransferSerial(ctpNetTransferSerialField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTransferSerial(ctpNetTransferSerialField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -471,7 +471,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void HandleRspQryAccountregister(Native.CTraderSpi* t, CThostFtdcAccountregisterField* pAccountregister, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryAccountregister_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryAccountregister_delegate == null))
         {
             CtpNetAccountregisterField ctpNetAccountregisterField = null;
             if (pAccountregister != null)
@@ -539,7 +539,7 @@ internal partial class Module1
                 }
             }
             // Raised whether or not a record was present.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryAccountregister(ctpNetAccountregisterField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryAccountregister(ctpNetAccountregisterField, Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -550,11 +550,11 @@ internal partial class Module1
     {
         // The same t + 4 address used by the other handlers is computed once here and reused for
         // the check and the raise.
-        Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         // Nothing is converted when no handler is attached.
-        if (!(GetTraderAdapter((j*)ptr).OnRspError_delegate == null))
+        if (!(GetTraderAdapter(root).OnRspError_delegate == null))
         {
-            GetTraderAdapter((j*)ptr).raise_OnRspError(Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter(root).raise_OnRspError(Module1.ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

@@ -11,10 +11,10 @@ internal partial class Module1
     {
         // The managed wrapper is found at a fixed offset of 4 bytes past the native callback
         // object; the native and managed layouts must agree on that offset.
-        var o = GetTraderAdapter((j*)((nint)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4));
         // Checked before any native memory is read, so a notice with no subscriber costs only this
         // lookup and no strings are allocated.
-        var delegate_ = o.OnRtnFromBankToFutureByFuture_delegate;
+        var delegate_ = adapter.OnRtnFromBankToFutureByFuture_delegate;
         if (delegate_ == null)
         {
             // With no handler attached, the event is not raised at all, not even with a null
@@ -217,7 +217,7 @@ internal partial class Module1
         }
         // Raised only after the whole object is built; a handler never sees a partly filled
         // record.
-        o.raise_OnRtnFromBankToFutureByFuture(ctpNetRspTransferField);
+        adapter.raise_OnRtnFromBankToFutureByFuture(ctpNetRspTransferField);
     }
     /// <summary>
     /// Handles a futures-to-bank transfer notice. It uses the same record type and the same offsets
@@ -226,10 +226,10 @@ internal partial class Module1
     internal static unsafe void OnRtnFromFutureToBankByFuture(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
         // The same 4-byte offset to the managed wrapper applies here as in the other handlers.
-        var o = GetTraderAdapter((j*)((nint)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4));
         // Only this event's own delegate is checked; a subscriber on the other transfer event does
         // not cause this record to be decoded.
-        var delegate_ = o.OnRtnFromFutureToBankByFuture_delegate;
+        var delegate_ = adapter.OnRtnFromFutureToBankByFuture_delegate;
         if (delegate_ == null)
         {
             return;
@@ -413,7 +413,7 @@ internal partial class Module1
             ctpNetRspTransferField = null;
         }
         // Called only when the delegate existed at the check above.
-        o.raise_OnRtnFromFutureToBankByFuture(ctpNetRspTransferField);
+        adapter.raise_OnRtnFromFutureToBankByFuture(ctpNetRspTransferField);
     }
     /// <summary>
     /// Handles a manual reversal notice. The reversal record begins with 16 bytes of
@@ -424,9 +424,9 @@ internal partial class Module1
     internal static unsafe void OnRtnRepealFromBankToFutureByFutureManual(Native.CTraderSpi* t, CThostFtdcRspRepealField* pRspRepeal)
     {
         // The wrapper lookup matches the transfer handlers.
-        var o = GetTraderAdapter((j*)((nint)t + 4));
+        var adapter = GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4));
         // Decoding is skipped entirely unless this reversal event has a handler.
-        var delegate_ = o.OnRtnRepealFromBankToFutureByFutureManual_delegate;
+        var delegate_ = adapter.OnRtnRepealFromBankToFutureByFutureManual_delegate;
         if (delegate_ == null)
         {
             return;
@@ -637,6 +637,6 @@ internal partial class Module1
             ctpNetRspRepealField = null;
         }
         // Raised with the fully built object or null; never partly filled.
-        o.raise_OnRtnRepealFromBankToFutureByFutureManual(ctpNetRspRepealField);
+        adapter.raise_OnRtnRepealFromBankToFutureByFutureManual(ctpNetRspRepealField);
     }
 }

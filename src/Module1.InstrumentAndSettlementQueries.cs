@@ -15,7 +15,7 @@ internal partial class Module1
     {
         // The managed side is reached through the value stored 4 bytes into the native callback
         // object, so that offset must match the layout of Native.CTraderSpi.
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInstrumentMarginRate_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInstrumentMarginRate_delegate != null)
         {
             // A null record still raises the event, with a null field object. Callers get the
             // response info, request id and last flag even for an empty answer.
@@ -66,7 +66,7 @@ internal partial class Module1
             // The event is raised on the thread that delivered the native callback. The pointers
             // are only read before this call, so handlers receive managed copies and never the
             // native memory.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInstrumentMarginRate(_temp_CtpNetInstrumentMarginRateField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInstrumentMarginRate(_temp_CtpNetInstrumentMarginRateField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -76,7 +76,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryInstrumentCommissionRate(Native.CTraderSpi* t, CThostFtdcInstrumentCommissionRateField* pInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInstrumentCommissionRate_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInstrumentCommissionRate_delegate != null)
         {
             CtpNetInstrumentCommissionRateField _temp_CtpNetInstrumentCommissionRateField = null;
             if (pInstrumentCommissionRate != null)
@@ -115,7 +115,7 @@ internal partial class Module1
                     _temp_CtpNetInstrumentCommissionRateField.InvestUnitID = new string((sbyte*)pInstrumentCommissionRate + 114);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInstrumentCommissionRate(_temp_CtpNetInstrumentCommissionRateField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInstrumentCommissionRate(_temp_CtpNetInstrumentCommissionRateField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -123,7 +123,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryExchange(Native.CTraderSpi* t, CThostFtdcExchangeField* pExchange, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryExchange_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryExchange_delegate != null)
         {
             CtpNetExchangeField _temp_CtpNetExchangeField = null;
             if (pExchange != null)
@@ -138,7 +138,7 @@ internal partial class Module1
                 }
                 _temp_CtpNetExchangeField.ExchangeProperty = (CtpNetExchangePropertyType)(*((sbyte*)pExchange + 70));
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryExchange(_temp_CtpNetExchangeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryExchange(_temp_CtpNetExchangeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -146,7 +146,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryProduct(Native.CTraderSpi* t, CThostFtdcProductField* pProduct, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryProduct_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryProduct_delegate != null)
         {
             CtpNetProductField _temp_CtpNetProductField = null;
             if (pProduct != null)
@@ -192,7 +192,7 @@ internal partial class Module1
                 }
                 _temp_CtpNetProductField.UnderlyingMultiple = *(double*)((byte*)pProduct + 136);
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryProduct(_temp_CtpNetProductField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryProduct(_temp_CtpNetProductField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -201,7 +201,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryInstrument(Native.CTraderSpi* t, CThostFtdcInstrumentField* pInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInstrument_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInstrument_delegate != null)
         {
             CtpNetInstrumentField _temp_CtpNetInstrumentField = null;
             if (pInstrument != null)
@@ -283,7 +283,7 @@ internal partial class Module1
                 _temp_CtpNetInstrumentField.UnderlyingMultiple = *(double*)((byte*)pInstrument + 280);
                 _temp_CtpNetInstrumentField.CombinationType = (CtpNetCombinationTypeType)(*((sbyte*)pInstrument + 288));
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInstrument(_temp_CtpNetInstrumentField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInstrument(_temp_CtpNetInstrumentField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -292,7 +292,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryDepthMarketData(Native.CTraderSpi* t, CThostFtdcDepthMarketDataField* pDepthMarketData, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryDepthMarketData_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryDepthMarketData_delegate != null)
         {
             CtpNetDepthMarketDataField _temp_CtpNetDepthMarketDataField = null;
             if (pDepthMarketData != null)
@@ -370,7 +370,7 @@ internal partial class Module1
                     _temp_CtpNetDepthMarketDataField.ActionDay = new string((sbyte*)pDepthMarketData + 392);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryDepthMarketData(_temp_CtpNetDepthMarketDataField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryDepthMarketData(_temp_CtpNetDepthMarketDataField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -379,7 +379,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQrySettlementInfo(Native.CTraderSpi* t, CThostFtdcSettlementInfoField* pSettlementInfo, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySettlementInfo_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQrySettlementInfo_delegate != null)
         {
             CtpNetSettlementInfoField _temp_CtpNetSettlementInfoField = null;
             if (pSettlementInfo != null)
@@ -417,7 +417,7 @@ internal partial class Module1
                     _temp_CtpNetSettlementInfoField.CurrencyID = new string((sbyte*)pSettlementInfo + 558);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySettlementInfo(_temp_CtpNetSettlementInfoField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQrySettlementInfo(_temp_CtpNetSettlementInfoField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -425,7 +425,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryTransferBank(Native.CTraderSpi* t, CThostFtdcTransferBankField* pTransferBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTransferBank_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTransferBank_delegate != null)
         {
             CtpNetTransferBankField _temp_CtpNetTransferBankField = null;
             if (pTransferBank != null)
@@ -444,7 +444,7 @@ internal partial class Module1
                 }
                 _temp_CtpNetTransferBankField.IsActive = *(int*)((byte*)pTransferBank + 112);
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTransferBank(_temp_CtpNetTransferBankField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTransferBank(_temp_CtpNetTransferBankField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -453,7 +453,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryInvestorPositionDetail(Native.CTraderSpi* t, CThostFtdcInvestorPositionDetailField* pInvestorPositionDetail, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInvestorPositionDetail_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInvestorPositionDetail_delegate != null)
         {
             CtpNetInvestorPositionDetailField _temp_CtpNetInvestorPositionDetailField = null;
             if (pInvestorPositionDetail != null)
@@ -521,7 +521,7 @@ internal partial class Module1
                     _temp_CtpNetInvestorPositionDetailField.InvestUnitID = new string((sbyte*)pInvestorPositionDetail + 264);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInvestorPositionDetail(_temp_CtpNetInvestorPositionDetailField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInvestorPositionDetail(_temp_CtpNetInvestorPositionDetailField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -529,7 +529,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryNotice(Native.CTraderSpi* t, CThostFtdcNoticeField* pNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryNotice_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryNotice_delegate != null)
         {
             CtpNetNoticeField _temp_CtpNetNoticeField = null;
             if (pNotice != null)
@@ -547,7 +547,7 @@ internal partial class Module1
                     _temp_CtpNetNoticeField.SequenceLabel = new string((sbyte*)pNotice + 512);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryNotice(_temp_CtpNetNoticeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryNotice(_temp_CtpNetNoticeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     /// <summary>
@@ -556,7 +556,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQrySettlementInfoConfirm(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySettlementInfoConfirm_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQrySettlementInfoConfirm_delegate != null)
         {
             CtpNetSettlementInfoConfirmField _temp_CtpNetSettlementInfoConfirmField = null;
             if (pSettlementInfoConfirm != null)
@@ -589,7 +589,7 @@ internal partial class Module1
                     _temp_CtpNetSettlementInfoConfirmField.CurrencyID = new string((sbyte*)pSettlementInfoConfirm + 61);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySettlementInfoConfirm(_temp_CtpNetSettlementInfoConfirmField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQrySettlementInfoConfirm(_temp_CtpNetSettlementInfoConfirmField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

@@ -13,7 +13,7 @@ internal partial class Module1
 		// The managed handler object sits 4 bytes into the native object. That offset assumes a
 		// 4-byte value comes first, which matches a 32-bit build only. The whole conversion is
 		// skipped when no delegate is subscribed, so nothing is allocated for unwatched replies.
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryInvestorPositionCombineDetail_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryInvestorPositionCombineDetail_delegate != null) {
 			// A null record still raises the event with a null argument. Handlers must accept
 			// null, because the final bIsLast notification can arrive with no record.
 			CtpNetInvestorPositionCombineDetailField arg_pInvestorPositionCombineDetail = null;
@@ -78,7 +78,7 @@ internal partial class Module1
 			// The event is raised even when the record is null. The response info is converted
 			// separately by ToRspInfoField, and nRequestID and bIsLast are passed through unchanged so callers
 			// can match replies and detect the end of a series.
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryInvestorPositionCombineDetail(arg_pInvestorPositionCombineDetail, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryInvestorPositionCombineDetail(arg_pInvestorPositionCombineDetail, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -87,7 +87,7 @@ internal partial class Module1
 	/// byte, or every field after a mismatch is read from the wrong place.
 	/// </summary>
 	internal unsafe static void OnRspQryCFMMCTradingAccountKey(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountKeyField* pCFMMCTradingAccountKey, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryCFMMCTradingAccountKey_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryCFMMCTradingAccountKey_delegate != null) {
 			CtpNetCFMMCTradingAccountKeyField arg_pCFMMCTradingAccountKey = null;
 			if ((nint)pCFMMCTradingAccountKey != (nint)0) {
 				arg_pCFMMCTradingAccountKey = new CtpNetCFMMCTradingAccountKeyField();
@@ -105,7 +105,7 @@ internal partial class Module1
 					arg_pCFMMCTradingAccountKey.CurrentKey = new string((sbyte*)((void*)((sbyte*)((void*)pCFMMCTradingAccountKey) + 40)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryCFMMCTradingAccountKey(arg_pCFMMCTradingAccountKey, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryCFMMCTradingAccountKey(arg_pCFMMCTradingAccountKey, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -114,7 +114,7 @@ internal partial class Module1
 	/// position combination detail.
 	/// </summary>
 	internal unsafe static void OnRspQryEWarrantOffset(Native.CTraderSpi* t, CThostFtdcEWarrantOffsetField* pEWarrantOffset, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryEWarrantOffset_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryEWarrantOffset_delegate != null) {
 			CtpNetEWarrantOffsetField arg_pEWarrantOffset = null;
 			if ((nint)pEWarrantOffset != (nint)0) {
 				arg_pEWarrantOffset = new CtpNetEWarrantOffsetField();
@@ -141,7 +141,7 @@ internal partial class Module1
 					arg_pEWarrantOffset.InvestUnitID = new string((sbyte*)((void*)((sbyte*)((void*)pEWarrantOffset) + 80)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryEWarrantOffset(arg_pEWarrantOffset, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryEWarrantOffset(arg_pEWarrantOffset, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -150,7 +150,7 @@ internal partial class Module1
 	/// starts at 31.
 	/// </summary>
 	internal unsafe static void OnRspQryInvestorProductGroupMargin(Native.CTraderSpi* t, CThostFtdcInvestorProductGroupMarginField* pInvestorProductGroupMargin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryInvestorProductGroupMargin_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryInvestorProductGroupMargin_delegate != null) {
 			CtpNetInvestorProductGroupMarginField arg_pInvestorProductGroupMargin = null;
 			if ((nint)pInvestorProductGroupMargin != (nint)0) {
 				arg_pInvestorProductGroupMargin = new CtpNetInvestorProductGroupMarginField();
@@ -199,7 +199,7 @@ internal partial class Module1
 					arg_pInvestorProductGroupMargin.InvestUnitID = new string((sbyte*)((void*)((sbyte*)((void*)pInvestorProductGroupMargin) + 250)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryInvestorProductGroupMargin(arg_pInvestorProductGroupMargin, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryInvestorProductGroupMargin(arg_pInvestorProductGroupMargin, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -207,7 +207,7 @@ internal partial class Module1
 	/// Converts an exchange margin rate reply.
 	/// </summary>
 	internal unsafe static void OnRspQryExchangeMarginRate(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateField* pExchangeMarginRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeMarginRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryExchangeMarginRate_delegate != null) {
 			CtpNetExchangeMarginRateField arg_pExchangeMarginRate = null;
 			if ((nint)pExchangeMarginRate != (nint)0) {
 				arg_pExchangeMarginRate = new CtpNetExchangeMarginRateField();
@@ -227,7 +227,7 @@ internal partial class Module1
 					arg_pExchangeMarginRate.ExchangeID = new string((sbyte*)((void*)((sbyte*)((void*)pExchangeMarginRate) + 80)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryExchangeMarginRate(arg_pExchangeMarginRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryExchangeMarginRate(arg_pExchangeMarginRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -236,7 +236,7 @@ internal partial class Module1
 	/// as the exchange margin rate reply, followed by eight more doubles.
 	/// </summary>
 	internal unsafe static void OnRspQryExchangeMarginRateAdjust(Native.CTraderSpi* t, CThostFtdcExchangeMarginRateAdjustField* pExchangeMarginRateAdjust, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeMarginRateAdjust_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryExchangeMarginRateAdjust_delegate != null) {
 			CtpNetExchangeMarginRateAdjustField arg_pExchangeMarginRateAdjust = null;
 			if ((nint)pExchangeMarginRateAdjust != (nint)0) {
 				arg_pExchangeMarginRateAdjust = new CtpNetExchangeMarginRateAdjustField();
@@ -258,7 +258,7 @@ internal partial class Module1
 				arg_pExchangeMarginRateAdjust.NoShortMarginRatioByMoney = *(double*)((void*)((sbyte*)((void*)pExchangeMarginRateAdjust) + 128));
 				arg_pExchangeMarginRateAdjust.NoShortMarginRatioByVolume = *(double*)((void*)((sbyte*)((void*)pExchangeMarginRateAdjust) + 136));
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryExchangeMarginRateAdjust(arg_pExchangeMarginRateAdjust, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryExchangeMarginRateAdjust(arg_pExchangeMarginRateAdjust, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -267,7 +267,7 @@ internal partial class Module1
 	/// currency, so a unit of 100 and a rate of 6.5 mean 100 source units equal 6.5 target units.
 	/// </summary>
 	internal unsafe static void OnRspQryExchangeRate(Native.CTraderSpi* t, CThostFtdcExchangeRateField* pExchangeRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryExchangeRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryExchangeRate_delegate != null) {
 			CtpNetExchangeRateField arg_pExchangeRate = null;
 			if ((nint)pExchangeRate != (nint)0) {
 				arg_pExchangeRate = new CtpNetExchangeRateField();
@@ -284,7 +284,7 @@ internal partial class Module1
 				}
 				arg_pExchangeRate.ExchangeRate = *(double*)((void*)((sbyte*)((void*)pExchangeRate) + 32));
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryExchangeRate(arg_pExchangeRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryExchangeRate(arg_pExchangeRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -292,7 +292,7 @@ internal partial class Module1
 	/// Converts an agent account map reply. It holds text fields only, so no alignment gaps occur.
 	/// </summary>
 	internal unsafe static void OnRspQrySecAgentACIDMap(Native.CTraderSpi* t, CThostFtdcSecAgentACIDMapField* pSecAgentACIDMap, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQrySecAgentACIDMap_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQrySecAgentACIDMap_delegate != null) {
 			CtpNetSecAgentACIDMapField arg_pSecAgentACIDMap = null;
 			if ((nint)pSecAgentACIDMap != (nint)0) {
 				arg_pSecAgentACIDMap = new CtpNetSecAgentACIDMapField();
@@ -311,7 +311,7 @@ internal partial class Module1
 					arg_pSecAgentACIDMap.BrokerSecAgentID = new string((sbyte*)((void*)((sbyte*)((void*)pSecAgentACIDMap) + 44)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQrySecAgentACIDMap(arg_pSecAgentACIDMap, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQrySecAgentACIDMap(arg_pSecAgentACIDMap, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -319,7 +319,7 @@ internal partial class Module1
 	/// Converts a product exchange rate reply.
 	/// </summary>
 	internal unsafe static void OnRspQryProductExchRate(Native.CTraderSpi* t, CThostFtdcProductExchRateField* pProductExchRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryProductExchRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryProductExchRate_delegate != null) {
 			CtpNetProductExchRateField arg_pProductExchRate = null;
 			if ((nint)pProductExchRate != (nint)0) {
 				arg_pProductExchRate = new CtpNetProductExchRateField();
@@ -333,7 +333,7 @@ internal partial class Module1
 					arg_pProductExchRate.ExchangeID = new string((sbyte*)((void*)((sbyte*)((void*)pProductExchRate) + 48)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryProductExchRate(arg_pProductExchRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryProductExchRate(arg_pProductExchRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -341,7 +341,7 @@ internal partial class Module1
 	/// Converts a product group reply. It holds three text fields only.
 	/// </summary>
 	internal unsafe static void OnRspQryProductGroup(Native.CTraderSpi* t, CThostFtdcProductGroupField* pProductGroup, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryProductGroup_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryProductGroup_delegate != null) {
 			CtpNetProductGroupField arg_pProductGroup = null;
 			if ((nint)pProductGroup != (nint)0) {
 				arg_pProductGroup = new CtpNetProductGroupField();
@@ -353,7 +353,7 @@ internal partial class Module1
 					arg_pProductGroup.ProductGroupID = new string((sbyte*)((void*)((sbyte*)((void*)pProductGroup) + 40)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryProductGroup(arg_pProductGroup, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryProductGroup(arg_pProductGroup, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -362,7 +362,7 @@ internal partial class Module1
 	/// InvestorRange byte sits at 31 and BrokerID starts at 32.
 	/// </summary>
 	internal unsafe static void OnRspQryMMInstrumentCommissionRate(Native.CTraderSpi* t, CThostFtdcMMInstrumentCommissionRateField* pMMInstrumentCommissionRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryMMInstrumentCommissionRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryMMInstrumentCommissionRate_delegate != null) {
 			CtpNetMMInstrumentCommissionRateField arg_pMMInstrumentCommissionRate = null;
 			if ((nint)pMMInstrumentCommissionRate != (nint)0) {
 				arg_pMMInstrumentCommissionRate = new CtpNetMMInstrumentCommissionRateField();
@@ -382,7 +382,7 @@ internal partial class Module1
 				arg_pMMInstrumentCommissionRate.CloseTodayRatioByMoney = *(double*)((void*)((sbyte*)((void*)pMMInstrumentCommissionRate) + 88));
 				arg_pMMInstrumentCommissionRate.CloseTodayRatioByVolume = *(double*)((void*)((sbyte*)((void*)pMMInstrumentCommissionRate) + 96));
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryMMInstrumentCommissionRate(arg_pMMInstrumentCommissionRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryMMInstrumentCommissionRate(arg_pMMInstrumentCommissionRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -391,7 +391,7 @@ internal partial class Module1
 	/// 103, followed by two strike ratios.
 	/// </summary>
 	internal unsafe static void OnRspQryMMOptionInstrCommRate(Native.CTraderSpi* t, CThostFtdcMMOptionInstrCommRateField* pMMOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryMMOptionInstrCommRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryMMOptionInstrCommRate_delegate != null) {
 			CtpNetMMOptionInstrCommRateField arg_pMMOptionInstrCommRate = null;
 			if ((nint)pMMOptionInstrCommRate != (nint)0) {
 				arg_pMMOptionInstrCommRate = new CtpNetMMOptionInstrCommRateField();
@@ -412,7 +412,7 @@ internal partial class Module1
 				arg_pMMOptionInstrCommRate.StrikeRatioByMoney = *(double*)((void*)((sbyte*)((void*)pMMOptionInstrCommRate) + 104));
 				arg_pMMOptionInstrCommRate.StrikeRatioByVolume = *(double*)((void*)((sbyte*)((void*)pMMOptionInstrCommRate) + 112));
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryMMOptionInstrCommRate(arg_pMMOptionInstrCommRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryMMOptionInstrCommRate(arg_pMMOptionInstrCommRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 
@@ -421,7 +421,7 @@ internal partial class Module1
 	/// InvestorID, and HedgeFlag then takes the byte at 56.
 	/// </summary>
 	internal unsafe static void OnRspQryInstrumentOrderCommRate(Native.CTraderSpi* t, CThostFtdcInstrumentOrderCommRateField* pInstrumentOrderCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-		if (GetTraderAdapter((j*)((nint)t + 4u)).OnRspQryInstrumentOrderCommRate_delegate != null) {
+		if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).OnRspQryInstrumentOrderCommRate_delegate != null) {
 			CtpNetInstrumentOrderCommRateField arg_pInstrumentOrderCommRate = null;
 			if ((nint)pInstrumentOrderCommRate != (nint)0) {
 				arg_pInstrumentOrderCommRate = new CtpNetInstrumentOrderCommRateField();
@@ -445,7 +445,7 @@ internal partial class Module1
 					arg_pInstrumentOrderCommRate.InvestUnitID = new string((sbyte*)((void*)((sbyte*)((void*)pInstrumentOrderCommRate) + 89)));
 				}
 			}
-			GetTraderAdapter((j*)((nint)t + 4u)).raise_OnRspQryInstrumentOrderCommRate(arg_pInstrumentOrderCommRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4u)).raise_OnRspQryInstrumentOrderCommRate(arg_pInstrumentOrderCommRate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 }

@@ -20,10 +20,10 @@ partial class Module1
         CThostFtdcTradingNoticeInfoField* investorId;
         // The object that holds the managed delegates is found 4 bytes past t, not at t itself.
         // All four lookups in this method must use the same adjusted pointer.
-        CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         // With no subscriber, nothing is marshaled and no managed object is allocated, so
         // callbacks that nobody listens to stay cheap.
-        if (!(GetTraderAdapter((j*)owner).OnRtnTradingNotice_delegate == null))
+        if (!(GetTraderAdapter(root).OnRtnTradingNotice_delegate == null))
         {
             // The event is still raised when the native record pointer is null, with a null
             // argument. Subscribers must therefore handle a null notice.
@@ -65,7 +65,7 @@ partial class Module1
                     notice.InvestUnitID = Marshal.PtrToStringAnsi((IntPtr)investUnitId);
                 }
             }
-            GetTraderAdapter((j*)owner).raise_OnRtnTradingNotice(notice);
+            GetTraderAdapter(root).raise_OnRtnTradingNotice(notice);
         }
     }
 
@@ -111,9 +111,9 @@ partial class Module1
         CThostFtdcErrorConditionalOrderField* orderRef;
         CThostFtdcErrorConditionalOrderField* instrumentId;
         CThostFtdcErrorConditionalOrderField* investorId;
-        CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         // Marshaling is skipped entirely when no handler is attached.
-        if (!(GetTraderAdapter((j*)owner).OnRtnErrorConditionalOrder_delegate == null))
+        if (!(GetTraderAdapter(root).OnRtnErrorConditionalOrder_delegate == null))
         {
             // A null native record is passed to subscribers as a null order, not as an empty
             // object.
@@ -353,7 +353,7 @@ partial class Module1
                     order.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            GetTraderAdapter((j*)owner).raise_OnRtnErrorConditionalOrder(order);
+            GetTraderAdapter(root).raise_OnRtnErrorConditionalOrder(order);
         }
     }
 
@@ -392,8 +392,8 @@ partial class Module1
         CThostFtdcExecOrderField* execOrderRef;
         CThostFtdcExecOrderField* instrumentId;
         CThostFtdcExecOrderField* investorId;
-        CTraderSpi* owner = (CTraderSpi*)((byte*)t + 4);
-        if (!(GetTraderAdapter((j*)owner).OnRtnExecOrder_delegate == null))
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
+        if (!(GetTraderAdapter(root).OnRtnExecOrder_delegate == null))
         {
             // When the native record is null, subscribers receive a null object.
             execOrder = null;
@@ -556,7 +556,7 @@ partial class Module1
                     execOrder.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            GetTraderAdapter((j*)owner).raise_OnRtnExecOrder(execOrder);
+            GetTraderAdapter(root).raise_OnRtnExecOrder(execOrder);
         }
     }
 
@@ -570,7 +570,7 @@ partial class Module1
     {
         CtpNetInputExecOrderField inputExecOrder;
         CThostFtdcInputExecOrderField* macAddress;
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnExecOrderInsert_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnExecOrderInsert_delegate == null))
         {
             // A null input record still raises the event, with a null first argument. The response
             // info is converted whether or not the record is null.
@@ -642,7 +642,7 @@ partial class Module1
                 }
             }
             // ToRspInfoField(pRspInfo) is evaluated on every call, even when pInputExecOrder is null.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderInsert(inputExecOrder, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnExecOrderInsert(inputExecOrder, ToRspInfoField(pRspInfo));
         }
     }
 
@@ -655,7 +655,7 @@ partial class Module1
     {
         CtpNetExecOrderActionField action;
         CThostFtdcExecOrderActionField* macAddress;
-        if (!(GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnExecOrderAction_delegate == null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnExecOrderAction_delegate == null))
         {
             // A null action record is delivered to subscribers as a null argument.
             action = null;
@@ -760,7 +760,7 @@ partial class Module1
                     action.MacAddress = Marshal.PtrToStringAnsi((IntPtr)macAddress);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnExecOrderAction(action, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnExecOrderAction(action, ToRspInfoField(pRspInfo));
         }
     }
 }

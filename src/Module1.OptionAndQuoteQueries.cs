@@ -13,7 +13,7 @@ internal static unsafe void OnRspQrySecAgentTradingAccountThunk(Native.CTraderSp
 // The managed handle sits 4 bytes past the start of the native object, so this offset depends on
 // the native class layout and pointer size. It must match where the handle is stored when the
 // native object is built, or every callback would read the wrong memory.
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySecAgentTradingAccount_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQrySecAgentTradingAccount_delegate!=null)
 {
 // The record is only allocated and filled when a handler is subscribed, so unsubscribed replies
 // cost nothing beyond the delegate check.
@@ -87,7 +87,7 @@ field.RemainSwap = *(double *)(raw+392);
 // The handler is raised even when the native record pointer was null, in which case field stays
 // null. Handlers must accept a null record, for example on an empty query result where only
 // bIsLast and the response info carry meaning.
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAccount(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAccount(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -98,7 +98,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentTradingAccount(field,
 /// </summary>
 internal static unsafe void OnRspQrySecAgentCheckModeThunk(Native.CTraderSpi* t, CThostFtdcSecAgentCheckModeField* pSecAgentCheckMode, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQrySecAgentCheckMode_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQrySecAgentCheckMode_delegate!=null)
 {
 CtpNetSecAgentCheckModeField field = null;
 if (pSecAgentCheckMode!=null)
@@ -112,7 +112,7 @@ field.BrokerSecAgentID = (raw+28) == null ? null : new String(raw+28);
 // The int at 44 follows BrokerSecAgentID at 28, leaving 16 bytes for that string.
 field.CheckSelfAccount = *(int *)(raw+44);
 }
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -123,7 +123,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQrySecAgentCheckMode(field, ToRs
 /// </summary>
 internal static unsafe void OnRspQryOptionInstrTradeCostThunk(Native.CTraderSpi* t, CThostFtdcOptionInstrTradeCostField* pOptionInstrTradeCost, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOptionInstrTradeCost_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryOptionInstrTradeCost_delegate!=null)
 {
 CtpNetOptionInstrTradeCostField field = null;
 if (pOptionInstrTradeCost!=null)
@@ -144,7 +144,7 @@ field.ExchMiniMargin = *(double *)(raw+88);
 field.ExchangeID = (raw+96) == null ? null : new String(raw+96);
 field.InvestUnitID = (raw+105) == null ? null : new String(raw+105);
 }
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeCost(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeCost(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -155,7 +155,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrTradeCost(field, T
 /// </summary>
 internal static unsafe void OnRspQryOptionInstrCommRateThunk(Native.CTraderSpi* t, CThostFtdcOptionInstrCommRateField* pOptionInstrCommRate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOptionInstrCommRate_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryOptionInstrCommRate_delegate!=null)
 {
 CtpNetOptionInstrCommRateField field = null;
 if (pOptionInstrCommRate!=null)
@@ -178,7 +178,7 @@ field.StrikeRatioByVolume = *(double *)(raw+112);
 field.ExchangeID = (raw+120) == null ? null : new String(raw+120);
 field.InvestUnitID = (raw+129) == null ? null : new String(raw+129);
 }
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRate(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRate(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -189,7 +189,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOptionInstrCommRate(field, To
 /// </summary>
 internal static unsafe void OnRspQryExecOrderThunk(Native.CTraderSpi* t, CThostFtdcExecOrderField* pExecOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryExecOrder_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryExecOrder_delegate!=null)
 {
 CtpNetExecOrderField field = null;
 if (pExecOrder!=null)
@@ -245,7 +245,7 @@ field.CurrencyID = (raw+467) == null ? null : new String(raw+467);
 field.IPAddress = (raw+471) == null ? null : new String(raw+471);
 field.MacAddress = (raw+487) == null ? null : new String(raw+487);
 }
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -255,7 +255,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryExecOrder(field, ToRspInfoFie
 /// </summary>
 internal static unsafe void OnRspQryForQuoteThunk(Native.CTraderSpi* t, CThostFtdcForQuoteField* pForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryForQuote_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryForQuote_delegate!=null)
 {
 CtpNetForQuoteField field = null;
 if (pForQuote!=null)
@@ -288,7 +288,7 @@ field.InvestUnitID = (raw+316) == null ? null : new String(raw+316);
 field.IPAddress = (raw+333) == null ? null : new String(raw+333);
 field.MacAddress = (raw+349) == null ? null : new String(raw+349);
 }
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryForQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryForQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 
@@ -299,7 +299,7 @@ GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryForQuote(field, ToRspInfoFiel
 /// </summary>
 internal static unsafe void OnRspQryQuoteThunk(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
 {
-if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryQuote_delegate!=null)
+if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryQuote_delegate!=null)
 {
 CtpNetQuoteField field = null;
 if (pQuote!=null)
@@ -363,7 +363,7 @@ field.MacAddress = (raw+598) == null ? null : new String(raw+598);
 }
 // The request number and last-reply flag are passed through unchanged. A multi-reply query ends
 // when bIsLast is true.
-GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryQuote(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 }
 }
 }

@@ -36,7 +36,7 @@ internal partial class Module1
     {
         // Nothing is copied unless a managed handler is attached, so the native record is never
         // touched for an event nobody listens to.
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspExecOrderInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspExecOrderInsert_delegate != null)
         {
             // The record stays null when the native pointer is null, and the event is still raised
             // with a null record, so handlers must accept null.
@@ -147,7 +147,7 @@ internal partial class Module1
             // The same offset into the native object is used here as in the handler check above,
             // and both must point at the same place. The response info pointer and the request
             // values are passed through as received.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspExecOrderInsert(pInputExecOrder_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspExecOrderInsert(pInputExecOrder_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -157,7 +157,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspExecOrderAction (CTraderSpi* t, CThostFtdcInputExecOrderActionField* pInputExecOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspExecOrderAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspExecOrderAction_delegate != null)
         {
             var pInputExecOrderAction_ = ((CtpNetInputExecOrderActionField)null);
 
@@ -234,7 +234,7 @@ internal partial class Module1
             }
 
             // The handler receives the copied record, which may be null.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspExecOrderAction(pInputExecOrderAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspExecOrderAction(pInputExecOrderAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -244,7 +244,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspForQuoteInsert (CTraderSpi* t, CThostFtdcInputForQuoteField* pInputForQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspForQuoteInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspForQuoteInsert_delegate != null)
         {
             var pInputForQuote_ = ((CtpNetInputForQuoteField)null);
 
@@ -305,7 +305,7 @@ internal partial class Module1
             }
 
             // The record is passed to the handler as null when the native pointer was null.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspForQuoteInsert(pInputForQuote_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspForQuoteInsert(pInputForQuote_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -315,7 +315,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQuoteInsert (CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspQuoteInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspQuoteInsert_delegate != null)
         {
             var pInputQuote_ = ((CtpNetInputQuoteField)null);
 
@@ -429,7 +429,7 @@ internal partial class Module1
             }
 
             // The record is raised as null when the native pointer was null.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspQuoteInsert(pInputQuote_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspQuoteInsert(pInputQuote_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -439,7 +439,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspQuoteAction (CTraderSpi* t, CThostFtdcInputQuoteActionField* pInputQuoteAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspQuoteAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspQuoteAction_delegate != null)
         {
             var pInputQuoteAction_ = ((CtpNetInputQuoteActionField)null);
 
@@ -521,7 +521,7 @@ internal partial class Module1
             }
 
             // The record may be null when raised.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspQuoteAction(pInputQuoteAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspQuoteAction(pInputQuoteAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -531,7 +531,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspBatchOrderAction (CTraderSpi* t, CThostFtdcInputBatchOrderActionField* pInputBatchOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspBatchOrderAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspBatchOrderAction_delegate != null)
         {
             var pInputBatchOrderAction_ = ((CtpNetInputBatchOrderActionField)null);
 
@@ -588,7 +588,7 @@ internal partial class Module1
             }
 
             // The record is null here when the native pointer was null.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspBatchOrderAction(pInputBatchOrderAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspBatchOrderAction(pInputBatchOrderAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -598,7 +598,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspOptionSelfCloseInsert (CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspOptionSelfCloseInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspOptionSelfCloseInsert_delegate != null)
         {
             var pInputOptionSelfClose_ = ((CtpNetInputOptionSelfCloseField)null);
 
@@ -691,7 +691,7 @@ internal partial class Module1
             }
 
             // The record may be null when raised.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspOptionSelfCloseInsert(pInputOptionSelfClose_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspOptionSelfCloseInsert(pInputOptionSelfClose_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -701,7 +701,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspOptionSelfCloseAction (CTraderSpi* t, CThostFtdcInputOptionSelfCloseActionField* pInputOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspOptionSelfCloseAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspOptionSelfCloseAction_delegate != null)
         {
             var pInputOptionSelfCloseAction_ = ((CtpNetInputOptionSelfCloseActionField)null);
 
@@ -776,7 +776,7 @@ internal partial class Module1
             }
 
             // The record may be null when raised.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspOptionSelfCloseAction(pInputOptionSelfCloseAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspOptionSelfCloseAction(pInputOptionSelfCloseAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -786,7 +786,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void OnRspCombActionInsert (CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((IntPtr)t + 4)).OnRspCombActionInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).OnRspCombActionInsert_delegate != null)
         {
             var pInputCombAction_ = ((CtpNetInputCombActionField)null);
 
@@ -857,7 +857,7 @@ internal partial class Module1
             }
 
             // The record may be null when raised.
-            GetTraderAdapter((j*)((IntPtr)t + 4)).raise_OnRspCombActionInsert(pInputCombAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((IntPtr)t + 4)).raise_OnRspCombActionInsert(pInputCombAction_, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

@@ -10,8 +10,8 @@ internal unsafe partial class Module1
     {
         // Every handler in this file takes t shifted by 4 bytes before passing it on. The offset
         // must stay the same across all of them.
-        var cs = ((Native.CTraderSpi*)((nint)t + 4));
-        if (GetTraderAdapter((j*)cs).OnRtnOptionSelfClose_delegate is not null)
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((nint)t + 4);
+        if (GetTraderAdapter(root).OnRtnOptionSelfClose_delegate is not null)
         {
             // A null native record still raises the event, with a null argument, so subscribers
             // must allow for that case.
@@ -153,7 +153,7 @@ internal unsafe partial class Module1
                 }
             }
             // This line is reached whether or not the record was null.
-            GetTraderAdapter((j*)cs).raise_OnRtnOptionSelfClose(csOptionSelfClose);
+            GetTraderAdapter(root).raise_OnRtnOptionSelfClose(csOptionSelfClose);
         }
     }
     /// <summary>
@@ -163,7 +163,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void OnErrRtnOptionSelfCloseInsert(Native.CTraderSpi* t, CThostFtdcInputOptionSelfCloseField* pInputOptionSelfClose, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnOptionSelfCloseInsert_delegate is not null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnErrRtnOptionSelfCloseInsert_delegate is not null)
         {
             // The record is built only when a handler is attached. A null input record raises the
             // event with null.
@@ -230,7 +230,7 @@ internal unsafe partial class Module1
             }
             // The response info is passed through ToRspInfoField as it stands, whether or not the input record
             // was null.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnErrRtnOptionSelfCloseInsert(csInputOptionSelfClose, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnErrRtnOptionSelfCloseInsert(csInputOptionSelfClose, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -239,7 +239,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void OnErrRtnOptionSelfCloseAction(Native.CTraderSpi* t, CThostFtdcOptionSelfCloseActionField* pOptionSelfCloseAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnOptionSelfCloseAction_delegate is not null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnErrRtnOptionSelfCloseAction_delegate is not null)
         {
             FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseActionField? csOptionSelfCloseAction = null;
             if (pOptionSelfCloseAction is not null)
@@ -341,7 +341,7 @@ internal unsafe partial class Module1
             }
             // The event is raised with the converted action, or null, plus the converted response
             // info.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnErrRtnOptionSelfCloseAction(csOptionSelfCloseAction, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnErrRtnOptionSelfCloseAction(csOptionSelfCloseAction, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -351,8 +351,8 @@ internal unsafe partial class Module1
     internal static unsafe void OnRtnCombAction(Native.CTraderSpi* t, CThostFtdcCombActionField* pCombAction)
     {
         // Uses the same 4-byte shift of t as the other handlers.
-        var cs = ((Native.CTraderSpi*)((nint)t + 4));
-        if (GetTraderAdapter((j*)cs).OnRtnCombAction_delegate is not null)
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((nint)t + 4);
+        if (GetTraderAdapter(root).OnRtnCombAction_delegate is not null)
         {
             FenneLin.Ctp.CtpNet.CtpNetCombActionField? csCombAction = null;
             if (pCombAction is not null)
@@ -449,7 +449,7 @@ internal unsafe partial class Module1
                 }
             }
             // A null native record reaches subscribers as null.
-            GetTraderAdapter((j*)cs).raise_OnRtnCombAction(csCombAction);
+            GetTraderAdapter(root).raise_OnRtnCombAction(csCombAction);
         }
     }
     /// <summary>
@@ -458,7 +458,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void OnErrRtnCombActionInsert(Native.CTraderSpi* t, CThostFtdcInputCombActionField* pInputCombAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((nint)t + 4)).OnErrRtnCombActionInsert_delegate is not null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnErrRtnCombActionInsert_delegate is not null)
         {
             FenneLin.Ctp.CtpNet.CtpNetInputCombActionField? csInputCombAction = null;
             if (pInputCombAction is not null)
@@ -506,7 +506,7 @@ internal unsafe partial class Module1
                 }
             }
             // The response info is converted separately from the input record.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnErrRtnCombActionInsert(csInputCombAction, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnErrRtnCombActionInsert(csInputCombAction, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -515,7 +515,7 @@ internal unsafe partial class Module1
     /// </summary>
     internal static unsafe void OnRspQryContractBank(Native.CTraderSpi* t, CThostFtdcContractBankField* pContractBank, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        if (GetTraderAdapter((j*)((nint)t + 4)).OnRspQryContractBank_delegate is not null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnRspQryContractBank_delegate is not null)
         {
             FenneLin.Ctp.CtpNet.CtpNetContractBankField? csContractBank = null;
             // A null row still raises the event, and can come with bIsLast set.
@@ -540,7 +540,7 @@ internal unsafe partial class Module1
             }
             // The row, the converted response info, nRequestID and bIsLast are raised together in
             // one event.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspQryContractBank(csContractBank, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnRspQryContractBank(csContractBank, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

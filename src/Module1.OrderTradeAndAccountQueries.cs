@@ -15,7 +15,7 @@ partial class Module1
 		// offsets t by 4 before GetTraderAdapter. If the native object layout changes, this offset
 		// must change in every handler. When nobody has subscribed, the whole conversion is
 		// skipped and no managed strings are allocated.
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryOrder_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryOrder_delegate == null))
 		{
 			// Stays null when the native record pointer is null. The event is still raised with a
 			// null order so that subscribers see the response info and bIsLast, for example on an
@@ -213,7 +213,7 @@ partial class Module1
 			}
 			// The response info is converted even when the order is null, so errors attached to an
 			// empty answer still reach subscribers.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryOrder(nCtpNetOrderField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryOrder(nCtpNetOrderField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 	/// <summary>
@@ -224,7 +224,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static void CTraderSpi_OnRspQryTrade(global::Native.CTraderSpi* t, CThostFtdcTradeField* pTrade, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
 	{
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTrade_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTrade_delegate == null))
 		{
 			global::FenneLin.Ctp.CtpNet.CtpNetTradeField nCtpNetTradeField = null;
 			if (pTrade != null)
@@ -325,7 +325,7 @@ partial class Module1
 			}
 			// Raised once per native callback. Subscribers must use bIsLast to tell when the trade
 			// list for nRequestID is complete.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTrade(nCtpNetTradeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTrade(nCtpNetTradeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 	/// <summary>
@@ -335,7 +335,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static void CTraderSpi_OnRspQryInvestorPosition(global::Native.CTraderSpi* t, CThostFtdcInvestorPositionField* pInvestorPosition, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
 	{
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInvestorPosition_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInvestorPosition_delegate == null))
 		{
 			global::FenneLin.Ctp.CtpNet.CtpNetInvestorPositionField nCtpNetInvestorPositionField = null;
 			if (pInvestorPosition != null)
@@ -415,7 +415,7 @@ partial class Module1
 			}
 			// As with the other handlers, a null position is still raised so that bIsLast and any
 			// error information are delivered.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInvestorPosition(nCtpNetInvestorPositionField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInvestorPosition(nCtpNetInvestorPositionField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 	/// <summary>
@@ -424,7 +424,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static void CTraderSpi_OnRspQryTradingAccount(global::Native.CTraderSpi* t, CThostFtdcTradingAccountField* pTradingAccount, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
 	{
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTradingAccount_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTradingAccount_delegate == null))
 		{
 			global::FenneLin.Ctp.CtpNet.CtpNetTradingAccountField nCtpNetTradingAccountField = null;
 			if (pTradingAccount != null)
@@ -497,7 +497,7 @@ partial class Module1
 			}
 			// The account object is null when the native record is null. Subscribers receive only
 			// the response info and bIsLast in that case.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTradingAccount(nCtpNetTradingAccountField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTradingAccount(nCtpNetTradingAccountField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 	/// <summary>
@@ -506,7 +506,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static void CTraderSpi_OnRspQryInvestor(global::Native.CTraderSpi* t, CThostFtdcInvestorField* pInvestor, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
 	{
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryInvestor_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryInvestor_delegate == null))
 		{
 			global::FenneLin.Ctp.CtpNet.CtpNetInvestorField nCtpNetInvestorField = null;
 			if (pInvestor != null)
@@ -562,7 +562,7 @@ partial class Module1
 			}
 			// Raised once per investor record, with a null record when the native side passes
 			// none.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryInvestor(nCtpNetInvestorField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryInvestor(nCtpNetInvestorField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 	/// <summary>
@@ -572,7 +572,7 @@ partial class Module1
 	/// </summary>
 	internal unsafe static void CTraderSpi_OnRspQryTradingCode(global::Native.CTraderSpi* t, CThostFtdcTradingCodeField* pTradingCode, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
 	{
-		if (!((global::System.MulticastDelegate)GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTradingCode_delegate == (global::System.MulticastDelegate)null))
+		if (!(GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTradingCode_delegate == null))
 		{
 			global::FenneLin.Ctp.CtpNet.CtpNetTradingCodeField nCtpNetTradingCodeField = null;
 			if (pTradingCode != null)
@@ -611,7 +611,7 @@ partial class Module1
 			}
 			// Raised for every native callback, including one with a null record, so subscribers
 			// always see the final call where bIsLast is set.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTradingCode(nCtpNetTradingCodeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTradingCode(nCtpNetTradingCodeField, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
 	}
 }

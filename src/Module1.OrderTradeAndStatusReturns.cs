@@ -10,8 +10,8 @@ internal partial class Module1
 		// The managed-side object sits 4 bytes past the native callback object, so every handler
 		// adds this same offset to t before calling GetTraderAdapter. If the native object layout changes, all
 		// six handlers must change together.
-		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (GetTraderAdapter((j*)ptr).OnRtnOrder_delegate != null)
+		TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
+		if (GetTraderAdapter(root).OnRtnOrder_delegate != null)
 		{
 			// The event is raised even when the native record is null, and subscribers then
 			// receive null rather than an empty object. Handlers must allow for that.
@@ -211,7 +211,7 @@ internal partial class Module1
 			}
 			// The record is raised synchronously on the native callback thread, so a slow
 			// subscriber holds up the gateway's delivery of later callbacks.
-			GetTraderAdapter((j*)ptr).raise_OnRtnOrder(ctpNetOrderField);
+			GetTraderAdapter(root).raise_OnRtnOrder(ctpNetOrderField);
 		}
 	}
 
@@ -221,8 +221,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnRtnTrade(Native.CTraderSpi* t, CThostFtdcTradeField* pTrade)
 	{
-		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (GetTraderAdapter((j*)ptr).OnRtnTrade_delegate != null)
+		TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
+		if (GetTraderAdapter(root).OnRtnTrade_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetTradeField ctpNetTradeField = null;
 			if (pTrade != null)
@@ -322,7 +322,7 @@ internal partial class Module1
 					ctpNetTradeField.InvestUnitID = new string((sbyte*)(trade + 317));
 				}
 			}
-			GetTraderAdapter((j*)ptr).raise_OnRtnTrade(ctpNetTradeField);
+			GetTraderAdapter(root).raise_OnRtnTrade(ctpNetTradeField);
 		}
 	}
 
@@ -332,7 +332,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnErrRtnOrderInsert(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo)
 	{
-		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderInsert_delegate != null)
+		if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnOrderInsert_delegate != null)
 		{
 			// Offsets up to 168 match the order record. From 172 onward this input record has its
 			// own layout, for example UserForceClose at 172, where the order record keeps
@@ -422,7 +422,7 @@ internal partial class Module1
 			}
 			// The converted input order and the response info go to the subscriber together in one
 			// call, so the error details are never raised without their order.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnOrderInsert(ctpNetInputOrderField, ToRspInfoField(pRspInfo));
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnOrderInsert(ctpNetInputOrderField, ToRspInfoField(pRspInfo));
 		}
 	}
 
@@ -432,7 +432,7 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnErrRtnOrderAction(Native.CTraderSpi* t, CThostFtdcOrderActionField* pOrderAction, CThostFtdcRspInfoField* pRspInfo)
 	{
-		if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnOrderAction_delegate != null)
+		if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnOrderAction_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetOrderActionField ctpNetOrderActionField = null;
 			if (pOrderAction != null)
@@ -530,7 +530,7 @@ internal partial class Module1
 					ctpNetOrderActionField.MacAddress = new string((sbyte*)(orderAction + 384));
 				}
 			}
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnOrderAction(ctpNetOrderActionField, ToRspInfoField(pRspInfo));
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnOrderAction(ctpNetOrderActionField, ToRspInfoField(pRspInfo));
 		}
 	}
 
@@ -540,8 +540,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnRtnInstrumentStatus(Native.CTraderSpi* t, CThostFtdcInstrumentStatusField* pInstrumentStatus)
 	{
-		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (GetTraderAdapter((j*)ptr).OnRtnInstrumentStatus_delegate != null)
+		TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
+		if (GetTraderAdapter(root).OnRtnInstrumentStatus_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetInstrumentStatusField ctpNetInstrumentStatusField = null;
 			if (pInstrumentStatus != null)
@@ -571,7 +571,7 @@ internal partial class Module1
 				}
 				ctpNetInstrumentStatusField.EnterReason = (FenneLin.Ctp.CtpNet.CtpNetInstStatusEnterReasonType)(*(sbyte*)(instrumentStatus + 97));
 			}
-			GetTraderAdapter((j*)ptr).raise_OnRtnInstrumentStatus(ctpNetInstrumentStatusField);
+			GetTraderAdapter(root).raise_OnRtnInstrumentStatus(ctpNetInstrumentStatusField);
 		}
 	}
 
@@ -581,8 +581,8 @@ internal partial class Module1
 	/// </summary>
 	internal static unsafe void OnRtnBulletin(Native.CTraderSpi* t, CThostFtdcBulletinField* pBulletin)
 	{
-		Native.CTraderSpi* ptr = (Native.CTraderSpi*)((byte*)t + 4);
-		if (GetTraderAdapter((j*)ptr).OnRtnBulletin_delegate != null)
+		TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
+		if (GetTraderAdapter(root).OnRtnBulletin_delegate != null)
 		{
 			FenneLin.Ctp.CtpNet.CtpNetBulletinField ctpNetBulletinField = null;
 			if (pBulletin != null)
@@ -630,7 +630,7 @@ internal partial class Module1
 					ctpNetBulletinField.MarketID = new string((sbyte*)(bulletin + 845));
 				}
 			}
-			GetTraderAdapter((j*)ptr).raise_OnRtnBulletin(ctpNetBulletinField);
+			GetTraderAdapter(root).raise_OnRtnBulletin(ctpNetBulletinField);
 		}
 	}
 }

@@ -12,7 +12,7 @@ partial class Module1
         // The managed trader object sits 4 bytes past the start of the native CTraderSpi, just
         // after its vtable pointer on a 32-bit build. Every handler in this file derives it the
         // same way, so the offset must change everywhere at once if the native layout changes.
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryParkedOrder_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryParkedOrder_delegate != null))
         {
             // ret stays null when the native record pointer is null, as happens on an empty query
             // result. Subscribers still receive the rsp info, request id and last flag, so they
@@ -127,7 +127,7 @@ partial class Module1
             // The trader is fetched again rather than cached. The subscriber check and the raise
             // can therefore see different delegate states if a handler is removed in between; the
             // raise method is the one that decides.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryParkedOrder(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryParkedOrder(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -137,7 +137,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRspQryParkedOrderAction(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryParkedOrderAction_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryParkedOrderAction_delegate != null))
         {
             FenneLin.Ctp.CtpNet.CtpNetParkedOrderActionField ret = null;
             if ((pParkedOrderAction != null))
@@ -203,7 +203,7 @@ partial class Module1
                     ret.MacAddress = new String((SByte*)pParkedOrderAction->MacAddress);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryParkedOrderAction(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryParkedOrderAction(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -212,7 +212,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRspQryTradingNotice(Native.CTraderSpi* t, CThostFtdcTradingNoticeField* pTradingNotice, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryTradingNotice_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryTradingNotice_delegate != null))
         {
             FenneLin.Ctp.CtpNet.CtpNetTradingNoticeField ret = null;
             if ((pTradingNotice != null))
@@ -248,7 +248,7 @@ partial class Module1
                     ret.InvestUnitID = new String((SByte*)pTradingNotice->InvestUnitID);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryTradingNotice(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryTradingNotice(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -258,7 +258,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRspQryBrokerTradingParams(Native.CTraderSpi* t, CThostFtdcBrokerTradingParamsField* pBrokerTradingParams, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryBrokerTradingParams_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryBrokerTradingParams_delegate != null))
         {
             FenneLin.Ctp.CtpNet.CtpNetBrokerTradingParamsField ret = null;
             if ((pBrokerTradingParams != null))
@@ -285,7 +285,7 @@ partial class Module1
                     ret.AccountID = new String((SByte*)pBrokerTradingParams->AccountID);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryBrokerTradingParams(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryBrokerTradingParams(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -295,7 +295,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRspQryBrokerTradingAlgos(Native.CTraderSpi* t, CThostFtdcBrokerTradingAlgosField* pBrokerTradingAlgos, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQryBrokerTradingAlgos_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQryBrokerTradingAlgos_delegate != null))
         {
             FenneLin.Ctp.CtpNet.CtpNetBrokerTradingAlgosField ret = null;
             if ((pBrokerTradingAlgos != null))
@@ -316,7 +316,7 @@ partial class Module1
                 ret.FindMarginRateAlgoID = ((FenneLin.Ctp.CtpNet.CtpNetFindMarginRateAlgoIDType)(pBrokerTradingAlgos->FindMarginRateAlgoID));
                 ret.HandleTradingAccountAlgoID = ((FenneLin.Ctp.CtpNet.CtpNetHandleTradingAccountAlgoIDType)(pBrokerTradingAlgos->HandleTradingAccountAlgoID));
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQryBrokerTradingAlgos(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQryBrokerTradingAlgos(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -326,7 +326,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRspQueryCFMMCTradingAccountToken(Native.CTraderSpi* t, CThostFtdcQueryCFMMCTradingAccountTokenField* pQueryCFMMCTradingAccountToken, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if ((GetTraderAdapter((j*)((byte*)t + 4)).OnRspQueryCFMMCTradingAccountToken_delegate != null))
+        if ((GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQueryCFMMCTradingAccountToken_delegate != null))
         {
             FenneLin.Ctp.CtpNet.CtpNetQueryCFMMCTradingAccountTokenField ret = null;
             if ((pQueryCFMMCTradingAccountToken != null))
@@ -343,7 +343,7 @@ partial class Module1
                     ret.InvestUnitID = new String((SByte*)pQueryCFMMCTradingAccountToken->InvestUnitID);
                 }
             }
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQueryCFMMCTradingAccountToken(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQueryCFMMCTradingAccountToken(ret, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
     
@@ -353,7 +353,7 @@ partial class Module1
     /// </summary>
     unsafe internal static void OnRtnFromBankToFutureByBank(Native.CTraderSpi* t, CThostFtdcRspTransferField* pRspTransfer)
     {
-        if (GetTraderAdapter((j*)((byte*)t + 4)).OnRtnFromBankToFutureByBank_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRtnFromBankToFutureByBank_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspTransferField ret = null;
             if (pRspTransfer != null)
@@ -517,7 +517,7 @@ partial class Module1
                 }
             }
             // Only the transfer record is passed; it is null when the native pointer was null.
-            GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRtnFromBankToFutureByBank(ret);
+            GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRtnFromBankToFutureByBank(ret);
         }
     }
 }

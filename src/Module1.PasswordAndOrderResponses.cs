@@ -12,7 +12,7 @@ unsafe partial class Module1
     	// The managed wrapper sits 4 bytes into the native callback object. GetTraderAdapter turns that location
     	// back into the managed owner, and this offset must match the layout of Native.CTraderSpi
     	// on a 32-bit process.
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspUserPasswordUpdate_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspUserPasswordUpdate_delegate != null)
     	{
     		CtpNetUserPasswordUpdateField netpUserPasswordUpdate = null;
     		if  ( pUserPasswordUpdate != null) {
@@ -40,7 +40,7 @@ unsafe partial class Module1
 			// The event is raised whether or not the record was present, and after all copying is
 			// done. Listeners therefore never see a half-filled object, and none of them keeps a
 			// pointer into native memory that is freed once this callback returns.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspUserPasswordUpdate(netpUserPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspUserPasswordUpdate(netpUserPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -50,7 +50,7 @@ unsafe partial class Module1
 	/// </summary>
 	internal static void OnRspTradingAccountPasswordUpdate(Native.CTraderSpi* t, CThostFtdcTradingAccountPasswordUpdateField* pTradingAccountPasswordUpdate, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
     	// Same +4 offset back to the managed owner as in every handler in this class.
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspTradingAccountPasswordUpdate_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspTradingAccountPasswordUpdate_delegate != null)
     	{
     		CtpNetTradingAccountPasswordUpdateField netpTradingAccountPasswordUpdate = null;
     		if  ( pTradingAccountPasswordUpdate != null) {
@@ -76,7 +76,7 @@ unsafe partial class Module1
 					
 			// The rsp info is converted by ToRspInfoField separately from the payload, because the gateway can
 			// send an error with a null payload.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspTradingAccountPasswordUpdate(netpTradingAccountPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspTradingAccountPasswordUpdate(netpTradingAccountPasswordUpdate, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -87,7 +87,7 @@ unsafe partial class Module1
 	/// enum keeps its numeric value and is not rejected.
 	/// </summary>
 	internal static void OnRspOrderInsert(Native.CTraderSpi* t, CThostFtdcInputOrderField* pInputOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderInsert_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspOrderInsert_delegate != null)
     	{
     		CtpNetInputOrderField netpInputOrder = null;
     		if  ( pInputOrder != null) {
@@ -180,7 +180,7 @@ unsafe partial class Module1
 			}
 					
 			// Raised even when pInputOrder is null, so the handler must accept a null order.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspOrderInsert(netpInputOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspOrderInsert(netpInputOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -191,7 +191,7 @@ unsafe partial class Module1
 	/// name, the order of assignments does not matter.
 	/// </summary>
 	internal static void OnRspParkedOrderInsert(Native.CTraderSpi* t, CThostFtdcParkedOrderField* pParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderInsert_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspParkedOrderInsert_delegate != null)
     	{
     		CtpNetParkedOrderField netpParkedOrder = null;
     		if  ( pParkedOrder != null) {
@@ -291,7 +291,7 @@ unsafe partial class Module1
 			}
 					
 			// The parked order is delivered as null when the native pointer was null.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspParkedOrderInsert(netpParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspParkedOrderInsert(netpParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -301,7 +301,7 @@ unsafe partial class Module1
 	/// OrderRef, or with ExchangeID plus OrderSysID, they identify the target order.
 	/// </summary>
 	internal static void OnRspParkedOrderAction(Native.CTraderSpi* t, CThostFtdcParkedOrderActionField* pParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspParkedOrderAction_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspParkedOrderAction_delegate != null)
     	{
     		CtpNetParkedOrderActionField netpParkedOrderAction = null;
     		if  ( pParkedOrderAction != null) {
@@ -365,7 +365,7 @@ unsafe partial class Module1
 			}
 					
 			// Raised after copying, with a null action when the native record was absent.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspParkedOrderAction(netpParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspParkedOrderAction(netpParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -374,7 +374,7 @@ unsafe partial class Module1
 	/// the same identifying fields as the parked action, but no parked ID, status or error fields.
 	/// </summary>
 	internal static void OnRspOrderAction(Native.CTraderSpi* t, CThostFtdcInputOrderActionField* pInputOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspOrderAction_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspOrderAction_delegate != null)
     	{
     		CtpNetInputOrderActionField netpInputOrderAction = null;
     		if  ( pInputOrderAction != null) {
@@ -427,7 +427,7 @@ unsafe partial class Module1
 					
 			// A null pInputOrderAction gives a null argument. Only pRspInfo then explains the
 			// failure.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspOrderAction(netpInputOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspOrderAction(netpInputOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -437,7 +437,7 @@ unsafe partial class Module1
 	/// hedge combination.
 	/// </summary>
 	internal static void OnRspQueryMaxOrderVolume(Native.CTraderSpi* t, CThostFtdcQueryMaxOrderVolumeField* pQueryMaxOrderVolume, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspQueryMaxOrderVolume_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspQueryMaxOrderVolume_delegate != null)
     	{
     		CtpNetQueryMaxOrderVolumeField netpQueryMaxOrderVolume = null;
     		if  ( pQueryMaxOrderVolume != null) {
@@ -467,7 +467,7 @@ unsafe partial class Module1
 			}
 			}
 					
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspQueryMaxOrderVolume(netpQueryMaxOrderVolume, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspQueryMaxOrderVolume(netpQueryMaxOrderVolume, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -476,7 +476,7 @@ unsafe partial class Module1
 	/// text and are not parsed into DateTime, so their format is whatever the gateway sends.
 	/// </summary>
 	internal static void OnRspSettlementInfoConfirm(Native.CTraderSpi* t, CThostFtdcSettlementInfoConfirmField* pSettlementInfoConfirm, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspSettlementInfoConfirm_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspSettlementInfoConfirm_delegate != null)
     	{
     		CtpNetSettlementInfoConfirmField netpSettlementInfoConfirm = null;
     		if  ( pSettlementInfoConfirm != null) {
@@ -506,7 +506,7 @@ unsafe partial class Module1
 			}
 					
 			// A null confirmation record still raises the event, with a null object.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspSettlementInfoConfirm(netpSettlementInfoConfirm, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspSettlementInfoConfirm(netpSettlementInfoConfirm, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -514,7 +514,7 @@ unsafe partial class Module1
 	/// Converts the reply to removing a parked order. Only the identifying strings are copied.
 	/// </summary>
 	internal static void OnRspRemoveParkedOrder(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderField* pRemoveParkedOrder, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrder_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspRemoveParkedOrder_delegate != null)
     	{
     		CtpNetRemoveParkedOrderField netpRemoveParkedOrder = null;
     		if  ( pRemoveParkedOrder != null) {
@@ -534,7 +534,7 @@ unsafe partial class Module1
 			}
 			}
 					
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrder(netpRemoveParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspRemoveParkedOrder(netpRemoveParkedOrder, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 
@@ -543,7 +543,7 @@ unsafe partial class Module1
 	/// parked order, keyed by ParkedOrderActionID instead.
 	/// </summary>
 	internal static void OnRspRemoveParkedOrderAction(Native.CTraderSpi* t, CThostFtdcRemoveParkedOrderActionField* pRemoveParkedOrderAction, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast) {
-    	if (GetTraderAdapter((j*)((byte*)t + 4)).OnRspRemoveParkedOrderAction_delegate != null)
+    	if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRspRemoveParkedOrderAction_delegate != null)
     	{
     		CtpNetRemoveParkedOrderActionField netpRemoveParkedOrderAction = null;
     		if  ( pRemoveParkedOrderAction != null) {
@@ -565,7 +565,7 @@ unsafe partial class Module1
 					
 			// As in every handler in this class, the event fires only when a delegate was
 			// subscribed at the time of the check at the top.
-			GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRspRemoveParkedOrderAction(netpRemoveParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+			GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRspRemoveParkedOrderAction(netpRemoveParkedOrderAction, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
 		}
     }
 

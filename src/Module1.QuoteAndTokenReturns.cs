@@ -11,7 +11,7 @@ internal partial class Module1
         // bytes into it, which assumes a 32-bit layout. GetTraderAdapter resolves that slot to the managed
         // object whose events are raised. Every method in this file uses the same +4 step, so all
         // of them must change together if the native layout changes.
-        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnForQuoteInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).OnErrRtnForQuoteInsert_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField field = null;
             if (pInputForQuote != null)
@@ -47,7 +47,7 @@ internal partial class Module1
             }
             // ToRspInfoField converts pRspInfo into the managed error record. It is passed even when field is
             // null, so handlers must allow a missing quote record.
-            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnForQuoteInsert(field, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).raise_OnErrRtnForQuoteInsert(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -56,8 +56,8 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnRtnQuote(Native.CTraderSpi* t, CThostFtdcQuoteField* pQuote)
     {
-        Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (GetTraderAdapter((j*)spi).OnRtnQuote_delegate != null)
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((sbyte*)t + 4);
+        if (GetTraderAdapter(root).OnRtnQuote_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetQuoteField field = null;
             if (pQuote != null)
@@ -191,7 +191,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            GetTraderAdapter((j*)spi).raise_OnRtnQuote(field);
+            GetTraderAdapter(root).raise_OnRtnQuote(field);
         }
     }
     /// <summary>
@@ -200,7 +200,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnErrRtnQuoteInsert(Native.CTraderSpi* t, CThostFtdcInputQuoteField* pInputQuote, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteInsert_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).OnErrRtnQuoteInsert_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetInputQuoteField field = null;
             if (pInputQuote != null)
@@ -249,7 +249,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteInsert(field, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).raise_OnErrRtnQuoteInsert(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -258,7 +258,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnErrRtnQuoteAction(Native.CTraderSpi* t, CThostFtdcQuoteActionField* pQuoteAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnQuoteAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).OnErrRtnQuoteAction_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetQuoteActionField field = null;
             if (pQuoteAction != null)
@@ -320,7 +320,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnQuoteAction(field, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).raise_OnErrRtnQuoteAction(field, ToRspInfoField(pRspInfo));
         }
     }
     /// <summary>
@@ -329,8 +329,8 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnRtnForQuoteRsp(Native.CTraderSpi* t, CThostFtdcForQuoteRspField* pForQuoteRsp)
     {
-        Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (GetTraderAdapter((j*)spi).OnRtnForQuoteRsp_delegate != null)
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((sbyte*)t + 4);
+        if (GetTraderAdapter(root).OnRtnForQuoteRsp_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField field = null;
             if (pForQuoteRsp != null)
@@ -353,7 +353,7 @@ internal partial class Module1
                 if (exchangeId != null)
                     field.ExchangeID = new string((sbyte*)exchangeId);
             }
-            GetTraderAdapter((j*)spi).raise_OnRtnForQuoteRsp(field);
+            GetTraderAdapter(root).raise_OnRtnForQuoteRsp(field);
         }
     }
     /// <summary>
@@ -362,8 +362,8 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnRtnCFMMCTradingAccountToken(Native.CTraderSpi* t, CThostFtdcCFMMCTradingAccountTokenField* pCFMMCTradingAccountToken)
     {
-        Native.CTraderSpi* spi = (Native.CTraderSpi*)((sbyte*)t + 4);
-        if (GetTraderAdapter((j*)spi).OnRtnCFMMCTradingAccountToken_delegate != null)
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((sbyte*)t + 4);
+        if (GetTraderAdapter(root).OnRtnCFMMCTradingAccountToken_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountTokenField field = null;
             if (pCFMMCTradingAccountToken != null)
@@ -381,7 +381,7 @@ internal partial class Module1
                 if (token != null)
                     field.Token = new string((sbyte*)token);
             }
-            GetTraderAdapter((j*)spi).raise_OnRtnCFMMCTradingAccountToken(field);
+            GetTraderAdapter(root).raise_OnRtnCFMMCTradingAccountToken(field);
         }
     }
     /// <summary>
@@ -390,7 +390,7 @@ internal partial class Module1
     /// </summary>
     internal unsafe static void OnErrRtnBatchOrderAction(Native.CTraderSpi* t, CThostFtdcBatchOrderActionField* pBatchOrderAction, CThostFtdcRspInfoField* pRspInfo)
     {
-        if (GetTraderAdapter((j*)((sbyte*)t + 4)).OnErrRtnBatchOrderAction_delegate != null)
+        if (GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).OnErrRtnBatchOrderAction_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetBatchOrderActionField field = null;
             if (pBatchOrderAction != null)
@@ -437,7 +437,7 @@ internal partial class Module1
                 if (macAddress != null)
                     field.MacAddress = new string((sbyte*)macAddress);
             }
-            GetTraderAdapter((j*)((sbyte*)t + 4)).raise_OnErrRtnBatchOrderAction(field, ToRspInfoField(pRspInfo));
+            GetTraderAdapter((TraderAdapterRoot*)((sbyte*)t + 4)).raise_OnErrRtnBatchOrderAction(field, ToRspInfoField(pRspInfo));
         }
     }
 }

@@ -7,7 +7,7 @@ using FenneLin.Ctp.CtpNet;
         {
             // The copy runs only when a handler is attached. With no subscriber nothing is
             // allocated and the native record is never read.
-            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnRepealBankToFutureByFutureManual_delegate != null)
+            if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnRepealBankToFutureByFutureManual_delegate != null)
             {
             
                 // This stays null when the native side passes no record. The event is still raised
@@ -91,7 +91,7 @@ using FenneLin.Ctp.CtpNet;
                 }
                 // The error info is converted here, at raise time, and passed next to the request
                 // copy even when the request itself is null.
-                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnRepealBankToFutureByFutureManual(_Field_pReqRepeal, ToRspInfoField(pRspInfo));
+                GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnRepealBankToFutureByFutureManual(_Field_pReqRepeal, ToRspInfoField(pRspInfo));
             }
         }
 
@@ -102,7 +102,7 @@ using FenneLin.Ctp.CtpNet;
         {
             // This is the same guard as the bank-to-futures handler but for the futures-to-bank
             // event. It checks only the delegate for this direction.
-            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnRepealFutureToBankByFutureManual_delegate != null)
+            if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnRepealFutureToBankByFutureManual_delegate != null)
             {
             
                 // This stays null when no native record is supplied. The event still fires with a
@@ -170,7 +170,7 @@ using FenneLin.Ctp.CtpNet;
                 }
                 // Only the event name differs from the bank-to-futures handler. The payload type
                 // and the error handling are the same.
-                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnRepealFutureToBankByFutureManual(_Field_pReqRepeal,ToRspInfoField(pRspInfo));
+                GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnRepealFutureToBankByFutureManual(_Field_pReqRepeal,ToRspInfoField(pRspInfo));
             }
         }
 
@@ -180,7 +180,7 @@ using FenneLin.Ctp.CtpNet;
         static internal void OnErrRtnQueryBankBalanceByFuture(Native.CTraderSpi* t, CThostFtdcReqQueryAccountField* pReqQueryAccount, CThostFtdcRspInfoField* pRspInfo)
         {
             // Balance query errors are relayed only when a handler for this event is attached.
-            if (GetTraderAdapter((j*)((byte*)t + 4)).OnErrRtnQueryBankBalanceByFuture_delegate != null)
+            if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnErrRtnQueryBankBalanceByFuture_delegate != null)
             {
             
                 // This stays null when the native side passes no query record, and the event is
@@ -238,7 +238,7 @@ using FenneLin.Ctp.CtpNet;
                     }
                 }
                 // The query copy and the converted error info are passed together to subscribers.
-                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnErrRtnQueryBankBalanceByFuture(_Field_pReqQueryAccount,ToRspInfoField(pRspInfo));
+                GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnErrRtnQueryBankBalanceByFuture(_Field_pReqQueryAccount,ToRspInfoField(pRspInfo));
             }
         }
 
@@ -247,7 +247,7 @@ using FenneLin.Ctp.CtpNet;
         {
             // This notice is forwarded only when the matching delegate is attached. Otherwise the
             // native record is ignored.
-            if (GetTraderAdapter((j*)((byte*)t + 4)).OnRtnRepealFromBankToFutureByFuture_delegate != null)
+            if (GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).OnRtnRepealFromBankToFutureByFuture_delegate != null)
             {
             
                 // This stays null when no native record is supplied, and the event is still raised
@@ -403,7 +403,7 @@ using FenneLin.Ctp.CtpNet;
                     }
                 }
                 // Only the repeal record is passed. This event has no second argument.
-                GetTraderAdapter((j*)((byte*)t + 4)).raise_OnRtnRepealFromBankToFutureByFuture(_Field_pRspRepeal);
+                GetTraderAdapter((TraderAdapterRoot*)((byte*)t + 4)).raise_OnRtnRepealFromBankToFutureByFuture(_Field_pRspRepeal);
             }
         }
     }

@@ -37,10 +37,10 @@ internal partial class Module1
         // The managed owner is found at a fixed 4 bytes past the native SPI pointer. If the native
         // object's layout changes, this offset has to change with it, here and in every other
         // callback that uses t + 4.
-        Native.CTraderSpi* owner = (Native.CTraderSpi*)((nint)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((nint)t + 4);
         // When nobody has subscribed, the method returns before reading the native record, so
         // unsubscribed callbacks cost no allocation or string copies.
-        if (!(GetTraderAdapter((j*)owner).OnRtnRepealFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter(root).OnRtnRepealFromFutureToBankByFuture_delegate == null))
         {
             // This stays null when the native pointer is null, and the event is still raised with
             // a null payload. Subscribers must therefore handle a null field.
@@ -253,7 +253,7 @@ internal partial class Module1
 
             // The event is raised on the native callback's thread, after the copy is finished.
             // Once this method returns, the copied field does not depend on native memory.
-            GetTraderAdapter((j*)owner).raise_OnRtnRepealFromFutureToBankByFuture(field);
+            GetTraderAdapter(root).raise_OnRtnRepealFromFutureToBankByFuture(field);
         }
     }
 
@@ -269,7 +269,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspFromBankToFutureByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnRspFromBankToFutureByFuture_delegate == null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqTransferField field = null;
             if (pReqTransfer != null)
@@ -425,7 +425,7 @@ internal partial class Module1
 
             // The response info pointer and the request id are forwarded even when field is null.
             // Subscribers can still match an error to its request without the record.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspFromBankToFutureByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnRspFromBankToFutureByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -440,7 +440,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspFromFutureToBankByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnRspFromFutureToBankByFuture_delegate == null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqTransferField field = null;
             if (pReqTransfer != null)
@@ -583,7 +583,7 @@ internal partial class Module1
                 }
             }
 
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspFromFutureToBankByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnRspFromFutureToBankByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 
@@ -599,7 +599,7 @@ internal partial class Module1
         int nRequestID,
         [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast)
     {
-        if (!(GetTraderAdapter((j*)((nint)t + 4)).OnRspQueryBankAccountMoneyByFuture_delegate == (System.MulticastDelegate)null))
+        if (!(GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnRspQueryBankAccountMoneyByFuture_delegate == null))
         {
             FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField field = null;
             if (pReqQueryAccount != null)
@@ -743,7 +743,7 @@ internal partial class Module1
 
             // As in the transfer callbacks, the event fires with a null field when the native
             // record pointer is null, so handlers must not assume a payload.
-            GetTraderAdapter((j*)((nint)t + 4)).raise_OnRspQueryBankAccountMoneyByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
+            GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).raise_OnRspQueryBankAccountMoneyByFuture(field, ToRspInfoField(pRspInfo), nRequestID, bIsLast);
         }
     }
 }

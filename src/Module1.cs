@@ -80,7 +80,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe void FreeMdAdapterHandle(c* t)
+    internal static unsafe void FreeMdAdapterHandle(MdAdapterRoot* t)
     {
         // The first 4 bytes at t hold a GCHandle stored as a 32-bit int, so this layout assumes a
         // 32-bit process; a 64-bit handle would be truncated.
@@ -93,7 +93,7 @@ internal partial class Module1
     {
         // The native spi object keeps its handle slot 4 bytes past its start, just after the
         // vtable pointer; every Md callback relies on this fixed offset.
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         // Nothing is marshalled when no managed handler is attached, so an idle event costs only
         // the handle lookup.
         if (GetMdAdapter(root).OnFrontConnected_delegate != null)
@@ -104,7 +104,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdFrontDisconnected(Native.CMdSpi* t, int nReason)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnFrontDisconnected_delegate != null)
         {
             GetMdAdapter(root).raise_OnFrontDisconnected(nReason);
@@ -113,7 +113,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdHeartBeatWarning(Native.CMdSpi* t, int nTimeLapse)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnHeartBeatWarning_delegate != null)
         {
             GetMdAdapter(root).raise_OnHeartBeatWarning(nTimeLapse);
@@ -122,7 +122,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspUserLogin(Native.CMdSpi* t, CThostFtdcRspUserLoginField* pRspUserLogin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspUserLogin_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspUserLoginField login = null;
@@ -159,7 +159,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspUserLogout(Native.CMdSpi* t, CThostFtdcUserLogoutField* pUserLogout, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspUserLogout_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetUserLogoutField logout = null;
@@ -177,7 +177,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspError(Native.CMdSpi* t, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspError_delegate != null)
         {
             GetMdAdapter(root).raise_OnRspError(ToRspInfoField(pRspInfo), nRequestID, bIsLast);
@@ -186,7 +186,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspSubMarketData(Native.CMdSpi* t, CThostFtdcSpecificInstrumentField* pSpecificInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspSubMarketData_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField instrument = null;
@@ -203,7 +203,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspUnSubMarketData(Native.CMdSpi* t, CThostFtdcSpecificInstrumentField* pSpecificInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspUnSubMarketData_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField instrument = null;
@@ -218,7 +218,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspSubForQuoteRsp(Native.CMdSpi* t, CThostFtdcSpecificInstrumentField* pSpecificInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspSubForQuoteRsp_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField instrument = null;
@@ -233,7 +233,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRspUnSubForQuoteRsp(Native.CMdSpi* t, CThostFtdcSpecificInstrumentField* pSpecificInstrument, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRspUnSubForQuoteRsp_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField instrument = null;
@@ -248,7 +248,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRtnDepthMarketData(Native.CMdSpi* t, CThostFtdcDepthMarketDataField* pDepthMarketData)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRtnDepthMarketData_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetDepthMarketDataField data = null;
@@ -315,7 +315,7 @@ internal partial class Module1
 
     internal static unsafe void OnMdRtnForQuoteRsp(Native.CMdSpi* t, CThostFtdcForQuoteRspField* pForQuoteRsp)
     {
-        c* root = (c*)((byte*)t + 4);
+        MdAdapterRoot* root = (MdAdapterRoot*)((byte*)t + 4);
         if (GetMdAdapter(root).OnRtnForQuoteRsp_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField quote = null;
@@ -337,7 +337,7 @@ internal partial class Module1
     }
 
     [SecuritySafeCritical]
-    internal static unsafe FenneLin.Ctp.CtpProxy.MdAdapter GetMdAdapter(c* t)
+    internal static unsafe FenneLin.Ctp.CtpProxy.MdAdapter GetMdAdapter(MdAdapterRoot* t)
     {
         // The handle value is read on each call rather than cached, so a Target replaced through
         // SetMdAdapter is seen by the next callback.
@@ -347,7 +347,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecurityCritical]
-    internal static unsafe c* SetMdAdapter(c* root, FenneLin.Ctp.CtpProxy.MdAdapter t)
+    internal static unsafe MdAdapterRoot* SetMdAdapter(MdAdapterRoot* root, FenneLin.Ctp.CtpProxy.MdAdapter t)
     {
         // Only the handle's Target is swapped; the handle value stored at root is left as it was,
         // so native code keeps the same slot.
@@ -358,7 +358,7 @@ internal partial class Module1
 
     [DebuggerStepThrough]
     [SecuritySafeCritical]
-    internal static unsafe c* AllocMdAdapterHandle(c* t)
+    internal static unsafe MdAdapterRoot* AllocMdAdapterHandle(MdAdapterRoot* t)
     {
         // The handle is allocated with a null Target; until SetMdAdapter runs, GetMdAdapter
         // returns null and a callback arriving then would fault on the delegate check.
@@ -369,7 +369,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal static unsafe void FreeTraderAdapterHandle(j* t)
+    internal static unsafe void FreeTraderAdapterHandle(TraderAdapterRoot* t)
     {
         // Same 32-bit handle slot as the Md side; after Free the slot is zeroed.
         GCHandle handle = GCHandle.FromIntPtr(new IntPtr(*(int*)t));
@@ -381,7 +381,7 @@ internal partial class Module1
     {
         // Trader callbacks use the same 4-byte offset from the native spi to the handle slot, and
         // GetTraderAdapter resolves the adapter from it.
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnFrontConnected_delegate != null)
         {
             GetTraderAdapter(root).raise_OnFrontConnected();
@@ -390,7 +390,7 @@ internal partial class Module1
 
     internal static unsafe void OnTraderFrontDisconnected(Native.CTraderSpi* t, int nReason)
     {
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnFrontDisconnected_delegate != null)
         {
             GetTraderAdapter(root).raise_OnFrontDisconnected(nReason);
@@ -399,7 +399,7 @@ internal partial class Module1
 
     internal static unsafe void OnTraderHeartBeatWarning(Native.CTraderSpi* t, int nTimeLapse)
     {
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnHeartBeatWarning_delegate != null)
         {
             GetTraderAdapter(root).raise_OnHeartBeatWarning(nTimeLapse);
@@ -408,7 +408,7 @@ internal partial class Module1
 
     internal static unsafe void OnTraderRspAuthenticate(Native.CTraderSpi* t, CThostFtdcRspAuthenticateField* pRspAuthenticateField, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnRspAuthenticate_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspAuthenticateField authenticate = null;
@@ -428,7 +428,7 @@ internal partial class Module1
 
     internal static unsafe void OnTraderRspUserLogin(Native.CTraderSpi* t, CThostFtdcRspUserLoginField* pRspUserLogin, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnRspUserLogin_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetRspUserLoginField login = null;
@@ -458,7 +458,7 @@ internal partial class Module1
 
     internal static unsafe void OnTraderRspUserLogout(Native.CTraderSpi* t, CThostFtdcUserLogoutField* pUserLogout, CThostFtdcRspInfoField* pRspInfo, int nRequestID, [MarshalAs(UnmanagedType.U1)] bool bIsLast)
     {
-        j* root = (j*)((byte*)t + 4);
+        TraderAdapterRoot* root = (TraderAdapterRoot*)((byte*)t + 4);
         if (GetTraderAdapter(root).OnRspUserLogout_delegate != null)
         {
             FenneLin.Ctp.CtpNet.CtpNetUserLogoutField logout = null;

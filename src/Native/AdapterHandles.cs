@@ -1,7 +1,7 @@
 /// <summary>
 /// MdAdapter's handle slot in a CMdSpi: the 4-byte value of the GCHandle that holds the adapter.
 /// </summary>
-internal struct c
+internal struct MdAdapterRoot
 {
     private int handle;
 }
@@ -10,7 +10,7 @@ internal struct c
 /// TraderAdapter's handle slot in a CTraderSpi: the 4-byte value of the GCHandle that holds the
 /// adapter.
 /// </summary>
-internal struct j
+internal struct TraderAdapterRoot
 {
     private int handle;
 }

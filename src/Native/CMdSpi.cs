@@ -9,7 +9,7 @@ namespace Native
     {
         private int vtable;
 
-        internal c Adapter;
+        internal MdAdapterRoot Adapter;
 
         internal static CMdSpi* New(FenneLin.Ctp.CtpProxy.MdAdapter adapter)
         {

@@ -9,7 +9,7 @@ namespace Native
     {
         private int vtable;
 
-        internal j Adapter;
+        internal TraderAdapterRoot Adapter;
 
         internal static CTraderSpi* New(FenneLin.Ctp.CtpProxy.TraderAdapter adapter)
         {
