@@ -11,17 +11,17 @@ using CtpNetInputOptionSelfCloseField = FenneLin.Ctp.CtpNet.CtpNetInputOptionSel
 using CtpNetInputOptionSelfCloseActionField = FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseActionField;
 using CtpNetInputCombActionField = FenneLin.Ctp.CtpNet.CtpNetInputCombActionField;
 
-using CThostFtdcOffsetFlagType = FenneLin.Ctp.CtpNet.CtpNetOffsetFlagType;
-using CThostFtdcHedgeFlagType = FenneLin.Ctp.CtpNet.CtpNetHedgeFlagType;
-using CThostFtdcActionTypeType = FenneLin.Ctp.CtpNet.CtpNetActionTypeType;
-using CThostFtdcPosiDirectionType = FenneLin.Ctp.CtpNet.CtpNetPosiDirectionType;
-using CThostFtdcExecOrderPositionFlagType = FenneLin.Ctp.CtpNet.CtpNetExecOrderPositionFlagType;
-using CThostFtdcExecOrderCloseFlagType = FenneLin.Ctp.CtpNet.CtpNetExecOrderCloseFlagType;
-using CThostFtdcActionFlagType = FenneLin.Ctp.CtpNet.CtpNetActionFlagType;
+using CtpNetOffsetFlagType = FenneLin.Ctp.CtpNet.CtpNetOffsetFlagType;
+using CtpNetHedgeFlagType = FenneLin.Ctp.CtpNet.CtpNetHedgeFlagType;
+using CtpNetActionTypeType = FenneLin.Ctp.CtpNet.CtpNetActionTypeType;
+using CtpNetPosiDirectionType = FenneLin.Ctp.CtpNet.CtpNetPosiDirectionType;
+using CtpNetExecOrderPositionFlagType = FenneLin.Ctp.CtpNet.CtpNetExecOrderPositionFlagType;
+using CtpNetExecOrderCloseFlagType = FenneLin.Ctp.CtpNet.CtpNetExecOrderCloseFlagType;
+using CtpNetActionFlagType = FenneLin.Ctp.CtpNet.CtpNetActionFlagType;
 
-using CThostFtdcOptSelfCloseFlagType = FenneLin.Ctp.CtpNet.CtpNetOptSelfCloseFlagType;
-using CThostFtdcDirectionType = FenneLin.Ctp.CtpNet.CtpNetDirectionType;
-using CThostFtdcCombDirectionType = FenneLin.Ctp.CtpNet.CtpNetCombDirectionType;
+using CtpNetOptSelfCloseFlagType = FenneLin.Ctp.CtpNet.CtpNetOptSelfCloseFlagType;
+using CtpNetDirectionType = FenneLin.Ctp.CtpNet.CtpNetDirectionType;
+using CtpNetCombDirectionType = FenneLin.Ctp.CtpNet.CtpNetCombDirectionType;
 
 using Native;
 
@@ -89,17 +89,17 @@ internal partial class Module1
 
                 // Flag fields are single bytes cast straight to the enum. A C# enum cast does not
                 // check the value, so a byte with no named member passes through unchanged.
-                pInputExecOrder_.OffsetFlag = ((CThostFtdcOffsetFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 113))));
+                pInputExecOrder_.OffsetFlag = ((CtpNetOffsetFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 113))));
 
-                pInputExecOrder_.HedgeFlag = ((CThostFtdcHedgeFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 114))));
+                pInputExecOrder_.HedgeFlag = ((CtpNetHedgeFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 114))));
 
-                pInputExecOrder_.ActionType = ((CThostFtdcActionTypeType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 115))));
+                pInputExecOrder_.ActionType = ((CtpNetActionTypeType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 115))));
 
-                pInputExecOrder_.PosiDirection = ((CThostFtdcPosiDirectionType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 116))));
+                pInputExecOrder_.PosiDirection = ((CtpNetPosiDirectionType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 116))));
 
-                pInputExecOrder_.ReservePositionFlag = ((CThostFtdcExecOrderPositionFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 117))));
+                pInputExecOrder_.ReservePositionFlag = ((CtpNetExecOrderPositionFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 117))));
 
-                pInputExecOrder_.CloseFlag = ((CThostFtdcExecOrderCloseFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 118))));
+                pInputExecOrder_.CloseFlag = ((CtpNetExecOrderCloseFlagType)(*((sbyte*)(((IntPtr)pInputExecOrder) + 118))));
 
                 if ((((IntPtr)pInputExecOrder) + 119) != IntPtr.Zero)
                 {
@@ -201,7 +201,7 @@ internal partial class Module1
 
                 // ActionFlag at 86 means ExecOrderSysID takes 21 bytes, 65 to 85. The one-byte
                 // flag is followed at once by UserID at 87.
-                pInputExecOrderAction_.ActionFlag = ((CThostFtdcActionFlagType)(*((sbyte*)(((IntPtr)pInputExecOrderAction) + 86))));
+                pInputExecOrderAction_.ActionFlag = ((CtpNetActionFlagType)(*((sbyte*)(((IntPtr)pInputExecOrderAction) + 86))));
 
                 if ((((IntPtr)pInputExecOrderAction) + 87) != IntPtr.Zero)
                 {
@@ -371,13 +371,13 @@ internal partial class Module1
 
                 // The ask and bid flags alternate per side: offset at 137 and 138, hedge at 139
                 // and 140. Swapping the offsets would silently swap the sides.
-                pInputQuote_.AskOffsetFlag = ((CThostFtdcOffsetFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 137))));
+                pInputQuote_.AskOffsetFlag = ((CtpNetOffsetFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 137))));
 
-                pInputQuote_.BidOffsetFlag = ((CThostFtdcOffsetFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 138))));
+                pInputQuote_.BidOffsetFlag = ((CtpNetOffsetFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 138))));
 
-                pInputQuote_.AskHedgeFlag = ((CThostFtdcHedgeFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 139))));
+                pInputQuote_.AskHedgeFlag = ((CtpNetHedgeFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 139))));
 
-                pInputQuote_.BidHedgeFlag = ((CThostFtdcHedgeFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 140))));
+                pInputQuote_.BidHedgeFlag = ((CtpNetHedgeFlagType)(*((sbyte*)(((IntPtr)pInputQuote) + 140))));
 
                 if ((((IntPtr)pInputQuote) + 141) != IntPtr.Zero)
                 {
@@ -480,7 +480,7 @@ internal partial class Module1
                 }
 
                 // QuoteSysID takes 65 to 85, so the one-byte ActionFlag lands at 86.
-                pInputQuoteAction_.ActionFlag = ((CThostFtdcActionFlagType)(*((sbyte*)(((IntPtr)pInputQuoteAction) + 86))));
+                pInputQuoteAction_.ActionFlag = ((CtpNetActionFlagType)(*((sbyte*)(((IntPtr)pInputQuoteAction) + 86))));
 
                 if ((((IntPtr)pInputQuoteAction) + 87) != IntPtr.Zero)
                 {
@@ -642,9 +642,9 @@ internal partial class Module1
 
                 // This record has only two one-byte flags, at 113 and 114, so ExchangeID moves to
                 // 115, four bytes earlier than in the exercise order.
-                pInputOptionSelfClose_.HedgeFlag = ((CThostFtdcHedgeFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfClose) + 113))));
+                pInputOptionSelfClose_.HedgeFlag = ((CtpNetHedgeFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfClose) + 113))));
 
-                pInputOptionSelfClose_.OptSelfCloseFlag = ((CThostFtdcOptSelfCloseFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfClose) + 114))));
+                pInputOptionSelfClose_.OptSelfCloseFlag = ((CtpNetOptSelfCloseFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfClose) + 114))));
 
                 if ((((IntPtr)pInputOptionSelfClose) + 115) != IntPtr.Zero)
                 {
@@ -743,7 +743,7 @@ internal partial class Module1
                 }
 
                 // ActionFlag is one byte at 86, after the 21-byte system id at 65.
-                pInputOptionSelfCloseAction_.ActionFlag = ((CThostFtdcActionFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfCloseAction) + 86))));
+                pInputOptionSelfCloseAction_.ActionFlag = ((CtpNetActionFlagType)(*((sbyte*)(((IntPtr)pInputOptionSelfCloseAction) + 86))));
 
                 if ((((IntPtr)pInputOptionSelfCloseAction) + 87) != IntPtr.Zero)
                 {
@@ -821,15 +821,15 @@ internal partial class Module1
 
                 // Direction is a single byte at 84. Volume, a 4-byte integer, is aligned to 88,
                 // which leaves bytes 85 to 87 unused.
-                pInputCombAction_.Direction = ((CThostFtdcDirectionType)(*((sbyte*)(((IntPtr)pInputCombAction) + 84))));
+                pInputCombAction_.Direction = ((CtpNetDirectionType)(*((sbyte*)(((IntPtr)pInputCombAction) + 84))));
 
                 pInputCombAction_.Volume = ((int)*((int*)(((IntPtr)pInputCombAction) + 88)));
 
                 // CombDirection and HedgeFlag are one byte each, at 92 and 93, directly after
                 // Volume.
-                pInputCombAction_.CombDirection = ((CThostFtdcCombDirectionType)(*((sbyte*)(((IntPtr)pInputCombAction) + 92))));
+                pInputCombAction_.CombDirection = ((CtpNetCombDirectionType)(*((sbyte*)(((IntPtr)pInputCombAction) + 92))));
 
-                pInputCombAction_.HedgeFlag = ((CThostFtdcHedgeFlagType)(*((sbyte*)(((IntPtr)pInputCombAction) + 93))));
+                pInputCombAction_.HedgeFlag = ((CtpNetHedgeFlagType)(*((sbyte*)(((IntPtr)pInputCombAction) + 93))));
 
                 if ((((IntPtr)pInputCombAction) + 94) != IntPtr.Zero)
                 {
