@@ -784,17 +784,17 @@ internal partial class Module1
 	/// </summary>
 	internal static void ThrowNestedModuleLoadException(System.Exception innerException, System.Exception nestedException)
 	{
-		throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+		throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
 	}
 
 	internal static void ThrowModuleLoadException(string errorMessage)
 	{
-		throw new b.ModuleLoadException(errorMessage);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
 	}
 
 	internal static void ThrowModuleLoadException(string errorMessage, System.Exception innerException)
 	{
-		throw new b.ModuleLoadException(errorMessage, innerException);
+		throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
 	}
 
 	/// <summary>
@@ -802,7 +802,7 @@ internal partial class Module1
 	/// </summary>
 	internal static void RegisterUnloadHandler(System.EventHandler handler)
 	{
-		b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+		CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
 	}
 
 	/// <summary>
@@ -872,42 +872,42 @@ internal partial class Module1
 	[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
 	internal static bool GetInitializedFlag()
 	{
-		return aq;
+		return initialized;
 	}
 
 	internal static void ResetProcessState()
 	{
-		av = 0;
+		processState = 0;
 	}
 
 	internal static void ResetUninitializeState()
 	{
-		ao = 0;
+		uninitializeState = 0;
 	}
 
 	internal static void ResetAppDomainFlag()
 	{
-		ay = false;
+		appDomainFlag = false;
 	}
 
 	internal static void ResetNativeProgress()
 	{
-		az = (b.Progress)0;
+		nativeProgress = (CrtImplementationDetails.Progress)0;
 	}
 
 	internal static void ResetPerProcessProgress()
 	{
-		aw = (b.Progress)0;
+		perProcessProgress = (CrtImplementationDetails.Progress)0;
 	}
 
 	internal static void ResetPerAppDomainProgress()
 	{
-		am = (b.Progress)0;
+		perAppDomainProgress = (CrtImplementationDetails.Progress)0;
 	}
 
 	internal static void ResetVtablesProgress()
 	{
-		ap = (b.Progress)0;
+		vtablesProgress = (CrtImplementationDetails.Progress)0;
 	}
 
 	/// <summary>
@@ -915,7 +915,7 @@ internal partial class Module1
 	/// this text.
 	/// </summary>
 	[System.Security.SecuritySafeCritical]
-	internal static unsafe void InitializeDefaultAppDomain(b.LanguageSupport* languageSupport)
+	internal static unsafe void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		iu((n*)languageSupport, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
 		ht();
@@ -927,7 +927,7 @@ internal partial class Module1
 	/// </summary>
 	[System.Diagnostics.DebuggerStepThrough]
 	[System.Security.SecurityCritical]
-	internal static unsafe void InitializeUninitializer(b.LanguageSupport* languageSupport)
+	internal static unsafe void InitializeUninitializer(CrtImplementationDetails.LanguageSupport* languageSupport)
 	{
 		iu((n*)languageSupport, "The C++ module failed to load during registration for the unload events.\n");
 		RegisterUnloadHandler(new System.EventHandler(OnDomainUnload));
@@ -949,11 +949,11 @@ internal partial class Module1
 	{
 		_exit_callback();
 		at = false;
-		if (ax)
+		if (nativeStartedInThisDomain)
 		{
 			_cexit();
 			__scrt_current_native_startup_state = (__scrt_native_startup_state)0;
-			ax = false;
+			nativeStartedInThisDomain = false;
 		}
 		ba = false;
 		return 0;
@@ -968,13 +968,13 @@ internal partial class Module1
 	[System.Security.SecurityCritical]
 	internal static void OnDomainUnload(object sender, System.EventArgs e)
 	{
-		// The exchange on ao makes the body run at most once, even if several unload events
-		// arrive. Nothing runs unless av is non-zero.
-		if (av != 0 && System.Threading.Interlocked.Exchange(ref ao, 1) == 0)
+		// The exchange on uninitializeState makes the body run at most once, even if several unload
+		// events arrive. Nothing runs unless processState is non-zero.
+		if (processState != 0 && System.Threading.Interlocked.Exchange(ref uninitializeState, 1) == 0)
 		{
 			// The decrement counts the domains still loaded. Only the domain that brings the count
 			// to zero runs the final step below, after its own exit callbacks.
-			var isLastDomain = System.Threading.Interlocked.Decrement(ref au) == 0;
+			var isLastDomain = System.Threading.Interlocked.Decrement(ref appDomainCount) == 0;
 			RunAppExitCallbacks();
 			if (isLastDomain)
 			{

@@ -11,29 +11,29 @@ internal partial class Module1
 
     internal static __scrt_native_startup_state __scrt_current_native_startup_state;
 
-    internal static bool aq;
+    internal static bool initialized;
 
     internal static bool at;
 
-    internal static bool ax;
+    internal static bool nativeStartedInThisDomain;
 
-    internal static bool ay;
+    internal static bool appDomainFlag;
 
     internal static bool ba;
 
-    internal static int ao;
+    internal static int uninitializeState;
 
-    internal static int au;
+    internal static int appDomainCount;
 
-    internal static int av;
+    internal static int processState;
 
-    internal static b.Progress am;
+    internal static CrtImplementationDetails.Progress perAppDomainProgress;
 
-    internal static b.Progress ap;
+    internal static CrtImplementationDetails.Progress vtablesProgress;
 
-    internal static b.Progress aw;
+    internal static CrtImplementationDetails.Progress perProcessProgress;
 
-    internal static b.Progress az;
+    internal static CrtImplementationDetails.Progress nativeProgress;
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
@@ -80,7 +80,7 @@ internal struct _EXCEPTION_POINTERS
 {
 }
 
-namespace b
+namespace CrtImplementationDetails
 {
     internal enum Progress
     {
