@@ -32,56 +32,56 @@ internal partial class Module1
             // up to the first NUL byte, so each native text slot must be NUL-terminated within its
             // own span. For example, TradeCode starts at 0 and BankID at 7, so TradeCode can hold
             // at most 6 characters plus the terminator.
-            var value2 = ptr + 7;
-            var value5 = ptr + 11;
-            var value6 = ptr + 16;
-            var value9 = ptr + 27;
-            var value12 = ptr + 58;
-            var value13 = ptr + 67;
-            var value16 = ptr + 76;
-            var value20 = ptr + 89;
+            var bankID = ptr + 7;
+            var bankBranchID = ptr + 11;
+            var brokerID = ptr + 16;
+            var brokerBranchID = ptr + 27;
+            var tradeDate = ptr + 58;
+            var tradeTime = ptr + 67;
+            var bankSerial = ptr + 76;
+            var tradingDay = ptr + 89;
             // Integer and double fields are read directly at their offsets. The offsets used (100,
             // 108, 384 and so on) are multiples of 4 or 8, which matches natural alignment for int
             // and double.
-            var value22 = *(int*)(ptr + 100);
+            var plateSerial = *(int*)(ptr + 100);
             // Single-byte codes are cast straight to the managed enums with no range check, so a
             // byte that has no named member still comes through as a numeric enum value.
-            var value23 = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 104));
-            var value24 = *(int*)(ptr + 108);
-            var value25 = ptr + 112;
-            var value27 = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 163));
-            var value28 = ptr + 164;
-            var value31 = (CtpNetCustTypeType)(*(sbyte*)(ptr + 215));
-            var value32 = ptr + 216;
-            var value33 = ptr + 257;
-            var value34 = ptr + 298;
-            var value35 = ptr + 311;
-            var value36 = *(int*)(ptr + 352);
-            var value37 = *(int*)(ptr + 356);
-            var value38 = ptr + 360;
-            var value41 = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 376));
-            var value42 = ptr + 377;
-            var value43 = *(double*)(ptr + 384);
-            var value44 = *(double*)(ptr + 392);
-            var value45 = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 400));
-            var value46 = *(double*)(ptr + 408);
-            var value47 = *(double*)(ptr + 416);
-            var value48 = ptr + 424;
-            var value63 = ptr + 553;
-            var value75 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 589));
-            var value76 = ptr + 590;
-            var value79 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 593));
-            var value80 = ptr + 594;
-            var value81 = ptr + 627;
-            var value85 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 668));
-            var value86 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 669));
-            var value87 = ptr + 670;
-            var value88 = *(int*)(ptr + 688);
-            var value89 = *(int*)(ptr + 692);
-            var value90 = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 696));
-            var value91 = *(int*)(ptr + 700);
-            var value92 = ptr + 704;
-            var value97 = ptr + 785;
+            var lastFragment = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 104));
+            var sessionID = *(int*)(ptr + 108);
+            var customerName = ptr + 112;
+            var idCardType = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 163));
+            var identifiedCardNo = ptr + 164;
+            var custType = (CtpNetCustTypeType)(*(sbyte*)(ptr + 215));
+            var bankAccount = ptr + 216;
+            var bankPassWord = ptr + 257;
+            var accountID = ptr + 298;
+            var password = ptr + 311;
+            var installID = *(int*)(ptr + 352);
+            var futureSerial = *(int*)(ptr + 356);
+            var userID = ptr + 360;
+            var verifyCertNoFlag = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 376));
+            var currencyID = ptr + 377;
+            var tradeAmount = *(double*)(ptr + 384);
+            var futureFetchAmount = *(double*)(ptr + 392);
+            var feePayFlag = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 400));
+            var custFee = *(double*)(ptr + 408);
+            var brokerFee = *(double*)(ptr + 416);
+            var message = ptr + 424;
+            var digest = ptr + 553;
+            var bankAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 589));
+            var deviceID = ptr + 590;
+            var bankSecuAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 593));
+            var brokerIDByBank = ptr + 594;
+            var bankSecuAcc = ptr + 627;
+            var bankPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 668));
+            var secuPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 669));
+            var operNo = ptr + 670;
+            var requestID = *(int*)(ptr + 688);
+            var tID = *(int*)(ptr + 692);
+            var transferStatus = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 696));
+            var errorID = *(int*)(ptr + 700);
+            var errorMsg = ptr + 704;
+            var longCustomerName = ptr + 785;
 
             ctpNetRspTransferField = new CtpNetRspTransferField();
             // Offset 0 is the record start and is decoded without the guard the other text fields
@@ -89,125 +89,125 @@ internal partial class Module1
             ctpNetRspTransferField.TradeCode = new string((sbyte*)ptr);
             // A pointer computed as base plus a positive offset is non-null whenever the base is
             // non-null, so this branch is taken for every non-null record.
-            if (value2 != null)
+            if (bankID != null)
             {
-                ctpNetRspTransferField.BankID = new string((sbyte*)value2);
+                ctpNetRspTransferField.BankID = new string((sbyte*)bankID);
             }
-            if (value5 != null)
+            if (bankBranchID != null)
             {
-                ctpNetRspTransferField.BankBranchID = new string((sbyte*)value5);
+                ctpNetRspTransferField.BankBranchID = new string((sbyte*)bankBranchID);
             }
-            if (value6 != null)
+            if (brokerID != null)
             {
-                ctpNetRspTransferField.BrokerID = new string((sbyte*)value6);
+                ctpNetRspTransferField.BrokerID = new string((sbyte*)brokerID);
             }
-            if (value9 != null)
+            if (brokerBranchID != null)
             {
-                ctpNetRspTransferField.BrokerBranchID = new string((sbyte*)value9);
+                ctpNetRspTransferField.BrokerBranchID = new string((sbyte*)brokerBranchID);
             }
-            if (value12 != null)
+            if (tradeDate != null)
             {
-                ctpNetRspTransferField.TradeDate = new string((sbyte*)value12);
+                ctpNetRspTransferField.TradeDate = new string((sbyte*)tradeDate);
             }
-            if (value13 != null)
+            if (tradeTime != null)
             {
-                ctpNetRspTransferField.TradeTime = new string((sbyte*)value13);
+                ctpNetRspTransferField.TradeTime = new string((sbyte*)tradeTime);
             }
-            if (value16 != null)
+            if (bankSerial != null)
             {
-                ctpNetRspTransferField.BankSerial = new string((sbyte*)value16);
+                ctpNetRspTransferField.BankSerial = new string((sbyte*)bankSerial);
             }
-            if (value20 != null)
+            if (tradingDay != null)
             {
-                ctpNetRspTransferField.TradingDay = new string((sbyte*)value20);
+                ctpNetRspTransferField.TradingDay = new string((sbyte*)tradingDay);
             }
             // Scalar fields are assigned as read, so a zero in the native record appears as zero
             // here, not as "missing".
-            ctpNetRspTransferField.PlateSerial = value22;
-            ctpNetRspTransferField.LastFragment = value23;
-            ctpNetRspTransferField.SessionID = value24;
-            if (value25 != null)
+            ctpNetRspTransferField.PlateSerial = plateSerial;
+            ctpNetRspTransferField.LastFragment = lastFragment;
+            ctpNetRspTransferField.SessionID = sessionID;
+            if (customerName != null)
             {
-                ctpNetRspTransferField.CustomerName = new string((sbyte*)value25);
+                ctpNetRspTransferField.CustomerName = new string((sbyte*)customerName);
             }
-            ctpNetRspTransferField.IdCardType = value27;
-            if (value28 != null)
+            ctpNetRspTransferField.IdCardType = idCardType;
+            if (identifiedCardNo != null)
             {
-                ctpNetRspTransferField.IdentifiedCardNo = new string((sbyte*)value28);
+                ctpNetRspTransferField.IdentifiedCardNo = new string((sbyte*)identifiedCardNo);
             }
-            ctpNetRspTransferField.CustType = value31;
-            if (value32 != null)
+            ctpNetRspTransferField.CustType = custType;
+            if (bankAccount != null)
             {
-                ctpNetRspTransferField.BankAccount = new string((sbyte*)value32);
+                ctpNetRspTransferField.BankAccount = new string((sbyte*)bankAccount);
             }
-            if (value33 != null)
+            if (bankPassWord != null)
             {
-                ctpNetRspTransferField.BankPassWord = new string((sbyte*)value33);
+                ctpNetRspTransferField.BankPassWord = new string((sbyte*)bankPassWord);
             }
-            if (value34 != null)
+            if (accountID != null)
             {
-                ctpNetRspTransferField.AccountID = new string((sbyte*)value34);
+                ctpNetRspTransferField.AccountID = new string((sbyte*)accountID);
             }
-            if (value35 != null)
+            if (password != null)
             {
-                ctpNetRspTransferField.Password = new string((sbyte*)value35);
+                ctpNetRspTransferField.Password = new string((sbyte*)password);
             }
-            ctpNetRspTransferField.InstallID = value36;
-            ctpNetRspTransferField.FutureSerial = value37;
-            if (value38 != null)
+            ctpNetRspTransferField.InstallID = installID;
+            ctpNetRspTransferField.FutureSerial = futureSerial;
+            if (userID != null)
             {
-                ctpNetRspTransferField.UserID = new string((sbyte*)value38);
+                ctpNetRspTransferField.UserID = new string((sbyte*)userID);
             }
-            ctpNetRspTransferField.VerifyCertNoFlag = value41;
-            if (value42 != null)
+            ctpNetRspTransferField.VerifyCertNoFlag = verifyCertNoFlag;
+            if (currencyID != null)
             {
-                ctpNetRspTransferField.CurrencyID = new string((sbyte*)value42);
+                ctpNetRspTransferField.CurrencyID = new string((sbyte*)currencyID);
             }
             // Amounts and fees are copied as raw doubles with no rounding or scaling.
-            ctpNetRspTransferField.TradeAmount = value43;
-            ctpNetRspTransferField.FutureFetchAmount = value44;
-            ctpNetRspTransferField.FeePayFlag = value45;
-            ctpNetRspTransferField.CustFee = value46;
-            ctpNetRspTransferField.BrokerFee = value47;
-            if (value48 != null)
+            ctpNetRspTransferField.TradeAmount = tradeAmount;
+            ctpNetRspTransferField.FutureFetchAmount = futureFetchAmount;
+            ctpNetRspTransferField.FeePayFlag = feePayFlag;
+            ctpNetRspTransferField.CustFee = custFee;
+            ctpNetRspTransferField.BrokerFee = brokerFee;
+            if (message != null)
             {
-                ctpNetRspTransferField.Message = new string((sbyte*)value48);
+                ctpNetRspTransferField.Message = new string((sbyte*)message);
             }
-            if (value63 != null)
+            if (digest != null)
             {
-                ctpNetRspTransferField.Digest = new string((sbyte*)value63);
+                ctpNetRspTransferField.Digest = new string((sbyte*)digest);
             }
-            ctpNetRspTransferField.BankAccType = value75;
-            if (value76 != null)
+            ctpNetRspTransferField.BankAccType = bankAccType;
+            if (deviceID != null)
             {
-                ctpNetRspTransferField.DeviceID = new string((sbyte*)value76);
+                ctpNetRspTransferField.DeviceID = new string((sbyte*)deviceID);
             }
-            ctpNetRspTransferField.BankSecuAccType = value79;
-            if (value80 != null)
+            ctpNetRspTransferField.BankSecuAccType = bankSecuAccType;
+            if (brokerIDByBank != null)
             {
-                ctpNetRspTransferField.BrokerIDByBank = new string((sbyte*)value80);
+                ctpNetRspTransferField.BrokerIDByBank = new string((sbyte*)brokerIDByBank);
             }
-            if (value81 != null)
+            if (bankSecuAcc != null)
             {
-                ctpNetRspTransferField.BankSecuAcc = new string((sbyte*)value81);
+                ctpNetRspTransferField.BankSecuAcc = new string((sbyte*)bankSecuAcc);
             }
-            ctpNetRspTransferField.BankPwdFlag = value85;
-            ctpNetRspTransferField.SecuPwdFlag = value86;
-            if (value87 != null)
+            ctpNetRspTransferField.BankPwdFlag = bankPwdFlag;
+            ctpNetRspTransferField.SecuPwdFlag = secuPwdFlag;
+            if (operNo != null)
             {
-                ctpNetRspTransferField.OperNo = new string((sbyte*)value87);
+                ctpNetRspTransferField.OperNo = new string((sbyte*)operNo);
             }
-            ctpNetRspTransferField.RequestID = value88;
-            ctpNetRspTransferField.TID = value89;
-            ctpNetRspTransferField.TransferStatus = value90;
-            ctpNetRspTransferField.ErrorID = value91;
-            if (value92 != null)
+            ctpNetRspTransferField.RequestID = requestID;
+            ctpNetRspTransferField.TID = tID;
+            ctpNetRspTransferField.TransferStatus = transferStatus;
+            ctpNetRspTransferField.ErrorID = errorID;
+            if (errorMsg != null)
             {
-                ctpNetRspTransferField.ErrorMsg = new string((sbyte*)value92);
+                ctpNetRspTransferField.ErrorMsg = new string((sbyte*)errorMsg);
             }
-            if (value97 != null)
+            if (longCustomerName != null)
             {
-                ctpNetRspTransferField.LongCustomerName = new string((sbyte*)value97);
+                ctpNetRspTransferField.LongCustomerName = new string((sbyte*)longCustomerName);
             }
         }
         else
@@ -240,171 +240,171 @@ internal partial class Module1
             // The offsets below are identical to the bank-to-futures handler because both read the
             // same native transfer record.
             var ptr = (byte*)pRspTransfer;
-            var value2 = ptr + 7;
-            var value5 = ptr + 11;
-            var value6 = ptr + 16;
-            var value9 = ptr + 27;
-            var value12 = ptr + 58;
-            var value13 = ptr + 67;
-            var value16 = ptr + 76;
-            var value20 = ptr + 89;
-            var value22 = *(int*)(ptr + 100);
-            var value23 = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 104));
-            var value24 = *(int*)(ptr + 108);
-            var value25 = ptr + 112;
-            var value27 = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 163));
-            var value28 = ptr + 164;
-            var value31 = (CtpNetCustTypeType)(*(sbyte*)(ptr + 215));
-            var value32 = ptr + 216;
-            var value33 = ptr + 257;
-            var value34 = ptr + 298;
-            var value35 = ptr + 311;
-            var value36 = *(int*)(ptr + 352);
-            var value37 = *(int*)(ptr + 356);
-            var value38 = ptr + 360;
-            var value41 = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 376));
-            var value42 = ptr + 377;
-            var value43 = *(double*)(ptr + 384);
-            var value44 = *(double*)(ptr + 392);
-            var value45 = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 400));
-            var value46 = *(double*)(ptr + 408);
-            var value47 = *(double*)(ptr + 416);
-            var value48 = ptr + 424;
-            var value63 = ptr + 553;
-            var value75 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 589));
-            var value76 = ptr + 590;
-            var value79 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 593));
-            var value80 = ptr + 594;
-            var value81 = ptr + 627;
-            var value85 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 668));
-            var value86 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 669));
-            var value87 = ptr + 670;
-            var value88 = *(int*)(ptr + 688);
-            var value89 = *(int*)(ptr + 692);
-            var value90 = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 696));
-            var value91 = *(int*)(ptr + 700);
-            var value92 = ptr + 704;
-            var value97 = ptr + 785;
+            var bankID = ptr + 7;
+            var bankBranchID = ptr + 11;
+            var brokerID = ptr + 16;
+            var brokerBranchID = ptr + 27;
+            var tradeDate = ptr + 58;
+            var tradeTime = ptr + 67;
+            var bankSerial = ptr + 76;
+            var tradingDay = ptr + 89;
+            var plateSerial = *(int*)(ptr + 100);
+            var lastFragment = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 104));
+            var sessionID = *(int*)(ptr + 108);
+            var customerName = ptr + 112;
+            var idCardType = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 163));
+            var identifiedCardNo = ptr + 164;
+            var custType = (CtpNetCustTypeType)(*(sbyte*)(ptr + 215));
+            var bankAccount = ptr + 216;
+            var bankPassWord = ptr + 257;
+            var accountID = ptr + 298;
+            var password = ptr + 311;
+            var installID = *(int*)(ptr + 352);
+            var futureSerial = *(int*)(ptr + 356);
+            var userID = ptr + 360;
+            var verifyCertNoFlag = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 376));
+            var currencyID = ptr + 377;
+            var tradeAmount = *(double*)(ptr + 384);
+            var futureFetchAmount = *(double*)(ptr + 392);
+            var feePayFlag = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 400));
+            var custFee = *(double*)(ptr + 408);
+            var brokerFee = *(double*)(ptr + 416);
+            var message = ptr + 424;
+            var digest = ptr + 553;
+            var bankAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 589));
+            var deviceID = ptr + 590;
+            var bankSecuAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 593));
+            var brokerIDByBank = ptr + 594;
+            var bankSecuAcc = ptr + 627;
+            var bankPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 668));
+            var secuPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 669));
+            var operNo = ptr + 670;
+            var requestID = *(int*)(ptr + 688);
+            var tID = *(int*)(ptr + 692);
+            var transferStatus = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 696));
+            var errorID = *(int*)(ptr + 700);
+            var errorMsg = ptr + 704;
+            var longCustomerName = ptr + 785;
 
             ctpNetRspTransferField = new CtpNetRspTransferField();
             // TradeCode is read from offset 0, the start of the record, and again has no guard.
             ctpNetRspTransferField.TradeCode = new string((sbyte*)ptr);
-            if (value2 != null)
+            if (bankID != null)
             {
-                ctpNetRspTransferField.BankID = new string((sbyte*)value2);
+                ctpNetRspTransferField.BankID = new string((sbyte*)bankID);
             }
-            if (value5 != null)
+            if (bankBranchID != null)
             {
-                ctpNetRspTransferField.BankBranchID = new string((sbyte*)value5);
+                ctpNetRspTransferField.BankBranchID = new string((sbyte*)bankBranchID);
             }
-            if (value6 != null)
+            if (brokerID != null)
             {
-                ctpNetRspTransferField.BrokerID = new string((sbyte*)value6);
+                ctpNetRspTransferField.BrokerID = new string((sbyte*)brokerID);
             }
-            if (value9 != null)
+            if (brokerBranchID != null)
             {
-                ctpNetRspTransferField.BrokerBranchID = new string((sbyte*)value9);
+                ctpNetRspTransferField.BrokerBranchID = new string((sbyte*)brokerBranchID);
             }
-            if (value12 != null)
+            if (tradeDate != null)
             {
-                ctpNetRspTransferField.TradeDate = new string((sbyte*)value12);
+                ctpNetRspTransferField.TradeDate = new string((sbyte*)tradeDate);
             }
-            if (value13 != null)
+            if (tradeTime != null)
             {
-                ctpNetRspTransferField.TradeTime = new string((sbyte*)value13);
+                ctpNetRspTransferField.TradeTime = new string((sbyte*)tradeTime);
             }
-            if (value16 != null)
+            if (bankSerial != null)
             {
-                ctpNetRspTransferField.BankSerial = new string((sbyte*)value16);
+                ctpNetRspTransferField.BankSerial = new string((sbyte*)bankSerial);
             }
-            if (value20 != null)
+            if (tradingDay != null)
             {
-                ctpNetRspTransferField.TradingDay = new string((sbyte*)value20);
+                ctpNetRspTransferField.TradingDay = new string((sbyte*)tradingDay);
             }
-            ctpNetRspTransferField.PlateSerial = value22;
-            ctpNetRspTransferField.LastFragment = value23;
-            ctpNetRspTransferField.SessionID = value24;
-            if (value25 != null)
+            ctpNetRspTransferField.PlateSerial = plateSerial;
+            ctpNetRspTransferField.LastFragment = lastFragment;
+            ctpNetRspTransferField.SessionID = sessionID;
+            if (customerName != null)
             {
-                ctpNetRspTransferField.CustomerName = new string((sbyte*)value25);
+                ctpNetRspTransferField.CustomerName = new string((sbyte*)customerName);
             }
-            ctpNetRspTransferField.IdCardType = value27;
-            if (value28 != null)
+            ctpNetRspTransferField.IdCardType = idCardType;
+            if (identifiedCardNo != null)
             {
-                ctpNetRspTransferField.IdentifiedCardNo = new string((sbyte*)value28);
+                ctpNetRspTransferField.IdentifiedCardNo = new string((sbyte*)identifiedCardNo);
             }
-            ctpNetRspTransferField.CustType = value31;
-            if (value32 != null)
+            ctpNetRspTransferField.CustType = custType;
+            if (bankAccount != null)
             {
-                ctpNetRspTransferField.BankAccount = new string((sbyte*)value32);
+                ctpNetRspTransferField.BankAccount = new string((sbyte*)bankAccount);
             }
-            if (value33 != null)
+            if (bankPassWord != null)
             {
-                ctpNetRspTransferField.BankPassWord = new string((sbyte*)value33);
+                ctpNetRspTransferField.BankPassWord = new string((sbyte*)bankPassWord);
             }
-            if (value34 != null)
+            if (accountID != null)
             {
-                ctpNetRspTransferField.AccountID = new string((sbyte*)value34);
+                ctpNetRspTransferField.AccountID = new string((sbyte*)accountID);
             }
-            if (value35 != null)
+            if (password != null)
             {
-                ctpNetRspTransferField.Password = new string((sbyte*)value35);
+                ctpNetRspTransferField.Password = new string((sbyte*)password);
             }
-            ctpNetRspTransferField.InstallID = value36;
-            ctpNetRspTransferField.FutureSerial = value37;
-            if (value38 != null)
+            ctpNetRspTransferField.InstallID = installID;
+            ctpNetRspTransferField.FutureSerial = futureSerial;
+            if (userID != null)
             {
-                ctpNetRspTransferField.UserID = new string((sbyte*)value38);
+                ctpNetRspTransferField.UserID = new string((sbyte*)userID);
             }
-            ctpNetRspTransferField.VerifyCertNoFlag = value41;
-            if (value42 != null)
+            ctpNetRspTransferField.VerifyCertNoFlag = verifyCertNoFlag;
+            if (currencyID != null)
             {
-                ctpNetRspTransferField.CurrencyID = new string((sbyte*)value42);
+                ctpNetRspTransferField.CurrencyID = new string((sbyte*)currencyID);
             }
-            ctpNetRspTransferField.TradeAmount = value43;
-            ctpNetRspTransferField.FutureFetchAmount = value44;
-            ctpNetRspTransferField.FeePayFlag = value45;
-            ctpNetRspTransferField.CustFee = value46;
-            ctpNetRspTransferField.BrokerFee = value47;
-            if (value48 != null)
+            ctpNetRspTransferField.TradeAmount = tradeAmount;
+            ctpNetRspTransferField.FutureFetchAmount = futureFetchAmount;
+            ctpNetRspTransferField.FeePayFlag = feePayFlag;
+            ctpNetRspTransferField.CustFee = custFee;
+            ctpNetRspTransferField.BrokerFee = brokerFee;
+            if (message != null)
             {
-                ctpNetRspTransferField.Message = new string((sbyte*)value48);
+                ctpNetRspTransferField.Message = new string((sbyte*)message);
             }
-            if (value63 != null)
+            if (digest != null)
             {
-                ctpNetRspTransferField.Digest = new string((sbyte*)value63);
+                ctpNetRspTransferField.Digest = new string((sbyte*)digest);
             }
-            ctpNetRspTransferField.BankAccType = value75;
-            if (value76 != null)
+            ctpNetRspTransferField.BankAccType = bankAccType;
+            if (deviceID != null)
             {
-                ctpNetRspTransferField.DeviceID = new string((sbyte*)value76);
+                ctpNetRspTransferField.DeviceID = new string((sbyte*)deviceID);
             }
-            ctpNetRspTransferField.BankSecuAccType = value79;
-            if (value80 != null)
+            ctpNetRspTransferField.BankSecuAccType = bankSecuAccType;
+            if (brokerIDByBank != null)
             {
-                ctpNetRspTransferField.BrokerIDByBank = new string((sbyte*)value80);
+                ctpNetRspTransferField.BrokerIDByBank = new string((sbyte*)brokerIDByBank);
             }
-            if (value81 != null)
+            if (bankSecuAcc != null)
             {
-                ctpNetRspTransferField.BankSecuAcc = new string((sbyte*)value81);
+                ctpNetRspTransferField.BankSecuAcc = new string((sbyte*)bankSecuAcc);
             }
-            ctpNetRspTransferField.BankPwdFlag = value85;
-            ctpNetRspTransferField.SecuPwdFlag = value86;
-            if (value87 != null)
+            ctpNetRspTransferField.BankPwdFlag = bankPwdFlag;
+            ctpNetRspTransferField.SecuPwdFlag = secuPwdFlag;
+            if (operNo != null)
             {
-                ctpNetRspTransferField.OperNo = new string((sbyte*)value87);
+                ctpNetRspTransferField.OperNo = new string((sbyte*)operNo);
             }
-            ctpNetRspTransferField.RequestID = value88;
-            ctpNetRspTransferField.TID = value89;
-            ctpNetRspTransferField.TransferStatus = value90;
-            ctpNetRspTransferField.ErrorID = value91;
-            if (value92 != null)
+            ctpNetRspTransferField.RequestID = requestID;
+            ctpNetRspTransferField.TID = tID;
+            ctpNetRspTransferField.TransferStatus = transferStatus;
+            ctpNetRspTransferField.ErrorID = errorID;
+            if (errorMsg != null)
             {
-                ctpNetRspTransferField.ErrorMsg = new string((sbyte*)value92);
+                ctpNetRspTransferField.ErrorMsg = new string((sbyte*)errorMsg);
             }
-            if (value97 != null)
+            if (longCustomerName != null)
             {
-                ctpNetRspTransferField.LongCustomerName = new string((sbyte*)value97);
+                ctpNetRspTransferField.LongCustomerName = new string((sbyte*)longCustomerName);
             }
         }
         else
@@ -437,198 +437,198 @@ internal partial class Module1
             var ptr = (byte*)pRspRepeal;
             // The reversal count and interval are the first two 4-byte integers at offsets 0 and
             // 4.
-            var value1 = *(int*)ptr;
-            var value2 = *(int*)(ptr + 4);
+            var repealTimeInterval = *(int*)ptr;
+            var repealedTimes = *(int*)(ptr + 4);
             // Two one-byte flags sit at offsets 8 and 9. The next integer is read at 12, so bytes
             // 10 and 11 are not read.
-            var value3 = (CtpNetBankRepealFlagType)(*(sbyte*)(ptr + 8));
-            var value4 = (CtpNetBrokerRepealFlagType)(*(sbyte*)(ptr + 9));
-            var value5 = *(int*)(ptr + 12);
-            var value6 = ptr + 16;
+            var bankRepealFlag = (CtpNetBankRepealFlagType)(*(sbyte*)(ptr + 8));
+            var brokerRepealFlag = (CtpNetBrokerRepealFlagType)(*(sbyte*)(ptr + 9));
+            var plateRepealSerial = *(int*)(ptr + 12);
+            var bankRepealSerial = ptr + 16;
             // FutureRepealSerial at 32 ends the 16-byte text slot that starts at 16.
-            var value8 = *(int*)(ptr + 32);
-            var value9 = ptr + 36;
-            var value12 = ptr + 43;
-            var value15 = ptr + 47;
-            var value18 = ptr + 52;
-            var value21 = ptr + 63;
-            var value24 = ptr + 94;
-            var value25 = ptr + 103;
-            var value28 = ptr + 112;
-            var value32 = ptr + 125;
-            var value34 = *(int*)(ptr + 136);
-            var value35 = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 140));
-            var value36 = *(int*)(ptr + 144);
-            var value37 = ptr + 148;
-            var value39 = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 199));
-            var value40 = ptr + 200;
-            var value43 = (CtpNetCustTypeType)(*(sbyte*)(ptr + 251));
-            var value44 = ptr + 252;
-            var value45 = ptr + 293;
-            var value46 = ptr + 334;
-            var value47 = ptr + 347;
-            var value48 = *(int*)(ptr + 388);
-            var value49 = *(int*)(ptr + 392);
-            var value50 = ptr + 396;
-            var value53 = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 412));
-            var value54 = ptr + 413;
+            var futureRepealSerial = *(int*)(ptr + 32);
+            var tradeCode = ptr + 36;
+            var bankID = ptr + 43;
+            var bankBranchID = ptr + 47;
+            var brokerID = ptr + 52;
+            var brokerBranchID = ptr + 63;
+            var tradeDate = ptr + 94;
+            var tradeTime = ptr + 103;
+            var bankSerial = ptr + 112;
+            var tradingDay = ptr + 125;
+            var plateSerial = *(int*)(ptr + 136);
+            var lastFragment = (CtpNetLastFragmentType)(*(sbyte*)(ptr + 140));
+            var sessionID = *(int*)(ptr + 144);
+            var customerName = ptr + 148;
+            var idCardType = (CtpNetIdCardTypeType)(*(sbyte*)(ptr + 199));
+            var identifiedCardNo = ptr + 200;
+            var custType = (CtpNetCustTypeType)(*(sbyte*)(ptr + 251));
+            var bankAccount = ptr + 252;
+            var bankPassWord = ptr + 293;
+            var accountID = ptr + 334;
+            var password = ptr + 347;
+            var installID = *(int*)(ptr + 388);
+            var futureSerial = *(int*)(ptr + 392);
+            var userID = ptr + 396;
+            var verifyCertNoFlag = (CtpNetYesNoIndicatorType)(*(sbyte*)(ptr + 412));
+            var currencyID = ptr + 413;
             // The doubles here start at 424 rather than following on from the CurrencyID slot at
             // 413, keeping them 8-byte aligned.
-            var value55 = *(double*)(ptr + 424);
-            var value56 = *(double*)(ptr + 432);
-            var value57 = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 440));
-            var value58 = *(double*)(ptr + 448);
-            var value59 = *(double*)(ptr + 456);
-            var value60 = ptr + 464;
-            var value75 = ptr + 593;
-            var value87 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 629));
-            var value88 = ptr + 630;
-            var value91 = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 633));
-            var value92 = ptr + 634;
-            var value93 = ptr + 667;
-            var value97 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 708));
-            var value98 = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 709));
-            var value99 = ptr + 710;
-            var value100 = *(int*)(ptr + 728);
-            var value101 = *(int*)(ptr + 732);
-            var value102 = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 736));
-            var value103 = *(int*)(ptr + 740);
-            var value104 = ptr + 744;
-            var value109 = ptr + 825;
+            var tradeAmount = *(double*)(ptr + 424);
+            var futureFetchAmount = *(double*)(ptr + 432);
+            var feePayFlag = (CtpNetFeePayFlagType)(*(sbyte*)(ptr + 440));
+            var custFee = *(double*)(ptr + 448);
+            var brokerFee = *(double*)(ptr + 456);
+            var message = ptr + 464;
+            var digest = ptr + 593;
+            var bankAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 629));
+            var deviceID = ptr + 630;
+            var bankSecuAccType = (CtpNetBankAccTypeType)(*(sbyte*)(ptr + 633));
+            var brokerIDByBank = ptr + 634;
+            var bankSecuAcc = ptr + 667;
+            var bankPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 708));
+            var secuPwdFlag = (CtpNetPwdFlagType)(*(sbyte*)(ptr + 709));
+            var operNo = ptr + 710;
+            var requestID = *(int*)(ptr + 728);
+            var tID = *(int*)(ptr + 732);
+            var transferStatus = (CtpNetTransferStatusType)(*(sbyte*)(ptr + 736));
+            var errorID = *(int*)(ptr + 740);
+            var errorMsg = ptr + 744;
+            var longCustomerName = ptr + 825;
 
             // From this point on, the fields are filled in the same order as in the transfer
             // handlers.
             ctpNetRspRepealField = new CtpNetRspRepealField();
-            ctpNetRspRepealField.RepealTimeInterval = value1;
-            ctpNetRspRepealField.RepealedTimes = value2;
-            ctpNetRspRepealField.BankRepealFlag = value3;
-            ctpNetRspRepealField.BrokerRepealFlag = value4;
-            ctpNetRspRepealField.PlateRepealSerial = value5;
-            if (value6 != null)
+            ctpNetRspRepealField.RepealTimeInterval = repealTimeInterval;
+            ctpNetRspRepealField.RepealedTimes = repealedTimes;
+            ctpNetRspRepealField.BankRepealFlag = bankRepealFlag;
+            ctpNetRspRepealField.BrokerRepealFlag = brokerRepealFlag;
+            ctpNetRspRepealField.PlateRepealSerial = plateRepealSerial;
+            if (bankRepealSerial != null)
             {
-                ctpNetRspRepealField.BankRepealSerial = new string((sbyte*)value6);
+                ctpNetRspRepealField.BankRepealSerial = new string((sbyte*)bankRepealSerial);
             }
-            ctpNetRspRepealField.FutureRepealSerial = value8;
-            if (value9 != null)
+            ctpNetRspRepealField.FutureRepealSerial = futureRepealSerial;
+            if (tradeCode != null)
             {
-                ctpNetRspRepealField.TradeCode = new string((sbyte*)value9);
+                ctpNetRspRepealField.TradeCode = new string((sbyte*)tradeCode);
             }
-            if (value12 != null)
+            if (bankID != null)
             {
-                ctpNetRspRepealField.BankID = new string((sbyte*)value12);
+                ctpNetRspRepealField.BankID = new string((sbyte*)bankID);
             }
-            if (value15 != null)
+            if (bankBranchID != null)
             {
-                ctpNetRspRepealField.BankBranchID = new string((sbyte*)value15);
+                ctpNetRspRepealField.BankBranchID = new string((sbyte*)bankBranchID);
             }
-            if (value18 != null)
+            if (brokerID != null)
             {
-                ctpNetRspRepealField.BrokerID = new string((sbyte*)value18);
+                ctpNetRspRepealField.BrokerID = new string((sbyte*)brokerID);
             }
-            if (value21 != null)
+            if (brokerBranchID != null)
             {
-                ctpNetRspRepealField.BrokerBranchID = new string((sbyte*)value21);
+                ctpNetRspRepealField.BrokerBranchID = new string((sbyte*)brokerBranchID);
             }
-            if (value24 != null)
+            if (tradeDate != null)
             {
-                ctpNetRspRepealField.TradeDate = new string((sbyte*)value24);
+                ctpNetRspRepealField.TradeDate = new string((sbyte*)tradeDate);
             }
-            if (value25 != null)
+            if (tradeTime != null)
             {
-                ctpNetRspRepealField.TradeTime = new string((sbyte*)value25);
+                ctpNetRspRepealField.TradeTime = new string((sbyte*)tradeTime);
             }
-            if (value28 != null)
+            if (bankSerial != null)
             {
-                ctpNetRspRepealField.BankSerial = new string((sbyte*)value28);
+                ctpNetRspRepealField.BankSerial = new string((sbyte*)bankSerial);
             }
-            if (value32 != null)
+            if (tradingDay != null)
             {
-                ctpNetRspRepealField.TradingDay = new string((sbyte*)value32);
+                ctpNetRspRepealField.TradingDay = new string((sbyte*)tradingDay);
             }
-            ctpNetRspRepealField.PlateSerial = value34;
-            ctpNetRspRepealField.LastFragment = value35;
-            ctpNetRspRepealField.SessionID = value36;
-            if (value37 != null)
+            ctpNetRspRepealField.PlateSerial = plateSerial;
+            ctpNetRspRepealField.LastFragment = lastFragment;
+            ctpNetRspRepealField.SessionID = sessionID;
+            if (customerName != null)
             {
-                ctpNetRspRepealField.CustomerName = new string((sbyte*)value37);
+                ctpNetRspRepealField.CustomerName = new string((sbyte*)customerName);
             }
-            ctpNetRspRepealField.IdCardType = value39;
-            if (value40 != null)
+            ctpNetRspRepealField.IdCardType = idCardType;
+            if (identifiedCardNo != null)
             {
-                ctpNetRspRepealField.IdentifiedCardNo = new string((sbyte*)value40);
+                ctpNetRspRepealField.IdentifiedCardNo = new string((sbyte*)identifiedCardNo);
             }
-            ctpNetRspRepealField.CustType = value43;
-            if (value44 != null)
+            ctpNetRspRepealField.CustType = custType;
+            if (bankAccount != null)
             {
-                ctpNetRspRepealField.BankAccount = new string((sbyte*)value44);
+                ctpNetRspRepealField.BankAccount = new string((sbyte*)bankAccount);
             }
-            if (value45 != null)
+            if (bankPassWord != null)
             {
-                ctpNetRspRepealField.BankPassWord = new string((sbyte*)value45);
+                ctpNetRspRepealField.BankPassWord = new string((sbyte*)bankPassWord);
             }
-            if (value46 != null)
+            if (accountID != null)
             {
-                ctpNetRspRepealField.AccountID = new string((sbyte*)value46);
+                ctpNetRspRepealField.AccountID = new string((sbyte*)accountID);
             }
-            if (value47 != null)
+            if (password != null)
             {
-                ctpNetRspRepealField.Password = new string((sbyte*)value47);
+                ctpNetRspRepealField.Password = new string((sbyte*)password);
             }
-            ctpNetRspRepealField.InstallID = value48;
-            ctpNetRspRepealField.FutureSerial = value49;
-            if (value50 != null)
+            ctpNetRspRepealField.InstallID = installID;
+            ctpNetRspRepealField.FutureSerial = futureSerial;
+            if (userID != null)
             {
-                ctpNetRspRepealField.UserID = new string((sbyte*)value50);
+                ctpNetRspRepealField.UserID = new string((sbyte*)userID);
             }
-            ctpNetRspRepealField.VerifyCertNoFlag = value53;
-            if (value54 != null)
+            ctpNetRspRepealField.VerifyCertNoFlag = verifyCertNoFlag;
+            if (currencyID != null)
             {
-                ctpNetRspRepealField.CurrencyID = new string((sbyte*)value54);
+                ctpNetRspRepealField.CurrencyID = new string((sbyte*)currencyID);
             }
-            ctpNetRspRepealField.TradeAmount = value55;
-            ctpNetRspRepealField.FutureFetchAmount = value56;
-            ctpNetRspRepealField.FeePayFlag = value57;
-            ctpNetRspRepealField.CustFee = value58;
-            ctpNetRspRepealField.BrokerFee = value59;
-            if (value60 != null)
+            ctpNetRspRepealField.TradeAmount = tradeAmount;
+            ctpNetRspRepealField.FutureFetchAmount = futureFetchAmount;
+            ctpNetRspRepealField.FeePayFlag = feePayFlag;
+            ctpNetRspRepealField.CustFee = custFee;
+            ctpNetRspRepealField.BrokerFee = brokerFee;
+            if (message != null)
             {
-                ctpNetRspRepealField.Message = new string((sbyte*)value60);
+                ctpNetRspRepealField.Message = new string((sbyte*)message);
             }
-            if (value75 != null)
+            if (digest != null)
             {
-                ctpNetRspRepealField.Digest = new string((sbyte*)value75);
+                ctpNetRspRepealField.Digest = new string((sbyte*)digest);
             }
-            ctpNetRspRepealField.BankAccType = value87;
-            if (value88 != null)
+            ctpNetRspRepealField.BankAccType = bankAccType;
+            if (deviceID != null)
             {
-                ctpNetRspRepealField.DeviceID = new string((sbyte*)value88);
+                ctpNetRspRepealField.DeviceID = new string((sbyte*)deviceID);
             }
-            ctpNetRspRepealField.BankSecuAccType = value91;
-            if (value92 != null)
+            ctpNetRspRepealField.BankSecuAccType = bankSecuAccType;
+            if (brokerIDByBank != null)
             {
-                ctpNetRspRepealField.BrokerIDByBank = new string((sbyte*)value92);
+                ctpNetRspRepealField.BrokerIDByBank = new string((sbyte*)brokerIDByBank);
             }
-            if (value93 != null)
+            if (bankSecuAcc != null)
             {
-                ctpNetRspRepealField.BankSecuAcc = new string((sbyte*)value93);
+                ctpNetRspRepealField.BankSecuAcc = new string((sbyte*)bankSecuAcc);
             }
-            ctpNetRspRepealField.BankPwdFlag = value97;
-            ctpNetRspRepealField.SecuPwdFlag = value98;
-            if (value99 != null)
+            ctpNetRspRepealField.BankPwdFlag = bankPwdFlag;
+            ctpNetRspRepealField.SecuPwdFlag = secuPwdFlag;
+            if (operNo != null)
             {
-                ctpNetRspRepealField.OperNo = new string((sbyte*)value99);
+                ctpNetRspRepealField.OperNo = new string((sbyte*)operNo);
             }
-            ctpNetRspRepealField.RequestID = value100;
-            ctpNetRspRepealField.TID = value101;
-            ctpNetRspRepealField.TransferStatus = value102;
-            ctpNetRspRepealField.ErrorID = value103;
-            if (value104 != null)
+            ctpNetRspRepealField.RequestID = requestID;
+            ctpNetRspRepealField.TID = tID;
+            ctpNetRspRepealField.TransferStatus = transferStatus;
+            ctpNetRspRepealField.ErrorID = errorID;
+            if (errorMsg != null)
             {
-                ctpNetRspRepealField.ErrorMsg = new string((sbyte*)value104);
+                ctpNetRspRepealField.ErrorMsg = new string((sbyte*)errorMsg);
             }
-            if (value109 != null)
+            if (longCustomerName != null)
             {
-                ctpNetRspRepealField.LongCustomerName = new string((sbyte*)value109);
+                ctpNetRspRepealField.LongCustomerName = new string((sbyte*)longCustomerName);
             }
         }
         else

@@ -364,98 +364,98 @@ partial class Module1
                 ret.TradeCode = new String((SByte*)pRspTransfer);
                 // Each array field is taken into a local first and then copied. The local holds
                 // only the array address, so the null check cannot fail for a non-null record.
-                var tmp1 = (*pRspTransfer).BankID;
-                if (tmp1 != null)
+                var bankID = (*pRspTransfer).BankID;
+                if (bankID != null)
                 {
-                    ret.BankID = new String(tmp1);
+                    ret.BankID = new String(bankID);
                 }
-                var tmp2 = (*pRspTransfer).BankBranchID;
-                if (tmp2 != null)
+                var bankBranchID = (*pRspTransfer).BankBranchID;
+                if (bankBranchID != null)
                 {
-                    ret.BankBranchID = new String(tmp2);
+                    ret.BankBranchID = new String(bankBranchID);
                 }
-                var tmp3 = (*pRspTransfer).BrokerID;
-                if (tmp3 != null)
+                var brokerID = (*pRspTransfer).BrokerID;
+                if (brokerID != null)
                 {
-                    ret.BrokerID = new String(tmp3);
+                    ret.BrokerID = new String(brokerID);
                 }
-                var tmp4 = (*pRspTransfer).BrokerBranchID;
-                if (tmp4 != null)
+                var brokerBranchID = (*pRspTransfer).BrokerBranchID;
+                if (brokerBranchID != null)
                 {
-                    ret.BrokerBranchID = new String(tmp4);
+                    ret.BrokerBranchID = new String(brokerBranchID);
                 }
-                var tmp5 = (*pRspTransfer).TradeDate;
-                if (tmp5 != null)
+                var tradeDate = (*pRspTransfer).TradeDate;
+                if (tradeDate != null)
                 {
-                    ret.TradeDate = new String(tmp5);
+                    ret.TradeDate = new String(tradeDate);
                 }
-                var tmp6 = (*pRspTransfer).TradeTime;
-                if (tmp6 != null)
+                var tradeTime = (*pRspTransfer).TradeTime;
+                if (tradeTime != null)
                 {
-                    ret.TradeTime = new String(tmp6);
+                    ret.TradeTime = new String(tradeTime);
                 }
-                var tmp7 = (*pRspTransfer).BankSerial;
-                if (tmp7 != null)
+                var bankSerial = (*pRspTransfer).BankSerial;
+                if (bankSerial != null)
                 {
-                    ret.BankSerial = new String(tmp7);
+                    ret.BankSerial = new String(bankSerial);
                 }
-                var tmp8 = (*pRspTransfer).TradingDay;
-                if (tmp8 != null)
+                var tradingDay = (*pRspTransfer).TradingDay;
+                if (tradingDay != null)
                 {
-                    ret.TradingDay = new String(tmp8);
+                    ret.TradingDay = new String(tradingDay);
                 }
                 // PlateSerial, SessionID, InstallID, FutureSerial, RequestID and TID are integers
                 // copied as they stand.
                 ret.PlateSerial = (*pRspTransfer).PlateSerial;
                 ret.LastFragment = ((FenneLin.Ctp.CtpNet.CtpNetLastFragmentType)(*pRspTransfer).LastFragment);
                 ret.SessionID = (*pRspTransfer).SessionID;
-                var tmp9 = (*pRspTransfer).CustomerName;
-                if (tmp9 != null)
+                var customerName = (*pRspTransfer).CustomerName;
+                if (customerName != null)
                 {
-                    ret.CustomerName = new String(tmp9);
+                    ret.CustomerName = new String(customerName);
                 }
                 ret.IdCardType = ((FenneLin.Ctp.CtpNet.CtpNetIdCardTypeType)(*pRspTransfer).IdCardType);
-                var tmp10 = (*pRspTransfer).IdentifiedCardNo;
-                if (tmp10 != null)
+                var identifiedCardNo = (*pRspTransfer).IdentifiedCardNo;
+                if (identifiedCardNo != null)
                 {
-                    ret.IdentifiedCardNo = new String(tmp10);
+                    ret.IdentifiedCardNo = new String(identifiedCardNo);
                 }
                 ret.CustType = ((FenneLin.Ctp.CtpNet.CtpNetCustTypeType)(*pRspTransfer).CustType);
-                var tmp11 = (*pRspTransfer).BankAccount;
-                if (tmp11 != null)
+                var bankAccount = (*pRspTransfer).BankAccount;
+                if (bankAccount != null)
                 {
-                    ret.BankAccount = new String(tmp11);
+                    ret.BankAccount = new String(bankAccount);
                 }
                 // The record carries bank and futures password fields, and they are copied into
                 // managed strings like any other field. They then stay in managed memory for as
                 // long as subscribers or the garbage collector keep them.
-                var tmp12 = (*pRspTransfer).BankPassWord;
-                if (tmp12 != null)
+                var bankPassWord = (*pRspTransfer).BankPassWord;
+                if (bankPassWord != null)
                 {
-                    ret.BankPassWord = new String(tmp12);
+                    ret.BankPassWord = new String(bankPassWord);
                 }
-                var tmp13 = (*pRspTransfer).AccountID;
-                if (tmp13 != null)
+                var accountID = (*pRspTransfer).AccountID;
+                if (accountID != null)
                 {
-                    ret.AccountID = new String(tmp13);
+                    ret.AccountID = new String(accountID);
                 }
-                var tmp14 = (*pRspTransfer).Password;
-                if (tmp14 != null)
+                var password = (*pRspTransfer).Password;
+                if (password != null)
                 {
-                    ret.Password = new String(tmp14);
+                    ret.Password = new String(password);
                 }
                 ret.InstallID = (*pRspTransfer).InstallID;
                 ret.FutureSerial = (*pRspTransfer).FutureSerial;
-                var tmp15 = (*pRspTransfer).UserID;
-                if (tmp15 != null)
+                var userID = (*pRspTransfer).UserID;
+                if (userID != null)
                 {
-                    ret.UserID = new String(tmp15);
+                    ret.UserID = new String(userID);
                 }
                 ret.VerifyCertNoFlag = ((FenneLin.Ctp.CtpNet.CtpNetYesNoIndicatorType)(*pRspTransfer).VerifyCertNoFlag);
-                var tmp16 = (*pRspTransfer).CurrencyID;
-                if (tmp16 != null)
+                var currencyID = (*pRspTransfer).CurrencyID;
+                if (currencyID != null)
                 {
-                    ret.CurrencyID = new String(tmp16);
+                    ret.CurrencyID = new String(currencyID);
                 }
                 // Amounts and fees are copied as double without rounding. Any amount precision
                 // handling belongs to the consumer.
@@ -464,56 +464,56 @@ partial class Module1
                 ret.FeePayFlag = ((FenneLin.Ctp.CtpNet.CtpNetFeePayFlagType)(*pRspTransfer).FeePayFlag);
                 ret.CustFee = (*pRspTransfer).CustFee;
                 ret.BrokerFee = (*pRspTransfer).BrokerFee;
-                var tmp17 = (*pRspTransfer).Message;
-                if (tmp17 != null)
+                var message = (*pRspTransfer).Message;
+                if (message != null)
                 {
-                    ret.Message = new String(tmp17);
+                    ret.Message = new String(message);
                 }
-                var tmp18 = (*pRspTransfer).Digest;
-                if (tmp18 != null)
+                var digest = (*pRspTransfer).Digest;
+                if (digest != null)
                 {
-                    ret.Digest = new String(tmp18);
+                    ret.Digest = new String(digest);
                 }
                 ret.BankAccType = ((FenneLin.Ctp.CtpNet.CtpNetBankAccTypeType)(*pRspTransfer).BankAccType);
-                var tmp19 = (*pRspTransfer).DeviceID;
-                if (tmp19 != null)
+                var deviceID = (*pRspTransfer).DeviceID;
+                if (deviceID != null)
                 {
-                    ret.DeviceID = new String(tmp19);
+                    ret.DeviceID = new String(deviceID);
                 }
                 ret.BankSecuAccType = ((FenneLin.Ctp.CtpNet.CtpNetBankAccTypeType)(*pRspTransfer).BankSecuAccType);
-                var tmp20 = (*pRspTransfer).BrokerIDByBank;
-                if (tmp20 != null)
+                var brokerIDByBank = (*pRspTransfer).BrokerIDByBank;
+                if (brokerIDByBank != null)
                 {
-                    ret.BrokerIDByBank = new String(tmp20);
+                    ret.BrokerIDByBank = new String(brokerIDByBank);
                 }
-                var tmp21 = (*pRspTransfer).BankSecuAcc;
-                if (tmp21 != null)
+                var bankSecuAcc = (*pRspTransfer).BankSecuAcc;
+                if (bankSecuAcc != null)
                 {
-                    ret.BankSecuAcc = new String(tmp21);
+                    ret.BankSecuAcc = new String(bankSecuAcc);
                 }
                 // The bank and securities password flag codes are cast like the other enums.
                 ret.BankPwdFlag = ((FenneLin.Ctp.CtpNet.CtpNetPwdFlagType)(*pRspTransfer).BankPwdFlag);
                 ret.SecuPwdFlag = ((FenneLin.Ctp.CtpNet.CtpNetPwdFlagType)(*pRspTransfer).SecuPwdFlag);
-                var tmp22 = (*pRspTransfer).OperNo;
-                if (tmp22 != null)
+                var operNo = (*pRspTransfer).OperNo;
+                if (operNo != null)
                 {
-                    ret.OperNo = new String(tmp22);
+                    ret.OperNo = new String(operNo);
                 }
                 ret.RequestID = (*pRspTransfer).RequestID;
                 ret.TID = (*pRspTransfer).TID;
                 ret.TransferStatus = ((FenneLin.Ctp.CtpNet.CtpNetTransferStatusType)(*pRspTransfer).TransferStatus);
                 ret.ErrorID = (*pRspTransfer).ErrorID;
-                var tmp23 = (*pRspTransfer).ErrorMsg;
-                if (tmp23 != null)
+                var errorMsg = (*pRspTransfer).ErrorMsg;
+                if (errorMsg != null)
                 {
-                    ret.ErrorMsg = new String(tmp23);
+                    ret.ErrorMsg = new String(errorMsg);
                 }
                 // LongCustomerName comes after the short CustomerName and may carry the full name
                 // when the short field truncates it.
-                var tmp24 = (*pRspTransfer).LongCustomerName;
-                if (tmp24 != null)
+                var longCustomerName = (*pRspTransfer).LongCustomerName;
+                if (longCustomerName != null)
                 {
-                    ret.LongCustomerName = new String(tmp24);
+                    ret.LongCustomerName = new String(longCustomerName);
                 }
             }
             // Only the transfer record is passed; it is null when the native pointer was null.
