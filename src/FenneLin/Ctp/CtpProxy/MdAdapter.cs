@@ -145,7 +145,7 @@ namespace FenneLin.Ctp.CtpProxy {
             // Reads the field into a local once, so a handler removed on another thread between
             // the null check and the call cannot cause a null invocation.
             FenneLin.Ctp.CtpNet.FrontConnected invoker = OnFrontConnected_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 // Runs on the thread that delivered the callback. An exception thrown by a handler
                 // propagates back into that caller, and later handlers in the list are skipped.
                 invoker();
@@ -164,7 +164,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnFrontDisconnected(int nReason) {
             FenneLin.Ctp.CtpNet.FrontDisconnected invoker = OnFrontDisconnected_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(nReason);
             }
         }
@@ -181,7 +181,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnHeartBeatWarning(int nTimeLapse) {
             FenneLin.Ctp.CtpNet.HeartBeatWarning invoker = OnHeartBeatWarning_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(nTimeLapse);
             }
         }
@@ -198,7 +198,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUserLogin(FenneLin.Ctp.CtpNet.CtpNetRspUserLoginField pRspUserLogin, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUserLogin invoker = OnRspUserLogin_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspUserLogin, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -215,7 +215,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUserLogout(FenneLin.Ctp.CtpNet.CtpNetUserLogoutField pUserLogout, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUserLogout invoker = OnRspUserLogout_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pUserLogout, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -232,7 +232,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspError(FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspError invoker = OnRspError_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -249,7 +249,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnForQuoteRsp(FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField pForQuoteRsp) {
             FenneLin.Ctp.CtpNet.RtnForQuoteRsp invoker = OnRtnForQuoteRsp_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pForQuoteRsp);
             }
         }
@@ -266,7 +266,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspSubMarketData(FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField pSpecificInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspSubMarketData invoker = OnRspSubMarketData_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSpecificInstrument, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -283,7 +283,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUnSubMarketData(FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField pSpecificInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUnSubMarketData invoker = OnRspUnSubMarketData_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSpecificInstrument, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -300,7 +300,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspSubForQuoteRsp(FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField pSpecificInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspSubForQuoteRsp invoker = OnRspSubForQuoteRsp_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSpecificInstrument, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -317,7 +317,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUnSubForQuoteRsp(FenneLin.Ctp.CtpNet.CtpNetSpecificInstrumentField pSpecificInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUnSubForQuoteRsp invoker = OnRspUnSubForQuoteRsp_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSpecificInstrument, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -334,7 +334,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnDepthMarketData(FenneLin.Ctp.CtpNet.CtpNetDepthMarketDataField pDepthMarketData) {
             FenneLin.Ctp.CtpNet.RtnDepthMarketData invoker = OnRtnDepthMarketData_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pDepthMarketData);
             }
         }

@@ -254,7 +254,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnFrontConnected() {
             FenneLin.Ctp.CtpNet.FrontConnected invoker = OnFrontConnected_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker();
             }
         }
@@ -271,7 +271,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnFrontDisconnected(int nReason) {
             FenneLin.Ctp.CtpNet.FrontDisconnected invoker = OnFrontDisconnected_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(nReason);
             }
         }
@@ -288,7 +288,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnHeartBeatWarning(int nTimeLapse) {
             FenneLin.Ctp.CtpNet.HeartBeatWarning invoker = OnHeartBeatWarning_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(nTimeLapse);
             }
         }
@@ -305,7 +305,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspAuthenticate(FenneLin.Ctp.CtpNet.CtpNetRspAuthenticateField pRspAuthenticateField, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspAuthenticate invoker = OnRspAuthenticate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspAuthenticateField, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -322,7 +322,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUserLogin(FenneLin.Ctp.CtpNet.CtpNetRspUserLoginField pRspUserLogin, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUserLogin invoker = OnRspUserLogin_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspUserLogin, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -339,7 +339,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUserLogout(FenneLin.Ctp.CtpNet.CtpNetUserLogoutField pUserLogout, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUserLogout invoker = OnRspUserLogout_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pUserLogout, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -356,7 +356,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnOpenAccountByBank(FenneLin.Ctp.CtpNet.CtpNetOpenAccountField pOpenAccount) {
             FenneLin.Ctp.CtpNet.RtnOpenAccountByBank invoker = OnRtnOpenAccountByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOpenAccount);
             }
         }
@@ -373,7 +373,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnCancelAccountByBank(FenneLin.Ctp.CtpNet.CtpNetCancelAccountField pCancelAccount) {
             FenneLin.Ctp.CtpNet.RtnCancelAccountByBank invoker = OnRtnCancelAccountByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCancelAccount);
             }
         }
@@ -390,7 +390,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnChangeAccountByBank(FenneLin.Ctp.CtpNet.CtpNetChangeAccountField pChangeAccount) {
             FenneLin.Ctp.CtpNet.RtnChangeAccountByBank invoker = OnRtnChangeAccountByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pChangeAccount);
             }
         }
@@ -407,7 +407,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnRepealBankToFutureByFutureManual(FenneLin.Ctp.CtpNet.CtpNetReqRepealField pReqRepeal, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnRepealBankToFutureByFutureManual invoker = OnErrRtnRepealBankToFutureByFutureManual_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqRepeal, pRspInfo);
             }
         }
@@ -424,7 +424,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnRepealFutureToBankByFutureManual(FenneLin.Ctp.CtpNet.CtpNetReqRepealField pReqRepeal, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnRepealFutureToBankByFutureManual invoker = OnErrRtnRepealFutureToBankByFutureManual_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqRepeal, pRspInfo);
             }
         }
@@ -441,7 +441,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnQueryBankBalanceByFuture(FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField pReqQueryAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnQueryBankBalanceByFuture invoker = OnErrRtnQueryBankBalanceByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqQueryAccount, pRspInfo);
             }
         }
@@ -458,7 +458,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFuture invoker = OnRtnRepealFromBankToFutureByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -475,7 +475,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFuture invoker = OnRtnRepealFromFutureToBankByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -492,7 +492,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspFromBankToFutureByFuture invoker = OnRspFromBankToFutureByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqTransfer, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -509,7 +509,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspFromFutureToBankByFuture invoker = OnRspFromFutureToBankByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqTransfer, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -526,7 +526,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQueryBankAccountMoneyByFuture(FenneLin.Ctp.CtpNet.CtpNetReqQueryAccountField pReqQueryAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQueryBankAccountMoneyByFuture invoker = OnRspQueryBankAccountMoneyByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqQueryAccount, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -543,7 +543,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromFutureToBankByFutureManual(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByFutureManual invoker = OnRtnRepealFromFutureToBankByFutureManual_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -560,7 +560,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnQueryBankBalanceByFuture(FenneLin.Ctp.CtpNet.CtpNetNotifyQueryAccountField pNotifyQueryAccount) {
             FenneLin.Ctp.CtpNet.RtnQueryBankBalanceByFuture invoker = OnRtnQueryBankBalanceByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pNotifyQueryAccount);
             }
         }
@@ -577,7 +577,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnBankToFutureByFuture invoker = OnErrRtnBankToFutureByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqTransfer, pRspInfo);
             }
         }
@@ -594,7 +594,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetReqTransferField pReqTransfer, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnFutureToBankByFuture invoker = OnErrRtnFutureToBankByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pReqTransfer, pRspInfo);
             }
         }
@@ -611,7 +611,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnFromBankToFutureByFuture(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
             FenneLin.Ctp.CtpNet.RtnFromBankToFutureByFuture invoker = OnRtnFromBankToFutureByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspTransfer);
             }
         }
@@ -628,7 +628,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnFromFutureToBankByFuture(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
             FenneLin.Ctp.CtpNet.RtnFromFutureToBankByFuture invoker = OnRtnFromFutureToBankByFuture_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspTransfer);
             }
         }
@@ -645,7 +645,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromBankToFutureByFutureManual(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByFutureManual invoker = OnRtnRepealFromBankToFutureByFutureManual_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -662,7 +662,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromBankToFutureByBank(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromBankToFutureByBank invoker = OnRtnRepealFromBankToFutureByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -679,7 +679,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnRepealFromFutureToBankByBank(FenneLin.Ctp.CtpNet.CtpNetRspRepealField pRspRepeal) {
             FenneLin.Ctp.CtpNet.RtnRepealFromFutureToBankByBank invoker = OnRtnRepealFromFutureToBankByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspRepeal);
             }
         }
@@ -696,7 +696,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnFromFutureToBankByBank(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
             FenneLin.Ctp.CtpNet.RtnFromFutureToBankByBank invoker = OnRtnFromFutureToBankByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspTransfer);
             }
         }
@@ -713,7 +713,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryParkedOrder(FenneLin.Ctp.CtpNet.CtpNetParkedOrderField pParkedOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryParkedOrder invoker = OnRspQryParkedOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pParkedOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -730,7 +730,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryParkedOrderAction(FenneLin.Ctp.CtpNet.CtpNetParkedOrderActionField pParkedOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryParkedOrderAction invoker = OnRspQryParkedOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -747,7 +747,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTradingNotice(FenneLin.Ctp.CtpNet.CtpNetTradingNoticeField pTradingNotice, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTradingNotice invoker = OnRspQryTradingNotice_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingNotice, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -764,7 +764,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryBrokerTradingParams(FenneLin.Ctp.CtpNet.CtpNetBrokerTradingParamsField pBrokerTradingParams, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryBrokerTradingParams invoker = OnRspQryBrokerTradingParams_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pBrokerTradingParams, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -781,7 +781,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryBrokerTradingAlgos(FenneLin.Ctp.CtpNet.CtpNetBrokerTradingAlgosField pBrokerTradingAlgos, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryBrokerTradingAlgos invoker = OnRspQryBrokerTradingAlgos_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pBrokerTradingAlgos, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -798,7 +798,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQueryCFMMCTradingAccountToken(FenneLin.Ctp.CtpNet.CtpNetQueryCFMMCTradingAccountTokenField pQueryCFMMCTradingAccountToken, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQueryCFMMCTradingAccountToken invoker = OnRspQueryCFMMCTradingAccountToken_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pQueryCFMMCTradingAccountToken, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -815,7 +815,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnFromBankToFutureByBank(FenneLin.Ctp.CtpNet.CtpNetRspTransferField pRspTransfer) {
             FenneLin.Ctp.CtpNet.RtnFromBankToFutureByBank invoker = OnRtnFromBankToFutureByBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspTransfer);
             }
         }
@@ -832,7 +832,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryOptionSelfClose(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField pOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryOptionSelfClose invoker = OnRspQryOptionSelfClose_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOptionSelfClose, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -849,7 +849,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestUnit(FenneLin.Ctp.CtpNet.CtpNetInvestUnitField pInvestUnit, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestUnit invoker = OnRspQryInvestUnit_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestUnit, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -866,7 +866,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryCombInstrumentGuard(FenneLin.Ctp.CtpNet.CtpNetCombInstrumentGuardField pCombInstrumentGuard, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryCombInstrumentGuard invoker = OnRspQryCombInstrumentGuard_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCombInstrumentGuard, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -883,7 +883,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryCombAction(FenneLin.Ctp.CtpNet.CtpNetCombActionField pCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryCombAction invoker = OnRspQryCombAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCombAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -900,7 +900,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTransferSerial(FenneLin.Ctp.CtpNet.CtpNetTransferSerialField pTransferSerial, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTransferSerial invoker = OnRspQryTransferSerial_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTransferSerial, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -917,7 +917,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryAccountregister(FenneLin.Ctp.CtpNet.CtpNetAccountregisterField pAccountregister, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryAccountregister invoker = OnRspQryAccountregister_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pAccountregister, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -934,7 +934,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspError(FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspError invoker = OnRspError_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -951,7 +951,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQrySecAgentTradingAccount(FenneLin.Ctp.CtpNet.CtpNetTradingAccountField pTradingAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQrySecAgentTradingAccount invoker = OnRspQrySecAgentTradingAccount_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingAccount, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -968,7 +968,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQrySecAgentCheckMode(FenneLin.Ctp.CtpNet.CtpNetSecAgentCheckModeField pSecAgentCheckMode, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQrySecAgentCheckMode invoker = OnRspQrySecAgentCheckMode_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSecAgentCheckMode, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -985,7 +985,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryOptionInstrTradeCost(FenneLin.Ctp.CtpNet.CtpNetOptionInstrTradeCostField pOptionInstrTradeCost, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryOptionInstrTradeCost invoker = OnRspQryOptionInstrTradeCost_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOptionInstrTradeCost, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1002,7 +1002,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryOptionInstrCommRate(FenneLin.Ctp.CtpNet.CtpNetOptionInstrCommRateField pOptionInstrCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryOptionInstrCommRate invoker = OnRspQryOptionInstrCommRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1019,7 +1019,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryExecOrder(FenneLin.Ctp.CtpNet.CtpNetExecOrderField pExecOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryExecOrder invoker = OnRspQryExecOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExecOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1036,7 +1036,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryForQuote(FenneLin.Ctp.CtpNet.CtpNetForQuoteField pForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryForQuote invoker = OnRspQryForQuote_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pForQuote, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1053,7 +1053,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryQuote(FenneLin.Ctp.CtpNet.CtpNetQuoteField pQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryQuote invoker = OnRspQryQuote_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pQuote, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1070,7 +1070,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestorPositionCombineDetail(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionCombineDetailField pInvestorPositionCombineDetail, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestorPositionCombineDetail invoker = OnRspQryInvestorPositionCombineDetail_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestorPositionCombineDetail, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1087,7 +1087,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryCFMMCTradingAccountKey(FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountKeyField pCFMMCTradingAccountKey, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryCFMMCTradingAccountKey invoker = OnRspQryCFMMCTradingAccountKey_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCFMMCTradingAccountKey, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1104,7 +1104,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryEWarrantOffset(FenneLin.Ctp.CtpNet.CtpNetEWarrantOffsetField pEWarrantOffset, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryEWarrantOffset invoker = OnRspQryEWarrantOffset_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pEWarrantOffset, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1121,7 +1121,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestorProductGroupMargin(FenneLin.Ctp.CtpNet.CtpNetInvestorProductGroupMarginField pInvestorProductGroupMargin, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestorProductGroupMargin invoker = OnRspQryInvestorProductGroupMargin_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestorProductGroupMargin, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1138,7 +1138,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryExchangeMarginRate(FenneLin.Ctp.CtpNet.CtpNetExchangeMarginRateField pExchangeMarginRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryExchangeMarginRate invoker = OnRspQryExchangeMarginRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExchangeMarginRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1155,7 +1155,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryExchangeMarginRateAdjust(FenneLin.Ctp.CtpNet.CtpNetExchangeMarginRateAdjustField pExchangeMarginRateAdjust, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryExchangeMarginRateAdjust invoker = OnRspQryExchangeMarginRateAdjust_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExchangeMarginRateAdjust, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1172,7 +1172,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryExchangeRate(FenneLin.Ctp.CtpNet.CtpNetExchangeRateField pExchangeRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryExchangeRate invoker = OnRspQryExchangeRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExchangeRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1189,7 +1189,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQrySecAgentACIDMap(FenneLin.Ctp.CtpNet.CtpNetSecAgentACIDMapField pSecAgentACIDMap, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQrySecAgentACIDMap invoker = OnRspQrySecAgentACIDMap_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSecAgentACIDMap, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1206,7 +1206,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryProductExchRate(FenneLin.Ctp.CtpNet.CtpNetProductExchRateField pProductExchRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryProductExchRate invoker = OnRspQryProductExchRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pProductExchRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1223,7 +1223,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryProductGroup(FenneLin.Ctp.CtpNet.CtpNetProductGroupField pProductGroup, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryProductGroup invoker = OnRspQryProductGroup_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pProductGroup, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1240,7 +1240,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryMMInstrumentCommissionRate(FenneLin.Ctp.CtpNet.CtpNetMMInstrumentCommissionRateField pMMInstrumentCommissionRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryMMInstrumentCommissionRate invoker = OnRspQryMMInstrumentCommissionRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pMMInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1257,7 +1257,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryMMOptionInstrCommRate(FenneLin.Ctp.CtpNet.CtpNetMMOptionInstrCommRateField pMMOptionInstrCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryMMOptionInstrCommRate invoker = OnRspQryMMOptionInstrCommRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pMMOptionInstrCommRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1274,7 +1274,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInstrumentOrderCommRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentOrderCommRateField pInstrumentOrderCommRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInstrumentOrderCommRate invoker = OnRspQryInstrumentOrderCommRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInstrumentOrderCommRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1291,7 +1291,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInstrumentMarginRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentMarginRateField pInstrumentMarginRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInstrumentMarginRate invoker = OnRspQryInstrumentMarginRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInstrumentMarginRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1308,7 +1308,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInstrumentCommissionRate(FenneLin.Ctp.CtpNet.CtpNetInstrumentCommissionRateField pInstrumentCommissionRate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInstrumentCommissionRate invoker = OnRspQryInstrumentCommissionRate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInstrumentCommissionRate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1325,7 +1325,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryExchange(FenneLin.Ctp.CtpNet.CtpNetExchangeField pExchange, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryExchange invoker = OnRspQryExchange_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExchange, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1342,7 +1342,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryProduct(FenneLin.Ctp.CtpNet.CtpNetProductField pProduct, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryProduct invoker = OnRspQryProduct_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pProduct, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1359,7 +1359,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInstrument(FenneLin.Ctp.CtpNet.CtpNetInstrumentField pInstrument, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInstrument invoker = OnRspQryInstrument_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInstrument, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1376,7 +1376,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryDepthMarketData(FenneLin.Ctp.CtpNet.CtpNetDepthMarketDataField pDepthMarketData, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryDepthMarketData invoker = OnRspQryDepthMarketData_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pDepthMarketData, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1393,7 +1393,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQrySettlementInfo(FenneLin.Ctp.CtpNet.CtpNetSettlementInfoField pSettlementInfo, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQrySettlementInfo invoker = OnRspQrySettlementInfo_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSettlementInfo, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1410,7 +1410,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTransferBank(FenneLin.Ctp.CtpNet.CtpNetTransferBankField pTransferBank, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTransferBank invoker = OnRspQryTransferBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTransferBank, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1427,7 +1427,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestorPositionDetail(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionDetailField pInvestorPositionDetail, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestorPositionDetail invoker = OnRspQryInvestorPositionDetail_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestorPositionDetail, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1444,7 +1444,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryNotice(FenneLin.Ctp.CtpNet.CtpNetNoticeField pNotice, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryNotice invoker = OnRspQryNotice_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pNotice, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1461,7 +1461,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQrySettlementInfoConfirm(FenneLin.Ctp.CtpNet.CtpNetSettlementInfoConfirmField pSettlementInfoConfirm, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQrySettlementInfoConfirm invoker = OnRspQrySettlementInfoConfirm_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1478,7 +1478,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryOrder(FenneLin.Ctp.CtpNet.CtpNetOrderField pOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryOrder invoker = OnRspQryOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1495,7 +1495,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTrade(FenneLin.Ctp.CtpNet.CtpNetTradeField pTrade, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTrade invoker = OnRspQryTrade_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTrade, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1512,7 +1512,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestorPosition(FenneLin.Ctp.CtpNet.CtpNetInvestorPositionField pInvestorPosition, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestorPosition invoker = OnRspQryInvestorPosition_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestorPosition, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1529,7 +1529,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTradingAccount(FenneLin.Ctp.CtpNet.CtpNetTradingAccountField pTradingAccount, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTradingAccount invoker = OnRspQryTradingAccount_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingAccount, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1546,7 +1546,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryInvestor(FenneLin.Ctp.CtpNet.CtpNetInvestorField pInvestor, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryInvestor invoker = OnRspQryInvestor_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInvestor, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1563,7 +1563,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryTradingCode(FenneLin.Ctp.CtpNet.CtpNetTradingCodeField pTradingCode, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryTradingCode invoker = OnRspQryTradingCode_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingCode, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1580,7 +1580,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnOptionSelfClose(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField pOptionSelfClose) {
             FenneLin.Ctp.CtpNet.RtnOptionSelfClose invoker = OnRtnOptionSelfClose_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOptionSelfClose);
             }
         }
@@ -1597,7 +1597,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnOptionSelfCloseInsert(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField pInputOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseInsert invoker = OnErrRtnOptionSelfCloseInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOptionSelfClose, pRspInfo);
             }
         }
@@ -1614,7 +1614,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnOptionSelfCloseAction(FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseActionField pOptionSelfCloseAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnOptionSelfCloseAction invoker = OnErrRtnOptionSelfCloseAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOptionSelfCloseAction, pRspInfo);
             }
         }
@@ -1631,7 +1631,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnCombAction(FenneLin.Ctp.CtpNet.CtpNetCombActionField pCombAction) {
             FenneLin.Ctp.CtpNet.RtnCombAction invoker = OnRtnCombAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCombAction);
             }
         }
@@ -1648,7 +1648,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnCombActionInsert(FenneLin.Ctp.CtpNet.CtpNetInputCombActionField pInputCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnCombActionInsert invoker = OnErrRtnCombActionInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputCombAction, pRspInfo);
             }
         }
@@ -1665,7 +1665,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQryContractBank(FenneLin.Ctp.CtpNet.CtpNetContractBankField pContractBank, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQryContractBank invoker = OnRspQryContractBank_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pContractBank, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1682,7 +1682,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnForQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField pInputForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnForQuoteInsert invoker = OnErrRtnForQuoteInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputForQuote, pRspInfo);
             }
         }
@@ -1699,7 +1699,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnQuote(FenneLin.Ctp.CtpNet.CtpNetQuoteField pQuote) {
             FenneLin.Ctp.CtpNet.RtnQuote invoker = OnRtnQuote_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pQuote);
             }
         }
@@ -1716,7 +1716,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputQuoteField pInputQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnQuoteInsert invoker = OnErrRtnQuoteInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputQuote, pRspInfo);
             }
         }
@@ -1733,7 +1733,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnQuoteAction(FenneLin.Ctp.CtpNet.CtpNetQuoteActionField pQuoteAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnQuoteAction invoker = OnErrRtnQuoteAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pQuoteAction, pRspInfo);
             }
         }
@@ -1750,7 +1750,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnForQuoteRsp(FenneLin.Ctp.CtpNet.CtpNetForQuoteRspField pForQuoteRsp) {
             FenneLin.Ctp.CtpNet.RtnForQuoteRsp invoker = OnRtnForQuoteRsp_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pForQuoteRsp);
             }
         }
@@ -1767,7 +1767,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnCFMMCTradingAccountToken(FenneLin.Ctp.CtpNet.CtpNetCFMMCTradingAccountTokenField pCFMMCTradingAccountToken) {
             FenneLin.Ctp.CtpNet.RtnCFMMCTradingAccountToken invoker = OnRtnCFMMCTradingAccountToken_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pCFMMCTradingAccountToken);
             }
         }
@@ -1784,7 +1784,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnBatchOrderAction(FenneLin.Ctp.CtpNet.CtpNetBatchOrderActionField pBatchOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnBatchOrderAction invoker = OnErrRtnBatchOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pBatchOrderAction, pRspInfo);
             }
         }
@@ -1801,7 +1801,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspExecOrderInsert(FenneLin.Ctp.CtpNet.CtpNetInputExecOrderField pInputExecOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspExecOrderInsert invoker = OnRspExecOrderInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputExecOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1818,7 +1818,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspExecOrderAction(FenneLin.Ctp.CtpNet.CtpNetInputExecOrderActionField pInputExecOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspExecOrderAction invoker = OnRspExecOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputExecOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1835,7 +1835,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspForQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputForQuoteField pInputForQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspForQuoteInsert invoker = OnRspForQuoteInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputForQuote, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1852,7 +1852,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQuoteInsert(FenneLin.Ctp.CtpNet.CtpNetInputQuoteField pInputQuote, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQuoteInsert invoker = OnRspQuoteInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputQuote, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1869,7 +1869,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQuoteAction(FenneLin.Ctp.CtpNet.CtpNetInputQuoteActionField pInputQuoteAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQuoteAction invoker = OnRspQuoteAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputQuoteAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1886,7 +1886,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspBatchOrderAction(FenneLin.Ctp.CtpNet.CtpNetInputBatchOrderActionField pInputBatchOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspBatchOrderAction invoker = OnRspBatchOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputBatchOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1903,7 +1903,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspOptionSelfCloseInsert(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField pInputOptionSelfClose, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspOptionSelfCloseInsert invoker = OnRspOptionSelfCloseInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOptionSelfClose, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1920,7 +1920,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspOptionSelfCloseAction(FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseActionField pInputOptionSelfCloseAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspOptionSelfCloseAction invoker = OnRspOptionSelfCloseAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOptionSelfCloseAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1937,7 +1937,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspCombActionInsert(FenneLin.Ctp.CtpNet.CtpNetInputCombActionField pInputCombAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspCombActionInsert invoker = OnRspCombActionInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputCombAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -1954,7 +1954,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnTradingNotice(FenneLin.Ctp.CtpNet.CtpNetTradingNoticeInfoField pTradingNoticeInfo) {
             FenneLin.Ctp.CtpNet.RtnTradingNotice invoker = OnRtnTradingNotice_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingNoticeInfo);
             }
         }
@@ -1971,7 +1971,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnErrorConditionalOrder(FenneLin.Ctp.CtpNet.CtpNetErrorConditionalOrderField pErrorConditionalOrder) {
             FenneLin.Ctp.CtpNet.RtnErrorConditionalOrder invoker = OnRtnErrorConditionalOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pErrorConditionalOrder);
             }
         }
@@ -1988,7 +1988,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnExecOrder(FenneLin.Ctp.CtpNet.CtpNetExecOrderField pExecOrder) {
             FenneLin.Ctp.CtpNet.RtnExecOrder invoker = OnRtnExecOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExecOrder);
             }
         }
@@ -2005,7 +2005,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnExecOrderInsert(FenneLin.Ctp.CtpNet.CtpNetInputExecOrderField pInputExecOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnExecOrderInsert invoker = OnErrRtnExecOrderInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputExecOrder, pRspInfo);
             }
         }
@@ -2022,7 +2022,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnExecOrderAction(FenneLin.Ctp.CtpNet.CtpNetExecOrderActionField pExecOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnExecOrderAction invoker = OnErrRtnExecOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pExecOrderAction, pRspInfo);
             }
         }
@@ -2039,7 +2039,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnOrder(FenneLin.Ctp.CtpNet.CtpNetOrderField pOrder) {
             FenneLin.Ctp.CtpNet.RtnOrder invoker = OnRtnOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOrder);
             }
         }
@@ -2056,7 +2056,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnTrade(FenneLin.Ctp.CtpNet.CtpNetTradeField pTrade) {
             FenneLin.Ctp.CtpNet.RtnTrade invoker = OnRtnTrade_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTrade);
             }
         }
@@ -2073,7 +2073,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnOrderInsert(FenneLin.Ctp.CtpNet.CtpNetInputOrderField pInputOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnOrderInsert invoker = OnErrRtnOrderInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOrder, pRspInfo);
             }
         }
@@ -2090,7 +2090,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnErrRtnOrderAction(FenneLin.Ctp.CtpNet.CtpNetOrderActionField pOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo) {
             FenneLin.Ctp.CtpNet.ErrRtnOrderAction invoker = OnErrRtnOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pOrderAction, pRspInfo);
             }
         }
@@ -2107,7 +2107,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnInstrumentStatus(FenneLin.Ctp.CtpNet.CtpNetInstrumentStatusField pInstrumentStatus) {
             FenneLin.Ctp.CtpNet.RtnInstrumentStatus invoker = OnRtnInstrumentStatus_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInstrumentStatus);
             }
         }
@@ -2124,7 +2124,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRtnBulletin(FenneLin.Ctp.CtpNet.CtpNetBulletinField pBulletin) {
             FenneLin.Ctp.CtpNet.RtnBulletin invoker = OnRtnBulletin_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pBulletin);
             }
         }
@@ -2141,7 +2141,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspUserPasswordUpdate(FenneLin.Ctp.CtpNet.CtpNetUserPasswordUpdateField pUserPasswordUpdate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspUserPasswordUpdate invoker = OnRspUserPasswordUpdate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pUserPasswordUpdate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2158,7 +2158,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspTradingAccountPasswordUpdate(FenneLin.Ctp.CtpNet.CtpNetTradingAccountPasswordUpdateField pTradingAccountPasswordUpdate, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspTradingAccountPasswordUpdate invoker = OnRspTradingAccountPasswordUpdate_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pTradingAccountPasswordUpdate, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2175,7 +2175,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspOrderInsert(FenneLin.Ctp.CtpNet.CtpNetInputOrderField pInputOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspOrderInsert invoker = OnRspOrderInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2192,7 +2192,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspParkedOrderInsert(FenneLin.Ctp.CtpNet.CtpNetParkedOrderField pParkedOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspParkedOrderInsert invoker = OnRspParkedOrderInsert_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pParkedOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2209,7 +2209,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspParkedOrderAction(FenneLin.Ctp.CtpNet.CtpNetParkedOrderActionField pParkedOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspParkedOrderAction invoker = OnRspParkedOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pParkedOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2226,7 +2226,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspOrderAction(FenneLin.Ctp.CtpNet.CtpNetInputOrderActionField pInputOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspOrderAction invoker = OnRspOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pInputOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2243,7 +2243,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspQueryMaxOrderVolume(FenneLin.Ctp.CtpNet.CtpNetQueryMaxOrderVolumeField pQueryMaxOrderVolume, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspQueryMaxOrderVolume invoker = OnRspQueryMaxOrderVolume_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pQueryMaxOrderVolume, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2260,7 +2260,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspSettlementInfoConfirm(FenneLin.Ctp.CtpNet.CtpNetSettlementInfoConfirmField pSettlementInfoConfirm, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspSettlementInfoConfirm invoker = OnRspSettlementInfoConfirm_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pSettlementInfoConfirm, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2277,7 +2277,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspRemoveParkedOrder(FenneLin.Ctp.CtpNet.CtpNetRemoveParkedOrderField pRemoveParkedOrder, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspRemoveParkedOrder invoker = OnRspRemoveParkedOrder_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRemoveParkedOrder, pRspInfo, nRequestID, bIsLast);
             }
         }
@@ -2294,7 +2294,7 @@ namespace FenneLin.Ctp.CtpProxy {
         [System.Runtime.CompilerServices.SpecialName()]
         internal void raise_OnRspRemoveParkedOrderAction(FenneLin.Ctp.CtpNet.CtpNetRemoveParkedOrderActionField pRemoveParkedOrderAction, FenneLin.Ctp.CtpNet.CtpNetRspInfoField pRspInfo, int nRequestID, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.U1)] bool bIsLast) {
             FenneLin.Ctp.CtpNet.RspRemoveParkedOrderAction invoker = OnRspRemoveParkedOrderAction_delegate;
-            if ((object)(invoker) != null) {
+            if (invoker != null) {
                 invoker(pRemoveParkedOrderAction, pRspInfo, nRequestID, bIsLast);
             }
         }
