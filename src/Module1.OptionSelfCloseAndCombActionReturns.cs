@@ -15,7 +15,7 @@ internal unsafe partial class Module1
         {
             // A null native record still raises the event, with a null argument, so subscribers
             // must allow for that case.
-            FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField? csOptionSelfClose = null;
+            FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseField csOptionSelfClose = null;
             if (pOptionSelfClose is not null)
             {
                 csOptionSelfClose = new();
@@ -167,7 +167,7 @@ internal unsafe partial class Module1
         {
             // The record is built only when a handler is attached. A null input record raises the
             // event with null.
-            FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField? csInputOptionSelfClose = null;
+            FenneLin.Ctp.CtpNet.CtpNetInputOptionSelfCloseField csInputOptionSelfClose = null;
             if (pInputOptionSelfClose is not null)
             {
                 csInputOptionSelfClose = new();
@@ -241,7 +241,7 @@ internal unsafe partial class Module1
     {
         if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnErrRtnOptionSelfCloseAction_delegate is not null)
         {
-            FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseActionField? csOptionSelfCloseAction = null;
+            FenneLin.Ctp.CtpNet.CtpNetOptionSelfCloseActionField csOptionSelfCloseAction = null;
             if (pOptionSelfCloseAction is not null)
             {
                 csOptionSelfCloseAction = new();
@@ -354,7 +354,7 @@ internal unsafe partial class Module1
         TraderAdapterRoot* root = (TraderAdapterRoot*)((nint)t + 4);
         if (GetTraderAdapter(root).OnRtnCombAction_delegate is not null)
         {
-            FenneLin.Ctp.CtpNet.CtpNetCombActionField? csCombAction = null;
+            FenneLin.Ctp.CtpNet.CtpNetCombActionField csCombAction = null;
             if (pCombAction is not null)
             {
                 csCombAction = new();
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
     {
         if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnErrRtnCombActionInsert_delegate is not null)
         {
-            FenneLin.Ctp.CtpNet.CtpNetInputCombActionField? csInputCombAction = null;
+            FenneLin.Ctp.CtpNet.CtpNetInputCombActionField csInputCombAction = null;
             if (pInputCombAction is not null)
             {
                 csInputCombAction = new();
@@ -517,7 +517,7 @@ internal unsafe partial class Module1
     {
         if (GetTraderAdapter((TraderAdapterRoot*)((nint)t + 4)).OnRspQryContractBank_delegate is not null)
         {
-            FenneLin.Ctp.CtpNet.CtpNetContractBankField? csContractBank = null;
+            FenneLin.Ctp.CtpNet.CtpNetContractBankField csContractBank = null;
             // A null row still raises the event, and can come with bIsLast set.
             if (pContractBank is not null)
             {
